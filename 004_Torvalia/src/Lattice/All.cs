@@ -30,7 +30,7 @@ public sealed partial class All : pb::IMessage<All>
   public static pbr::MessageDescriptor Descriptor {
     // The index selects this type among the descriptors of the file. It must follow the
     // declaration order in the schema.
-    get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[12]; }
+    get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[5]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -15,7 +15,6 @@ public sealed class GetLocalFileReq : pb::IMessage<GetLocalFileReq>
 {
   private static readonly pb::MessageParser<GetLocalFileReq> _parser = new pb::MessageParser<GetLocalFileReq>(() => new GetLocalFileReq());
   private pb::UnknownFieldSet _unknownFields;
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public enum FileSpecOneofCase {
     None = 0,

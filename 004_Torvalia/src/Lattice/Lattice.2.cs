@@ -32,7 +32,7 @@ public sealed class NodeWithNestedMsg : pb::IMessage<NodeWithNestedMsg>
   public static pbr::MessageDescriptor Descriptor {
     // The index must match this type's position in the file descriptor's top-level message list.
     // Reordering the schema changes it.
-    get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[9]; }
+    get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -481,7 +481,7 @@ public sealed class NodeWithOtherNestedMsg : pb::IMessage<NodeWithOtherNestedMsg
   public static pbr::MessageDescriptor Descriptor {
     // This is the message declared after NodeWithNestedMsg in the file descriptor's message list.
     // Its index shifts if messages are added or reordered before it.
-    get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[10]; }
+    get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

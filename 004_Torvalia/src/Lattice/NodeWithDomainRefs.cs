@@ -20,7 +20,7 @@ namespace Torvalia.Lattice {
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position among the top-level message types in the file
       // descriptor, so reordering or inserting messages in the schema changes it.
-      get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[11]; }
+      get { return global::Torvalia.Lattice.LatticetestReflection.Descriptor.MessageTypes[4]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -29,7 +29,7 @@ namespace Torvalia.MilaTix {
       // The index 16 is this message's position among the message types in the descriptor of its
       // file. It must follow the declaration order there, or reflection will describe the wrong
       // message.
-      get { return global::Torvalia.MilaTix.DiagnosticReflection.Descriptor.MessageTypes[16]; }
+      get { return global::Torvalia.MilaTix.DiagnosticReflection.Descriptor.MessageTypes[15]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

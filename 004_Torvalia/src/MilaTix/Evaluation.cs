@@ -33,7 +33,7 @@ public sealed class RoughnessEvalReq : pb::IMessage<RoughnessEvalReq>
   public static pbr::MessageDescriptor Descriptor {
     // Index 4 is this type's position in the Evaluation file descriptor's message list, so it has
     // to stay in step with the declaration order of that file.
-    get { return global::Torvalia.MilaTix.EvaluationReflection.Descriptor.MessageTypes[4]; }
+    get { return global::Torvalia.MilaTix.EvaluationReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -510,7 +510,7 @@ public sealed class RoughnessEvalRes : pb::IMessage<RoughnessEvalRes>
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // Index 5 is the position of this type in the Evaluation file descriptor.
-    get { return global::Torvalia.MilaTix.EvaluationReflection.Descriptor.MessageTypes[5]; }
+    get { return global::Torvalia.MilaTix.EvaluationReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -33,7 +33,7 @@ public sealed class GetUniformStrategyRes : pb::IMessage<GetUniformStrategyRes>
   public static pbr::MessageDescriptor Descriptor {
     // Index 5 is this message's position among the top-level messages in the strategy descriptor.
     // If messages there are added or reordered, this lookup would return the wrong type.
-    get { return global::Torvalia.MilaTix.StrategyReflection.Descriptor.MessageTypes[5]; }
+    get { return global::Torvalia.MilaTix.StrategyReflection.Descriptor.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -27,7 +27,7 @@ public sealed partial class HatchLine : pb::IMessage<HatchLine>
   public static pbr::MessageDescriptor Descriptor {
     // Index 1 is this message's position in the hatching file descriptor. It must match the order
     // of message declarations there, or reflection and JSON formatting will use the wrong schema.
-    get { return global::Torvalia.MilaTix.HatchingReflection.Descriptor.MessageTypes[1]; }
+    get { return global::Torvalia.MilaTix.HatchingReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

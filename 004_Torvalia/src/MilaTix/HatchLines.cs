@@ -25,7 +25,7 @@ public sealed partial class HatchLines : pb::IMessage<HatchLines>
   public static pbr::MessageDescriptor Descriptor {
     // Index 2 is this message's position in the hatching file descriptor and must follow the
     // declaration order there.
-    get { return global::Torvalia.MilaTix.HatchingReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Torvalia.MilaTix.HatchingReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

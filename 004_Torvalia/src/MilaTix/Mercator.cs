@@ -153,7 +153,7 @@ namespace Torvalia.MilaTix {
       // two nulls nested in GetOptimizationScriptRes stand for its two map entry types, which get
       // no generated classes.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { OptionsReflection.Descriptor, GeometryReflection.Descriptor, global::Torvalia.Lattice.BufferReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, GeometryReflection.Descriptor, global::Torvalia.Lattice.BufferReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.MilaTix.FadingMode), typeof(global::Torvalia.MilaTix.TextureDepth), typeof(global::Torvalia.MilaTix.MeshCheck), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.MeshImportReq), global::Torvalia.MilaTix.MeshImportReq.Parser, new[]{ "FileId", "Transform", "UvTransform", "VerticesOnly", "RunChecks" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.MeshImportRes), global::Torvalia.MilaTix.MeshImportRes.Parser, new[]{ "MeshId", "DiagnosticIds" }, null, null, null, null),

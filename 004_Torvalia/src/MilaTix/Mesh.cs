@@ -40,7 +40,7 @@ namespace Torvalia.MilaTix {
       // The dependency descriptors are passed in first so that the BufferView field types resolve
       // during the build.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { OptionsReflection.Descriptor, global::Torvalia.Lattice.BufferReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, global::Torvalia.Lattice.BufferReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.Mesh), global::Torvalia.MilaTix.Mesh.Parser, new[]{ "V", "N", "Uv", "Vi", "Id" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.MeshView), global::Torvalia.MilaTix.MeshView.Parser, new[]{ "V", "N", "Uv", "Vi", "Id" }, null, null, null, null)

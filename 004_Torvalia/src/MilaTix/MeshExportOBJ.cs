@@ -9,7 +9,7 @@ namespace Torvalia.MilaTix
     #region Messages
     /// <summary>
     /// Request message for exporting a mesh as OBJ. Every scalar, string and enum field has an
-    /// implicit default: empty string, zero, false, TextureDepth.Large or FadingMode.Flat. A field
+    /// implicit default: empty string, zero, false, TextureDepth.Depth8Bit or FadingMode.TextureAndFade. A field
     /// at its default is never written, so a receiver cannot tell "set to default" from "not set".
     /// </summary>
     public sealed class MeshExportOBJReq : pb::IMessage<MeshExportOBJReq>
@@ -150,11 +150,11 @@ namespace Torvalia.MilaTix
         /// Message fields have no default instance. Null means absent and is the only state that
         /// skips serialisation. An empty Transform3 that has been set is still written.
         /// </summary>
-        private global::Torvalia.Lattice.Transform3 transformation_;
+        private global::Torvalia.MilaTix.Transform3 transformation_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Torvalia.Lattice.Transform3 Transformation
+        public global::Torvalia.MilaTix.Transform3 Transformation
         {
             get { return transformation_; }
             set
@@ -214,7 +214,7 @@ namespace Torvalia.MilaTix
         /// Starts at Large because that is the field's default. Setting it back to Large drops it
         /// from the wire on the next write.
         /// </summary>
-        private global::Torvalia.MilaTix.TextureDepth textureDepth_ = global::Torvalia.MilaTix.TextureDepth.Large;
+        private global::Torvalia.MilaTix.TextureDepth textureDepth_ = global::Torvalia.MilaTix.TextureDepth.Depth8Bit;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -263,7 +263,7 @@ namespace Torvalia.MilaTix
         /// Starts at Flat because that is the field's default. Flat is never serialised, which
         /// matters to any receiver that reads "missing" as a different mode.
         /// </summary>
-        private global::Torvalia.MilaTix.FadingMode fadingMode_ = global::Torvalia.MilaTix.FadingMode.Flat;
+        private global::Torvalia.MilaTix.FadingMode fadingMode_ = global::Torvalia.MilaTix.FadingMode.TextureAndFade;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -308,11 +308,11 @@ namespace Torvalia.MilaTix
 
         /// <summary>Field number for the "uv_transform" field.</summary>
         public const int UvTransformFieldNumber = 11;
-        private global::Torvalia.Lattice.Transform2 uvTransform_;
+        private global::Torvalia.MilaTix.Transform2 uvTransform_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Torvalia.Lattice.Transform2 UvTransform
+        public global::Torvalia.MilaTix.Transform2 UvTransform
         {
             get { return uvTransform_; }
             set
@@ -403,10 +403,10 @@ namespace Torvalia.MilaTix
             // they are still unequal.
             if (MinDraftAngle != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MinDraftAngle);
             if (MaxDraftAngle != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MaxDraftAngle);
-            if (TextureDepth != global::Torvalia.MilaTix.TextureDepth.Large) hash ^= TextureDepth.GetHashCode();
+            if (TextureDepth != global::Torvalia.MilaTix.TextureDepth.Depth8Bit) hash ^= TextureDepth.GetHashCode();
             if (TextureResolution != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TextureResolution);
             if (BlurRadius != 0) hash ^= BlurRadius.GetHashCode();
-            if (FadingMode != global::Torvalia.MilaTix.FadingMode.Flat) hash ^= FadingMode.GetHashCode();
+            if (FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) hash ^= FadingMode.GetHashCode();
             if (Power != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Power);
             if (MaxFade != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MaxFade);
             if (uvTransform_ != null) hash ^= UvTransform.GetHashCode();
@@ -469,11 +469,11 @@ namespace Torvalia.MilaTix
                 output.WriteDouble(MaxDraftAngle);
             }
             // Enums go out as varints with wire type 0: 48 = (6 << 3) | 0.
-            if (TextureDepth != global::Torvalia.MilaTix.TextureDepth.Large) {
+            if (TextureDepth != global::Torvalia.MilaTix.TextureDepth.Depth8Bit) {
                 output.WriteRawTag(48);
                 output.WriteEnum((int) TextureDepth);
             }
-            if (FadingMode != global::Torvalia.MilaTix.FadingMode.Flat) {
+            if (FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) {
                 output.WriteRawTag(56);
                 output.WriteEnum((int) FadingMode);
             }
@@ -554,7 +554,7 @@ namespace Torvalia.MilaTix
             if (MaxDraftAngle != 0D) {
                 size += 1 + 8;
             }
-            if (TextureDepth != global::Torvalia.MilaTix.TextureDepth.Large) {
+            if (TextureDepth != global::Torvalia.MilaTix.TextureDepth.Depth8Bit) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TextureDepth);
             }
             if (TextureResolution != 0D) {
@@ -564,7 +564,7 @@ namespace Torvalia.MilaTix
                 // A uint32 varint takes 1 to 5 bytes. A BlurRadius of 300 costs 1 + 2 = 3.
                 size += 1 + pb::CodedOutputStream.ComputeUInt32Size(BlurRadius);
             }
-            if (FadingMode != global::Torvalia.MilaTix.FadingMode.Flat) {
+            if (FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FadingMode);
             }
             if (Power != 0D) {
@@ -613,7 +613,7 @@ namespace Torvalia.MilaTix
             // first so that the fields of other combine with any fields already set here.
             if (other.transformation_ != null) {
                 if (transformation_ == null) {
-                    Transformation = new global::Torvalia.Lattice.Transform3();
+                    Transformation = new global::Torvalia.MilaTix.Transform3();
                 }
                 Transformation.MergeFrom(other.Transformation);
             }
@@ -629,7 +629,7 @@ namespace Torvalia.MilaTix
             if (other.MaxDraftAngle != 0D) {
                 MaxDraftAngle = other.MaxDraftAngle;
             }
-            if (other.TextureDepth != global::Torvalia.MilaTix.TextureDepth.Large) {
+            if (other.TextureDepth != global::Torvalia.MilaTix.TextureDepth.Depth8Bit) {
                 TextureDepth = other.TextureDepth;
             }
             if (other.TextureResolution != 0D) {
@@ -638,7 +638,7 @@ namespace Torvalia.MilaTix
             if (other.BlurRadius != 0) {
                 BlurRadius = other.BlurRadius;
             }
-            if (other.FadingMode != global::Torvalia.MilaTix.FadingMode.Flat) {
+            if (other.FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) {
                 FadingMode = other.FadingMode;
             }
             if (other.Power != 0D) {
@@ -649,7 +649,7 @@ namespace Torvalia.MilaTix
             }
             if (other.uvTransform_ != null) {
                 if (uvTransform_ == null) {
-                    UvTransform = new global::Torvalia.Lattice.Transform2();
+                    UvTransform = new global::Torvalia.MilaTix.Transform2();
                 }
                 UvTransform.MergeFrom(other.UvTransform);
             }
@@ -700,7 +700,7 @@ namespace Torvalia.MilaTix
                     // as MergeFrom does, rather than replacing it.
                     case 26: {
                         if (transformation_ == null) {
-                            Transformation = new global::Torvalia.Lattice.Transform3();
+                            Transformation = new global::Torvalia.MilaTix.Transform3();
                         }
                         input.ReadMessage(Transformation);
                         break;
@@ -740,7 +740,7 @@ namespace Torvalia.MilaTix
                     }
                     case 90: {
                         if (uvTransform_ == null) {
-                            UvTransform = new global::Torvalia.Lattice.Transform2();
+                            UvTransform = new global::Torvalia.MilaTix.Transform2();
                         }
                         input.ReadMessage(UvTransform);
                         break;

@@ -200,7 +200,7 @@ namespace Torvalia.MilaTix {
     /// FadingDistance counts as the unset value. It is never sent, and a parsed message with no
     /// fading_mode tag reads back as FadingDistance.
     /// </summary>
-    private global::Torvalia.MilaTix.FadingMode fadingMode_ = global::Torvalia.MilaTix.FadingMode.FadingDistance;
+    private global::Torvalia.MilaTix.FadingMode fadingMode_ = global::Torvalia.MilaTix.FadingMode.TextureAndFade;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Torvalia.MilaTix.FadingMode FadingMode {
@@ -285,7 +285,7 @@ namespace Torvalia.MilaTix {
       if (HeightmapRealSize != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(HeightmapRealSize);
       if (TextureResolution != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TextureResolution);
       if (BlurRadius != 0) hash ^= BlurRadius.GetHashCode();
-      if (FadingMode != global::Torvalia.MilaTix.FadingMode.FadingDistance) hash ^= FadingMode.GetHashCode();
+      if (FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) hash ^= FadingMode.GetHashCode();
       if (Power != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Power);
       if (MaxFade != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MaxFade);
       if (_unknownFields != null) {
@@ -334,7 +334,7 @@ namespace Torvalia.MilaTix {
         output.WriteRawTag(45);
         output.WriteFloat(HeightmapRealSize);
       }
-      if (FadingMode != global::Torvalia.MilaTix.FadingMode.FadingDistance) {
+      if (FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) {
         output.WriteRawTag(56);
         // The value is written as a varint of its integer value, so values outside the declared
         // enum still travel.
@@ -406,7 +406,7 @@ namespace Torvalia.MilaTix {
         // A varint takes 1 to 5 bytes for a uint, for example 1 byte for 127 and 2 bytes for 128.
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(BlurRadius);
       }
-      if (FadingMode != global::Torvalia.MilaTix.FadingMode.FadingDistance) {
+      if (FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FadingMode);
       }
       if (Power != 0D) {
@@ -462,7 +462,7 @@ namespace Torvalia.MilaTix {
       if (other.BlurRadius != 0) {
         BlurRadius = other.BlurRadius;
       }
-      if (other.FadingMode != global::Torvalia.MilaTix.FadingMode.FadingDistance) {
+      if (other.FadingMode != global::Torvalia.MilaTix.FadingMode.TextureAndFade) {
         FadingMode = other.FadingMode;
       }
       if (other.Power != 0D) {

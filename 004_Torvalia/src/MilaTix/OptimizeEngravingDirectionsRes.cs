@@ -68,7 +68,7 @@ namespace Torvalia.MilaTix {
     /// Unknown is the default value. It is treated as "not set" in writing, sizing, hashing and
     /// merging.
     /// </summary>
-    private global::Torvalia.MilaTix.ArticulationArrangement articulationArrangement_ = global::Torvalia.MilaTix.ArticulationArrangement.Unknown;
+    private global::Torvalia.MilaTix.ArticulationArrangement articulationArrangement_ = global::Torvalia.MilaTix.ArticulationArrangement.Regular;
     /// <summary>
     /// The selected or automatically chosen type of arrangement
     /// </summary>
@@ -149,7 +149,7 @@ namespace Torvalia.MilaTix {
       int hash = 1;
       // Unknown is skipped in the hash because it is the default. This keeps the hash consistent
       // with unset messages.
-      if (ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Unknown) hash ^= ArticulationArrangement.GetHashCode();
+      if (ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Regular) hash ^= ArticulationArrangement.GetHashCode();
       if (engravingDirections_ != null) hash ^= EngravingDirections.GetHashCode();
       hash ^= diagnosticIds_.GetHashCode();
       if (_unknownFields != null) {
@@ -175,7 +175,7 @@ namespace Torvalia.MilaTix {
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Tag 8 is field 1 with varint type. The enum is written as its integer value, and values
       // with no named member are still written.
-      if (ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Unknown) {
+      if (ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Regular) {
         output.WriteRawTag(8);
         output.WriteEnum((int) ArticulationArrangement);
       }
@@ -194,7 +194,7 @@ namespace Torvalia.MilaTix {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Unknown) {
+      if (ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Regular) {
         // The enum size depends on its integer value. Negative values are encoded as ten-byte
         // varints.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ArticulationArrangement);
@@ -216,7 +216,7 @@ namespace Torvalia.MilaTix {
         return;
       }
       // Unknown in the source never overwrites a value already chosen in the target.
-      if (other.ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Unknown) {
+      if (other.ArticulationArrangement != global::Torvalia.MilaTix.ArticulationArrangement.Regular) {
         ArticulationArrangement = other.ArticulationArrangement;
       }
       // The buffer is merged into any existing one rather than replaced.

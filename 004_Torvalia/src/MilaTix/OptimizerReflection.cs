@@ -67,7 +67,7 @@ namespace Torvalia.MilaTix {
       // 0. Each name array must also list properties in field declaration order. A mismatch in
       // either breaks reflection and JSON formatting.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.MilaTix.OptionsReflection.Descriptor, global::Torvalia.MilaTix.LasingReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, global::Torvalia.MilaTix.LasingReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.OptimizationLayer), global::Torvalia.MilaTix.OptimizationLayer.Parser, new[]{ "LaserParameters", "Height", "HatchDistance" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.OptimizationIndividual), global::Torvalia.MilaTix.OptimizationIndividual.Parser, new[]{ "Layers", "SimulationId" }, null, null, null, null),

@@ -111,7 +111,7 @@ namespace Torvalia.MilaTix {
     /// SteelMachine is the default value of the enum field, so a request that never sets
     /// MachineType reads back as SteelMachine.
     /// </summary>
-    private MachineType machineType_ = MachineType.SteelMachine;
+    private MachineType machineType_ = MachineType.Unknown;
     /// <summary>
     /// The machine type which to use
     /// </summary>
@@ -186,7 +186,7 @@ namespace Torvalia.MilaTix {
       if (objectIdCase_ == ObjectIdOneofCase.DomainId) hash ^= DomainId.GetHashCode();
       // Skipping the default mirrors the serializer, so a message's hash does not change between
       // unset and SteelMachine, which compare equal.
-      if (MachineType != global::Torvalia.MilaTix.MachineType.SteelMachine) hash ^= MachineType.GetHashCode();
+      if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) hash ^= MachineType.GetHashCode();
       // Mixing in the case keeps the hash consistent with Equals, which also distinguishes
       // requests by case.
       hash ^= (int) objectIdCase_;
@@ -226,7 +226,7 @@ namespace Torvalia.MilaTix {
       }
       // The machine type is written only when it differs from SteelMachine; a reader of the bytes
       // cannot tell an explicit SteelMachine from an unset field.
-      if (MachineType != global::Torvalia.MilaTix.MachineType.SteelMachine) {
+      if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
         // Tag 32 is field 4 with wire type 0 (varint): (4 << 3) | 0 = 32.
         output.WriteRawTag(32);
         output.WriteEnum((int) MachineType);
@@ -251,7 +251,7 @@ namespace Torvalia.MilaTix {
       if (objectIdCase_ == ObjectIdOneofCase.DomainId) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(DomainId);
       }
-      if (MachineType != global::Torvalia.MilaTix.MachineType.SteelMachine) {
+      if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MachineType);
       }
       if (_unknownFields != null) {
@@ -268,7 +268,7 @@ namespace Torvalia.MilaTix {
       }
       // A SteelMachine value in other is indistinguishable from unset, so merging never resets
       // this message's machine type back to SteelMachine.
-      if (other.MachineType != global::Torvalia.MilaTix.MachineType.SteelMachine) {
+      if (other.MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
         MachineType = other.MachineType;
       }
       // Only the id held by other is copied, and it replaces whatever id this message held, even

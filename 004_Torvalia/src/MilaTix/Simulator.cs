@@ -75,7 +75,7 @@ namespace Torvalia.MilaTix {
       // The four dependency descriptors are resolved first, because fields in this file refer to
       // their types.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { OptionsReflection.Descriptor, LasingReflection.Descriptor, StrategyReflection.Descriptor, TextureReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, LasingReflection.Descriptor, StrategyReflection.Descriptor, TextureReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.Tile), global::Torvalia.MilaTix.Tile.Parser, new[]{ "Index", "U0", "V0", "Size", "ImageId" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.TiledImage), global::Torvalia.MilaTix.TiledImage.Parser, new[]{ "USize", "VSize", "TileSize", "TileIds" }, null, null, null, null),

@@ -520,7 +520,7 @@ public static class ProgramVizReflection {
     // types. The oneof name ObjectId groups MeshId, ProgramId and DomainId, so setting one of them
     // clears the others.
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { global::Torvalia.MilaTix.MachineTypeReflection.Descriptor, global::Torvalia.MilaTix.OptionsReflection.Descriptor, },
+        new pbr::FileDescriptor[] { global::Torvalia.MilaTix.MachineTypeReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.GenerateBlendFileReq), global::Torvalia.MilaTix.GenerateBlendFileReq.Parser, new[]{ "MeshId", "ProgramId", "DomainId", "MachineType" }, new[]{ "ObjectId" }, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.GenerateBlendFileRes), global::Torvalia.MilaTix.GenerateBlendFileRes.Parser, new[]{ "FileId" }, null, null, null, null)

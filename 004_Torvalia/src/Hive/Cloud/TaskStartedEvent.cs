@@ -38,7 +38,7 @@ namespace Torvalia.Hive.Cloud {
     public static pbr::MessageDescriptor Descriptor {
       // Index 8 is this message's position in the descriptor file's message list, so reordering
       // messages in the schema changes which descriptor is returned.
-      get { return global::Torvalia.Hive.Cloud.EventsReflection.Descriptor.MessageTypes[8]; }
+      get { return global::Torvalia.Hive.Cloud.EventsReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

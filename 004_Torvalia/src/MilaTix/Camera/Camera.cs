@@ -70,14 +70,14 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
 
   /// <summary>Field number for the "projectionMatrix" field.</summary>
   public const int ProjectionMatrixFieldNumber = 1;
-  private global::Torvalia.MilaTix.Camera.Transform4 projectionMatrix_;
+  private global::Torvalia.MilaTix.Transform4 projectionMatrix_;
   /// <summary>
   /// 原始投影矩阵：View Matrix * Projection Matrix * To Screen Space 的转置矩阵
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Camera.Transform4 ProjectionMatrix {
+  public global::Torvalia.MilaTix.Transform4 ProjectionMatrix {
     get { return projectionMatrix_; }
     set {
       projectionMatrix_ = value;
@@ -122,14 +122,14 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
 
   /// <summary>Field number for the "cameraIntrinsicMatrix" field.</summary>
   public const int CameraIntrinsicMatrixFieldNumber = 4;
-  private global::Torvalia.MilaTix.Camera.Transform3 cameraIntrinsicMatrix_;
+  private global::Torvalia.MilaTix.Transform3 cameraIntrinsicMatrix_;
   /// <summary>
   /// 相机内参矩阵
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Camera.Transform3 CameraIntrinsicMatrix {
+  public global::Torvalia.MilaTix.Transform3 CameraIntrinsicMatrix {
     get { return cameraIntrinsicMatrix_; }
     set {
       cameraIntrinsicMatrix_ = value;
@@ -138,14 +138,14 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
 
   /// <summary>Field number for the "engravingCenter" field.</summary>
   public const int EngravingCenterFieldNumber = 5;
-  private global::Torvalia.MilaTix.Camera.Vector2 engravingCenter_;
+  private global::Torvalia.MilaTix.Vector2 engravingCenter_;
   /// <summary>
   /// 雕刻点, 以图片中的位置表示
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Camera.Vector2 EngravingCenter {
+  public global::Torvalia.MilaTix.Vector2 EngravingCenter {
     get { return engravingCenter_; }
     set {
       engravingCenter_ = value;
@@ -282,7 +282,7 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
     // already set here survive unless the source sets them to non-default values.
     if (other.projectionMatrix_ != null) {
       if (projectionMatrix_ == null) {
-        ProjectionMatrix = new global::Torvalia.MilaTix.Camera.Transform4();
+        ProjectionMatrix = new global::Torvalia.MilaTix.Transform4();
       }
       ProjectionMatrix.MergeFrom(other.ProjectionMatrix);
     }
@@ -296,13 +296,13 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
     distortionCoefficients_.Add(other.distortionCoefficients_);
     if (other.cameraIntrinsicMatrix_ != null) {
       if (cameraIntrinsicMatrix_ == null) {
-        CameraIntrinsicMatrix = new global::Torvalia.MilaTix.Camera.Transform3();
+        CameraIntrinsicMatrix = new global::Torvalia.MilaTix.Transform3();
       }
       CameraIntrinsicMatrix.MergeFrom(other.CameraIntrinsicMatrix);
     }
     if (other.engravingCenter_ != null) {
       if (engravingCenter_ == null) {
-        EngravingCenter = new global::Torvalia.MilaTix.Camera.Vector2();
+        EngravingCenter = new global::Torvalia.MilaTix.Vector2();
       }
       EngravingCenter.MergeFrom(other.EngravingCenter);
     }
@@ -332,7 +332,7 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
           // A repeated occurrence of tag 10 merges into the matrix already read, following
           // protobuf's rule for repeated singular message fields. It does not replace that matrix.
           if (projectionMatrix_ == null) {
-            ProjectionMatrix = new global::Torvalia.MilaTix.Camera.Transform4();
+            ProjectionMatrix = new global::Torvalia.MilaTix.Transform4();
           }
           input.ReadMessage(ProjectionMatrix);
           break;
@@ -351,14 +351,14 @@ public sealed partial class CameraParameters : pb::IMessage<CameraParameters>
         }
         case 34: {
           if (cameraIntrinsicMatrix_ == null) {
-            CameraIntrinsicMatrix = new global::Torvalia.MilaTix.Camera.Transform3();
+            CameraIntrinsicMatrix = new global::Torvalia.MilaTix.Transform3();
           }
           input.ReadMessage(CameraIntrinsicMatrix);
           break;
         }
         case 42: {
           if (engravingCenter_ == null) {
-            EngravingCenter = new global::Torvalia.MilaTix.Camera.Vector2();
+            EngravingCenter = new global::Torvalia.MilaTix.Vector2();
           }
           input.ReadMessage(EngravingCenter);
           break;
@@ -445,16 +445,16 @@ public sealed partial class ExtractImagesReq : pb::IMessage<ExtractImagesReq>
   /// Tag 18 is field 2, length-delimited. Each Transform3 is written as its own tagged entry,
   /// because message fields are never packed.
   /// </summary>
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Camera.Transform3> _repeated_viewMatrix_codec
-      = pb::FieldCodec.ForMessage(18, global::Torvalia.MilaTix.Camera.Transform3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Camera.Transform3> viewMatrix_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Camera.Transform3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Transform3> _repeated_viewMatrix_codec
+      = pb::FieldCodec.ForMessage(18, global::Torvalia.MilaTix.Transform3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Transform3> viewMatrix_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Transform3>();
   /// <summary>
   /// 若只提交一个program，应该每个viewMatrix传一次。若提交多个相同的模型，可以选择公用一个View Matrix
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Camera.Transform3> ViewMatrix {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Transform3> ViewMatrix {
     get { return viewMatrix_; }
   }
 

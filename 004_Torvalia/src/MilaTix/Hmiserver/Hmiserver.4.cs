@@ -72,11 +72,11 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
 
   /// <summary>Field number for the "tracker_transform" field.</summary>
   public const int TrackerTransformFieldNumber = 1;
-  private global::Torvalia.MilaTix.Hmiserver.Transform3 trackerTransform_;
+  private global::Torvalia.MilaTix.Transform3 trackerTransform_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Hmiserver.Transform3 TrackerTransform {
+  public global::Torvalia.MilaTix.Transform3 TrackerTransform {
     get { return trackerTransform_; }
     set {
       trackerTransform_ = value;
@@ -89,13 +89,13 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
   /// Tag 18 is field 2, length-delimited: (2 &lt;&lt; 3) | 2 = 18. The same tag is used when
   /// reading, so each Point3 is written as its own tagged entry.
   /// </summary>
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Hmiserver.Point3> _repeated_tablePoints_codec
-      = pb::FieldCodec.ForMessage(18, global::Torvalia.MilaTix.Hmiserver.Point3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Hmiserver.Point3> tablePoints_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Hmiserver.Point3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Point3> _repeated_tablePoints_codec
+      = pb::FieldCodec.ForMessage(18, global::Torvalia.MilaTix.Point3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Point3> tablePoints_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Point3>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Hmiserver.Point3> TablePoints {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Point3> TablePoints {
     get { return tablePoints_; }
   }
 
@@ -114,11 +114,11 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
 
   /// <summary>Field number for the "workpiece_cs_t" field.</summary>
   public const int WorkpieceCsTFieldNumber = 4;
-  private global::Torvalia.MilaTix.Hmiserver.Transform3 workpieceCsT_;
+  private global::Torvalia.MilaTix.Transform3 workpieceCsT_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Hmiserver.Transform3 WorkpieceCsT {
+  public global::Torvalia.MilaTix.Transform3 WorkpieceCsT {
     get { return workpieceCsT_; }
     set {
       workpieceCsT_ = value;
@@ -247,7 +247,7 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
     // ones leave ours untouched.
     if (other.trackerTransform_ != null) {
       if (trackerTransform_ == null) {
-        TrackerTransform = new global::Torvalia.MilaTix.Hmiserver.Transform3();
+        TrackerTransform = new global::Torvalia.MilaTix.Transform3();
       }
       TrackerTransform.MergeFrom(other.TrackerTransform);
     }
@@ -262,7 +262,7 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
     }
     if (other.workpieceCsT_ != null) {
       if (workpieceCsT_ == null) {
-        WorkpieceCsT = new global::Torvalia.MilaTix.Hmiserver.Transform3();
+        WorkpieceCsT = new global::Torvalia.MilaTix.Transform3();
       }
       WorkpieceCsT.MergeFrom(other.WorkpieceCsT);
     }
@@ -294,7 +294,7 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
           // replacing it. That matches protobuf semantics for a singular message field that shows
           // up twice.
           if (trackerTransform_ == null) {
-            TrackerTransform = new global::Torvalia.MilaTix.Hmiserver.Transform3();
+            TrackerTransform = new global::Torvalia.MilaTix.Transform3();
           }
           input.ReadMessage(TrackerTransform);
           break;
@@ -314,7 +314,7 @@ public sealed class TrackerState : pb::IMessage<TrackerState>
         }
         case 34: {
           if (workpieceCsT_ == null) {
-            WorkpieceCsT = new global::Torvalia.MilaTix.Hmiserver.Transform3();
+            WorkpieceCsT = new global::Torvalia.MilaTix.Transform3();
           }
           input.ReadMessage(WorkpieceCsT);
           break;

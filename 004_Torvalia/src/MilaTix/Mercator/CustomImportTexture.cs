@@ -23,7 +23,7 @@ namespace Torvalia.MilaTix.Mercator {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.MilaTix.Mercator.MercatorReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Torvalia.MilaTix.Mercator.MercatorReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -270,10 +270,10 @@ namespace Torvalia.MilaTix.Mercator {
     /// CustomOrigin is stored independently of OffsetType. The code does not clear or require it in
     /// either mode.
     /// </summary>
-    private global::Torvalia.MilaTix.Mercator.Point2 customOrigin_;
+    private global::Torvalia.MilaTix.Point2 customOrigin_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Mercator.Point2 CustomOrigin {
+    public global::Torvalia.MilaTix.Point2 CustomOrigin {
       get { return customOrigin_; }
       set {
         customOrigin_ = value;
@@ -600,7 +600,7 @@ namespace Torvalia.MilaTix.Mercator {
       }
       if (other.customOrigin_ != null) {
         if (customOrigin_ == null) {
-          CustomOrigin = new global::Torvalia.MilaTix.Mercator.Point2();
+          CustomOrigin = new global::Torvalia.MilaTix.Point2();
         }
         CustomOrigin.MergeFrom(other.CustomOrigin);
       }
@@ -698,7 +698,7 @@ namespace Torvalia.MilaTix.Mercator {
           }
           case 122: {
             if (customOrigin_ == null) {
-              CustomOrigin = new global::Torvalia.MilaTix.Mercator.Point2();
+              CustomOrigin = new global::Torvalia.MilaTix.Point2();
             }
             input.ReadMessage(CustomOrigin);
             break;

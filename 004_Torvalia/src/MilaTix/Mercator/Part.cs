@@ -20,7 +20,7 @@ namespace Torvalia.MilaTix.Mercator {
     public static pbr::MessageDescriptor Descriptor {
       // This index into the file descriptor's message list must stay in step with the order of the
       // messages in the .proto file.
-      get { return global::Torvalia.MilaTix.Mercator.MercatorReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Torvalia.MilaTix.Mercator.MercatorReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -141,11 +141,11 @@ namespace Torvalia.MilaTix.Mercator {
     /// Field number for the "extraction_direction" field.
     /// </summary>
     public const int ExtractionDirectionFieldNumber = 6;
-    private global::Torvalia.MilaTix.Mercator.Vector3 extractionDirection_;
+    private global::Torvalia.MilaTix.Vector3 extractionDirection_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Mercator.Vector3 ExtractionDirection {
+    public global::Torvalia.MilaTix.Vector3 ExtractionDirection {
       get { return extractionDirection_; }
       set {
         // Null is allowed here and means the vector is absent, so it is neither written nor
@@ -388,7 +388,7 @@ namespace Torvalia.MilaTix.Mercator {
       // is never replaced by reference, so this part does not share the other part's object.
       if (other.extractionDirection_ != null) {
         if (extractionDirection_ == null) {
-          ExtractionDirection = new global::Torvalia.MilaTix.Mercator.Vector3();
+          ExtractionDirection = new global::Torvalia.MilaTix.Vector3();
         }
         ExtractionDirection.MergeFrom(other.ExtractionDirection);
       }
@@ -447,7 +447,7 @@ namespace Torvalia.MilaTix.Mercator {
           // overwrite the earlier ones.
           case 50: {
             if (extractionDirection_ == null) {
-              ExtractionDirection = new global::Torvalia.MilaTix.Mercator.Vector3();
+              ExtractionDirection = new global::Torvalia.MilaTix.Vector3();
             }
             input.ReadMessage(ExtractionDirection);
             break;

@@ -243,7 +243,7 @@ namespace Torvalia.MilaTix.Mercator {
     private float minZValue_;
     /// <summary>Field number for the "transformation" field.</summary>
     public const int TransformationFieldNumber = 2;
-    private global::Torvalia.MilaTix.Mercator.Transform3 transformation_;
+    private global::Torvalia.MilaTix.Transform3 transformation_;
     /// <summary>Field number for the "custom_parameter" field.</summary>
     public const int CustomParameterFieldNumber = 3;
     private global::Torvalia.MilaTix.Mercator.SetupParameters customParameter_;
@@ -264,9 +264,9 @@ namespace Torvalia.MilaTix.Mercator {
     private global::Torvalia.Lattice.DomainRef textureLoadedFromLibrary_;
     /// <summary>Field number for the "collision_clamps" field.</summary>
     public const int CollisionClampsFieldNumber = 7;
-    private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Mercator.CollisionClamp> _repeated_collisionClamps_codec
-        = pb::FieldCodec.ForMessage(58, global::Torvalia.MilaTix.Mercator.CollisionClamp.Parser);
-    private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Mercator.CollisionClamp> collisionClamps_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Mercator.CollisionClamp>();
+    private static readonly pb::FieldCodec<global::Torvalia.MilaTix.CollisionClamp> _repeated_collisionClamps_codec
+        = pb::FieldCodec.ForMessage(58, global::Torvalia.MilaTix.CollisionClamp.Parser);
+    private readonly pbc::RepeatedField<global::Torvalia.MilaTix.CollisionClamp> collisionClamps_ = new pbc::RepeatedField<global::Torvalia.MilaTix.CollisionClamp>();
     /// <summary>Field number for the "focal_length" field.</summary>
     public const int FocalLengthFieldNumber = 8;
     private float focalLength_;
@@ -342,7 +342,7 @@ namespace Torvalia.MilaTix.Mercator {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Torvalia.MilaTix.Mercator.Transform3 Transformation {
+    public global::Torvalia.MilaTix.Transform3 Transformation {
       get { return transformation_; }
       // Nested message setters accept null, meaning unset. A null field is not serialized and is
       // skipped by merges.
@@ -397,7 +397,7 @@ namespace Torvalia.MilaTix.Mercator {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Torvalia.MilaTix.Mercator.CollisionClamp> CollisionClamps {
+    public pbc::RepeatedField<global::Torvalia.MilaTix.CollisionClamp> CollisionClamps {
       // There is no setter. Callers change the clamps by editing this list in place.
       get { return collisionClamps_; }
     }
@@ -608,7 +608,7 @@ namespace Torvalia.MilaTix.Mercator {
       }
       if (other.transformation_ != null) {
         if (transformation_ == null) {
-          Transformation = new global::Torvalia.MilaTix.Mercator.Transform3();
+          Transformation = new global::Torvalia.MilaTix.Transform3();
         }
         Transformation.MergeFrom(other.Transformation);
       }
@@ -676,7 +676,7 @@ namespace Torvalia.MilaTix.Mercator {
           // replacing it. This is why the instance is created only when null.
           case 18: {
             if (transformation_ == null) {
-              Transformation = new global::Torvalia.MilaTix.Mercator.Transform3();
+              Transformation = new global::Torvalia.MilaTix.Transform3();
             }
             input.ReadMessage(Transformation);
             break;

@@ -280,11 +280,11 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "location" field.</summary>
     public const int LocationFieldNumber = 1;
-    private global::Torvalia.MilaTix.Programming.Point3 location_;
+    private global::Torvalia.MilaTix.Point3 location_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Point3 Location {
+    public global::Torvalia.MilaTix.Point3 Location {
       get { return location_; }
       set {
         // Null is accepted and means the field is absent; it is then skipped by serialization,
@@ -308,11 +308,11 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "laser_parameters" field.</summary>
     public const int LaserParametersFieldNumber = 3;
-    private global::Torvalia.MilaTix.Programming.LaserParameters laserParameters_;
+    private global::Torvalia.MilaTix.LaserParameters laserParameters_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.LaserParameters LaserParameters {
+    public global::Torvalia.MilaTix.LaserParameters LaserParameters {
       get { return laserParameters_; }
       set {
         laserParameters_ = value;
@@ -506,7 +506,7 @@ namespace Torvalia.MilaTix.Programming {
         // shares the other message's sub-objects; a null field in other leaves the current value
         // untouched.
         if (location_ == null) {
-          Location = new global::Torvalia.MilaTix.Programming.Point3();
+          Location = new global::Torvalia.MilaTix.Point3();
         }
         Location.MergeFrom(other.Location);
       }
@@ -518,7 +518,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.laserParameters_ != null) {
         if (laserParameters_ == null) {
-          LaserParameters = new global::Torvalia.MilaTix.Programming.LaserParameters();
+          LaserParameters = new global::Torvalia.MilaTix.LaserParameters();
         }
         LaserParameters.MergeFrom(other.LaserParameters);
       }
@@ -564,7 +564,7 @@ namespace Torvalia.MilaTix.Programming {
             // message fields; creating a fresh object each time would lose fields from earlier
             // occurrences.
             if (location_ == null) {
-              Location = new global::Torvalia.MilaTix.Programming.Point3();
+              Location = new global::Torvalia.MilaTix.Point3();
             }
             input.ReadMessage(Location);
             break;
@@ -578,7 +578,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 26: {
             if (laserParameters_ == null) {
-              LaserParameters = new global::Torvalia.MilaTix.Programming.LaserParameters();
+              LaserParameters = new global::Torvalia.MilaTix.LaserParameters();
             }
             input.ReadMessage(LaserParameters);
             break;

@@ -91,10 +91,10 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
 
     /// <summary>Field number for the "theta1_range" field.</summary>
     public const int Theta1RangeFieldNumber = 1;
-    private global::Torvalia.MilaTix.Programming.Vector2 theta1Range_;
+    private global::Torvalia.MilaTix.Vector2 theta1Range_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Vector2 Theta1Range {
+    public global::Torvalia.MilaTix.Vector2 Theta1Range {
       get { return theta1Range_; }
       set {
         theta1Range_ = value;
@@ -103,10 +103,10 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
 
     /// <summary>Field number for the "theta2_range" field.</summary>
     public const int Theta2RangeFieldNumber = 2;
-    private global::Torvalia.MilaTix.Programming.Vector2 theta2Range_;
+    private global::Torvalia.MilaTix.Vector2 theta2Range_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Vector2 Theta2Range {
+    public global::Torvalia.MilaTix.Vector2 Theta2Range {
       get { return theta2Range_; }
       set {
         theta2Range_ = value;
@@ -115,10 +115,10 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
 
     /// <summary>Field number for the "theta3_range" field.</summary>
     public const int Theta3RangeFieldNumber = 3;
-    private global::Torvalia.MilaTix.Programming.Vector2 theta3Range_;
+    private global::Torvalia.MilaTix.Vector2 theta3Range_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Vector2 Theta3Range {
+    public global::Torvalia.MilaTix.Vector2 Theta3Range {
       get { return theta3Range_; }
       set {
         theta3Range_ = value;
@@ -167,7 +167,7 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
     /// Rigid is the default value. It is skipped by WriteTo, CalculateSize and GetHashCode, so a
     /// message with Model = Rigid serializes the same as one that never set Model.
     /// </summary>
-    private global::Torvalia.MilaTix.Programming.KinematicsModel model_ = global::Torvalia.MilaTix.Programming.KinematicsModel.Rigid;
+    private global::Torvalia.MilaTix.Programming.KinematicsModel model_ = global::Torvalia.MilaTix.Programming.KinematicsModel.RigidKinematic;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Torvalia.MilaTix.Programming.KinematicsModel Model {
@@ -220,10 +220,10 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
 
     /// <summary>Field number for the "tool_to_spot" field.</summary>
     public const int ToolToSpotFieldNumber = 11;
-    private global::Torvalia.MilaTix.Programming.Transform3 toolToSpot_;
+    private global::Torvalia.MilaTix.Transform3 toolToSpot_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Transform3 ToolToSpot {
+    public global::Torvalia.MilaTix.Transform3 ToolToSpot {
       get { return toolToSpot_; }
       set {
         toolToSpot_ = value;
@@ -312,7 +312,7 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
       if (Theta1Size != 0) hash ^= Theta1Size.GetHashCode();
       if (Theta2Size != 0) hash ^= Theta2Size.GetHashCode();
       if (Theta3Size != 0) hash ^= Theta3Size.GetHashCode();
-      if (Model != global::Torvalia.MilaTix.Programming.KinematicsModel.Rigid) hash ^= Model.GetHashCode();
+      if (Model != global::Torvalia.MilaTix.Programming.KinematicsModel.RigidKinematic) hash ^= Model.GetHashCode();
       if (parametersCase_ == ParametersOneofCase.RigidModelParameters) hash ^= RigidModelParameters.GetHashCode();
       if (parametersCase_ == ParametersOneofCase.ElasticModelParameters) hash ^= ElasticModelParameters.GetHashCode();
       if (parametersCase_ == ParametersOneofCase.MlModelParameters) hash ^= MlModelParameters.GetHashCode();
@@ -369,7 +369,7 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
       }
       // Leaving Rigid off the wire relies on the reader defaulting to Rigid when field 7 is
       // absent.
-      if (Model != global::Torvalia.MilaTix.Programming.KinematicsModel.Rigid) {
+      if (Model != global::Torvalia.MilaTix.Programming.KinematicsModel.RigidKinematic) {
         output.WriteRawTag(56);
         output.WriteEnum((int) Model);
       }
@@ -423,7 +423,7 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
       if (Theta3Size != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Theta3Size);
       }
-      if (Model != global::Torvalia.MilaTix.Programming.KinematicsModel.Rigid) {
+      if (Model != global::Torvalia.MilaTix.Programming.KinematicsModel.RigidKinematic) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Model);
       }
       if (parametersCase_ == ParametersOneofCase.RigidModelParameters) {
@@ -461,19 +461,19 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
       // default.
       if (other.theta1Range_ != null) {
         if (theta1Range_ == null) {
-          Theta1Range = new global::Torvalia.MilaTix.Programming.Vector2();
+          Theta1Range = new global::Torvalia.MilaTix.Vector2();
         }
         Theta1Range.MergeFrom(other.Theta1Range);
       }
       if (other.theta2Range_ != null) {
         if (theta2Range_ == null) {
-          Theta2Range = new global::Torvalia.MilaTix.Programming.Vector2();
+          Theta2Range = new global::Torvalia.MilaTix.Vector2();
         }
         Theta2Range.MergeFrom(other.Theta2Range);
       }
       if (other.theta3Range_ != null) {
         if (theta3Range_ == null) {
-          Theta3Range = new global::Torvalia.MilaTix.Programming.Vector2();
+          Theta3Range = new global::Torvalia.MilaTix.Vector2();
         }
         Theta3Range.MergeFrom(other.Theta3Range);
       }
@@ -490,12 +490,12 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
       }
       // Rigid is the default and is never copied. Merging cannot switch Model back to Rigid once
       // another value is set; assign Model directly for that.
-      if (other.Model != global::Torvalia.MilaTix.Programming.KinematicsModel.Rigid) {
+      if (other.Model != global::Torvalia.MilaTix.Programming.KinematicsModel.RigidKinematic) {
         Model = other.Model;
       }
       if (other.toolToSpot_ != null) {
         if (toolToSpot_ == null) {
-          ToolToSpot = new global::Torvalia.MilaTix.Programming.Transform3();
+          ToolToSpot = new global::Torvalia.MilaTix.Transform3();
         }
         ToolToSpot.MergeFrom(other.ToolToSpot);
       }
@@ -551,21 +551,21 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
             // Reusing an existing instance means a second field 1 on the wire merges into the
             // first rather than replacing it.
             if (theta1Range_ == null) {
-              Theta1Range = new global::Torvalia.MilaTix.Programming.Vector2();
+              Theta1Range = new global::Torvalia.MilaTix.Vector2();
             }
             input.ReadMessage(Theta1Range);
             break;
           }
           case 18: {
             if (theta2Range_ == null) {
-              Theta2Range = new global::Torvalia.MilaTix.Programming.Vector2();
+              Theta2Range = new global::Torvalia.MilaTix.Vector2();
             }
             input.ReadMessage(Theta2Range);
             break;
           }
           case 26: {
             if (theta3Range_ == null) {
-              Theta3Range = new global::Torvalia.MilaTix.Programming.Vector2();
+              Theta3Range = new global::Torvalia.MilaTix.Vector2();
             }
             input.ReadMessage(Theta3Range);
             break;
@@ -625,7 +625,7 @@ public sealed class CreateMotionCompensationTableReq : pb::IMessage<CreateMotion
           }
           case 90: {
             if (toolToSpot_ == null) {
-              ToolToSpot = new global::Torvalia.MilaTix.Programming.Transform3();
+              ToolToSpot = new global::Torvalia.MilaTix.Transform3();
             }
             input.ReadMessage(ToolToSpot);
             break;

@@ -178,10 +178,10 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
   /// <summary>
   /// Null means "not present on the wire". Null is never written and is skipped by the hash.
   /// </summary>
-  private global::Torvalia.MilaTix.Programming.Vector3 b0BN_;
+  private global::Torvalia.MilaTix.Vector3 b0BN_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.Vector3 B0BN {
+  public global::Torvalia.MilaTix.Vector3 B0BN {
     get { return b0BN_; }
     set {
       // Assignment takes the reference as is, so the caller and this message share the same
@@ -192,10 +192,10 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
 
   /// <summary>Field number for the "euler_b0_n" field.</summary>
   public const int EulerB0NFieldNumber = 8;
-  private global::Torvalia.MilaTix.Programming.Vector3 eulerB0N_;
+  private global::Torvalia.MilaTix.Vector3 eulerB0N_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.Vector3 EulerB0N {
+  public global::Torvalia.MilaTix.Vector3 EulerB0N {
     get { return eulerB0N_; }
     set {
       eulerB0N_ = value;
@@ -204,10 +204,10 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
 
   /// <summary>Field number for the "bt5_n" field.</summary>
   public const int Bt5NFieldNumber = 9;
-  private global::Torvalia.MilaTix.Programming.Vector3 bt5N_;
+  private global::Torvalia.MilaTix.Vector3 bt5N_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.Vector3 Bt5N {
+  public global::Torvalia.MilaTix.Vector3 Bt5N {
     get { return bt5N_; }
     set {
       bt5N_ = value;
@@ -216,10 +216,10 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
 
   /// <summary>Field number for the "euler5_t_n" field.</summary>
   public const int Euler5TNFieldNumber = 10;
-  private global::Torvalia.MilaTix.Programming.Vector3 euler5TN_;
+  private global::Torvalia.MilaTix.Vector3 euler5TN_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.Vector3 Euler5TN {
+  public global::Torvalia.MilaTix.Vector3 Euler5TN {
     get { return euler5TN_; }
     set {
       euler5TN_ = value;
@@ -228,10 +228,10 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
 
   /// <summary>Field number for the "base_to_zero" field.</summary>
   public const int BaseToZeroFieldNumber = 11;
-  private global::Torvalia.MilaTix.Programming.Transform3 baseToZero_;
+  private global::Torvalia.MilaTix.Transform3 baseToZero_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.Transform3 BaseToZero {
+  public global::Torvalia.MilaTix.Transform3 BaseToZero {
     get { return baseToZero_; }
     set {
       baseToZero_ = value;
@@ -412,31 +412,31 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
       // A missing sub-message is created empty and then merged field by field, so existing values
       // survive where the other side leaves them unset.
       if (b0BN_ == null) {
-        B0BN = new global::Torvalia.MilaTix.Programming.Vector3();
+        B0BN = new global::Torvalia.MilaTix.Vector3();
       }
       B0BN.MergeFrom(other.B0BN);
     }
     if (other.eulerB0N_ != null) {
       if (eulerB0N_ == null) {
-        EulerB0N = new global::Torvalia.MilaTix.Programming.Vector3();
+        EulerB0N = new global::Torvalia.MilaTix.Vector3();
       }
       EulerB0N.MergeFrom(other.EulerB0N);
     }
     if (other.bt5N_ != null) {
       if (bt5N_ == null) {
-        Bt5N = new global::Torvalia.MilaTix.Programming.Vector3();
+        Bt5N = new global::Torvalia.MilaTix.Vector3();
       }
       Bt5N.MergeFrom(other.Bt5N);
     }
     if (other.euler5TN_ != null) {
       if (euler5TN_ == null) {
-        Euler5TN = new global::Torvalia.MilaTix.Programming.Vector3();
+        Euler5TN = new global::Torvalia.MilaTix.Vector3();
       }
       Euler5TN.MergeFrom(other.Euler5TN);
     }
     if (other.baseToZero_ != null) {
       if (baseToZero_ == null) {
-        BaseToZero = new global::Torvalia.MilaTix.Programming.Transform3();
+        BaseToZero = new global::Torvalia.MilaTix.Transform3();
       }
       BaseToZero.MergeFrom(other.BaseToZero);
     }
@@ -497,35 +497,35 @@ public sealed class ElasticModelParameters : pb::IMessage<ElasticModelParameters
         // MergeFrom(ElasticModelParameters).
         case 58: {
           if (b0BN_ == null) {
-            B0BN = new global::Torvalia.MilaTix.Programming.Vector3();
+            B0BN = new global::Torvalia.MilaTix.Vector3();
           }
           input.ReadMessage(B0BN);
           break;
         }
         case 66: {
           if (eulerB0N_ == null) {
-            EulerB0N = new global::Torvalia.MilaTix.Programming.Vector3();
+            EulerB0N = new global::Torvalia.MilaTix.Vector3();
           }
           input.ReadMessage(EulerB0N);
           break;
         }
         case 74: {
           if (bt5N_ == null) {
-            Bt5N = new global::Torvalia.MilaTix.Programming.Vector3();
+            Bt5N = new global::Torvalia.MilaTix.Vector3();
           }
           input.ReadMessage(Bt5N);
           break;
         }
         case 82: {
           if (euler5TN_ == null) {
-            Euler5TN = new global::Torvalia.MilaTix.Programming.Vector3();
+            Euler5TN = new global::Torvalia.MilaTix.Vector3();
           }
           input.ReadMessage(Euler5TN);
           break;
         }
         case 90: {
           if (baseToZero_ == null) {
-            BaseToZero = new global::Torvalia.MilaTix.Programming.Transform3();
+            BaseToZero = new global::Torvalia.MilaTix.Transform3();
           }
           input.ReadMessage(BaseToZero);
           break;

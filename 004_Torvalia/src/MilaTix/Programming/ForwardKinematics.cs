@@ -20,7 +20,7 @@ namespace Torvalia.MilaTix.Programming {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.MilaTix.Programming.MlModelReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Torvalia.MilaTix.Programming.MlModelReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -49,12 +49,12 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "head_transforms" field.</summary>
     public const int HeadTransformsFieldNumber = 1;
-    private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Programming.Transform3> _repeated_headTransforms_codec
-        = pb::FieldCodec.ForMessage(10, global::Torvalia.MilaTix.Programming.Transform3.Parser);
-    private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Transform3> headTransforms_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Transform3>();
+    private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Transform3> _repeated_headTransforms_codec
+        = pb::FieldCodec.ForMessage(10, global::Torvalia.MilaTix.Transform3.Parser);
+    private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Transform3> headTransforms_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Transform3>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Transform3> HeadTransforms {
+    public pbc::RepeatedField<global::Torvalia.MilaTix.Transform3> HeadTransforms {
       get { return headTransforms_; }
     }
 
@@ -164,7 +164,7 @@ namespace Torvalia.MilaTix.Programming {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.MilaTix.Programming.MlModelReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Torvalia.MilaTix.Programming.MlModelReflection.Descriptor.MessageTypes[4]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -48,7 +48,7 @@ public static class FunctionalReflection {
     // The array of dependency descriptors must list every file that functional.proto imports, in a
     // form FromGeneratedCode can resolve.
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { global::Torvalia.MilaTix.CollisionReflection.Descriptor, global::Torvalia.MilaTix.OptionsReflection.Descriptor, global::Torvalia.MilaTix.MachineTypeReflection.Descriptor, global::Torvalia.MilaTix.FunctionalReflection.Descriptor, },
+        new pbr::FileDescriptor[] { global::Torvalia.MilaTix.CollisionReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, global::Torvalia.MilaTix.MachineTypeReflection.Descriptor, global::Torvalia.MilaTix.FunctionalReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.Programming.FunctionalTextureReq), global::Torvalia.MilaTix.Programming.FunctionalTextureReq.Parser, new[]{ "LayerStack", "MeshId", "EmitDebug", "MachineType", "CollisionObject", "RigidModelParametersId" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.Programming.FunctionalTextureRes), global::Torvalia.MilaTix.Programming.FunctionalTextureRes.Parser, new[]{ "Program", "ProgramId" }, null, null, null, null)

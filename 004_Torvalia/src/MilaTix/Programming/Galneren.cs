@@ -34,7 +34,7 @@ namespace Torvalia.MilaTix.Programming {
     public static pbr::MessageDescriptor Descriptor {
       // Index 7 is this message's position among the message types in the update descriptor. If
       // messages are added or reordered in that descriptor, this index must change with them.
-      get { return global::Torvalia.MilaTix.Programming.UpdateReflection.Descriptor.MessageTypes[7]; }
+      get { return global::Torvalia.MilaTix.Programming.UpdateReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -95,13 +95,13 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "strategy" field.</summary>
     public const int StrategyFieldNumber = 2;
-    private global::Torvalia.MilaTix.Programming.EngravingStrategy strategy_;
+    private global::Torvalia.MilaTix.EngravingStrategy strategy_;
     /// <summary>
     /// Strategy for splitting passes in batches of layers.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.EngravingStrategy Strategy {
+    public global::Torvalia.MilaTix.EngravingStrategy Strategy {
       get { return strategy_; }
       set {
         strategy_ = value;
@@ -457,7 +457,7 @@ namespace Torvalia.MilaTix.Programming {
         // A missing nested message is created before merging, so merging into an absent field
         // yields a copy of the other side's value.
         if (strategy_ == null) {
-          Strategy = new global::Torvalia.MilaTix.Programming.EngravingStrategy();
+          Strategy = new global::Torvalia.MilaTix.EngravingStrategy();
         }
         Strategy.MergeFrom(other.Strategy);
       }
@@ -527,7 +527,7 @@ namespace Torvalia.MilaTix.Programming {
             // A repeated occurrence of a message field merges into the instance that already
             // exists rather than replacing it.
             if (strategy_ == null) {
-              Strategy = new global::Torvalia.MilaTix.Programming.EngravingStrategy();
+              Strategy = new global::Torvalia.MilaTix.EngravingStrategy();
             }
             input.ReadMessage(Strategy);
             break;
@@ -609,7 +609,7 @@ namespace Torvalia.MilaTix.Programming {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.MilaTix.Programming.UpdateReflection.Descriptor.MessageTypes[8]; }
+      get { return global::Torvalia.MilaTix.Programming.UpdateReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

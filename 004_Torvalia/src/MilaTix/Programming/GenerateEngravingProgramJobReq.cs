@@ -169,10 +169,10 @@ namespace Torvalia.MilaTix.Programming {
     /// Message fields default to null, which means "not set". Serialization, hashing and merging
     /// all test the backing field for null. Callers reading the property must handle null too.
     /// </summary>
-    private global::Torvalia.MilaTix.Programming.CollisionObject collisionObject_;
+    private global::Torvalia.MilaTix.CollisionObject collisionObject_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.CollisionObject CollisionObject {
+    public global::Torvalia.MilaTix.CollisionObject CollisionObject {
       get { return collisionObject_; }
       set {
         collisionObject_ = value;
@@ -181,10 +181,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "transform" field.</summary>
     public const int TransformFieldNumber = 18;
-    private global::Torvalia.MilaTix.Programming.Transform3 transform_;
+    private global::Torvalia.MilaTix.Transform3 transform_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Transform3 Transform {
+    public global::Torvalia.MilaTix.Transform3 Transform {
       get { return transform_; }
       set {
         transform_ = value;
@@ -193,10 +193,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "extraction_direction" field.</summary>
     public const int ExtractionDirectionFieldNumber = 10;
-    private global::Torvalia.MilaTix.Programming.Vector3 extractionDirection_;
+    private global::Torvalia.MilaTix.Vector3 extractionDirection_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Vector3 ExtractionDirection {
+    public global::Torvalia.MilaTix.Vector3 ExtractionDirection {
       get { return extractionDirection_; }
       set {
         extractionDirection_ = value;
@@ -325,10 +325,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "uv_transform" field.</summary>
     public const int UvTransformFieldNumber = 19;
-    private global::Torvalia.MilaTix.Programming.Transform2 uvTransform_;
+    private global::Torvalia.MilaTix.Transform2 uvTransform_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Transform2 UvTransform {
+    public global::Torvalia.MilaTix.Transform2 UvTransform {
       get { return uvTransform_; }
       set {
         uvTransform_ = value;
@@ -397,10 +397,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "three_axis_engraving_direction" field.</summary>
     public const int ThreeAxisEngravingDirectionFieldNumber = 30;
-    private global::Torvalia.MilaTix.Programming.Vector3 threeAxisEngravingDirection_;
+    private global::Torvalia.MilaTix.Vector3 threeAxisEngravingDirection_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Vector3 ThreeAxisEngravingDirection {
+    public global::Torvalia.MilaTix.Vector3 ThreeAxisEngravingDirection {
       get { return threeAxisEngravingDirection_; }
       set {
         threeAxisEngravingDirection_ = value;
@@ -483,10 +483,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "strategy" field.</summary>
     public const int StrategyFieldNumber = 3;
-    private global::Torvalia.MilaTix.Programming.EngravingStrategy strategy_;
+    private global::Torvalia.MilaTix.EngravingStrategy strategy_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.EngravingStrategy Strategy {
+    public global::Torvalia.MilaTix.EngravingStrategy Strategy {
       get { return strategy_; }
       set {
         strategy_ = value;
@@ -500,10 +500,10 @@ namespace Torvalia.MilaTix.Programming {
     /// "unset": it is never written to the wire, never hashed, and never overrides a target value
     /// during a merge.
     /// </summary>
-    private global::Torvalia.MilaTix.Programming.MachineType machineType_ = global::Torvalia.MilaTix.Programming.MachineType.SerialPnl;
+    private global::Torvalia.MilaTix.MachineType machineType_ = global::Torvalia.MilaTix.MachineType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.MachineType MachineType {
+    public global::Torvalia.MilaTix.MachineType MachineType {
       get { return machineType_; }
       set {
         machineType_ = value;
@@ -536,10 +536,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "big_parts_options" field.</summary>
     public const int BigPartsOptionsFieldNumber = 39;
-    private global::Torvalia.MilaTix.Programming.BigPartsOptions bigPartsOptions_;
+    private global::Torvalia.MilaTix.BigPartsOptions bigPartsOptions_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.BigPartsOptions BigPartsOptions {
+    public global::Torvalia.MilaTix.BigPartsOptions BigPartsOptions {
       get { return bigPartsOptions_; }
       set {
         bigPartsOptions_ = value;
@@ -711,7 +711,7 @@ namespace Torvalia.MilaTix.Programming {
       if (strategy_ != null) hash ^= Strategy.GetHashCode();
       // Enum default is SerialPnl here, matching the writer and the merge, so "unset" and "set to
       // SerialPnl" hash alike.
-      if (MachineType != global::Torvalia.MilaTix.Programming.MachineType.SerialPnl) hash ^= MachineType.GetHashCode();
+      if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) hash ^= MachineType.GetHashCode();
       if (MaxwellDomainId.Length != 0) hash ^= MaxwellDomainId.GetHashCode();
       if (RigidModelParametersId.Length != 0) hash ^= RigidModelParametersId.GetHashCode();
       if (bigPartsOptions_ != null) hash ^= BigPartsOptions.GetHashCode();
@@ -754,7 +754,7 @@ namespace Torvalia.MilaTix.Programming {
         output.WriteRawTag(34);
         output.WriteString(DesignImage);
       }
-      if (MachineType != global::Torvalia.MilaTix.Programming.MachineType.SerialPnl) {
+      if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
         output.WriteRawTag(40);
         output.WriteEnum((int) MachineType);
       }
@@ -1026,7 +1026,7 @@ namespace Torvalia.MilaTix.Programming {
       if (strategy_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Strategy);
       }
-      if (MachineType != global::Torvalia.MilaTix.Programming.MachineType.SerialPnl) {
+      if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MachineType);
       }
       if (MaxwellDomainId.Length != 0) {
@@ -1081,19 +1081,19 @@ namespace Torvalia.MilaTix.Programming {
         // The empty instance is created first so that merging fills it in. Assigning other's
         // instance directly would alias it.
         if (collisionObject_ == null) {
-          CollisionObject = new global::Torvalia.MilaTix.Programming.CollisionObject();
+          CollisionObject = new global::Torvalia.MilaTix.CollisionObject();
         }
         CollisionObject.MergeFrom(other.CollisionObject);
       }
       if (other.transform_ != null) {
         if (transform_ == null) {
-          Transform = new global::Torvalia.MilaTix.Programming.Transform3();
+          Transform = new global::Torvalia.MilaTix.Transform3();
         }
         Transform.MergeFrom(other.Transform);
       }
       if (other.extractionDirection_ != null) {
         if (extractionDirection_ == null) {
-          ExtractionDirection = new global::Torvalia.MilaTix.Programming.Vector3();
+          ExtractionDirection = new global::Torvalia.MilaTix.Vector3();
         }
         ExtractionDirection.MergeFrom(other.ExtractionDirection);
       }
@@ -1129,7 +1129,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.uvTransform_ != null) {
         if (uvTransform_ == null) {
-          UvTransform = new global::Torvalia.MilaTix.Programming.Transform2();
+          UvTransform = new global::Torvalia.MilaTix.Transform2();
         }
         UvTransform.MergeFrom(other.UvTransform);
       }
@@ -1150,7 +1150,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.threeAxisEngravingDirection_ != null) {
         if (threeAxisEngravingDirection_ == null) {
-          ThreeAxisEngravingDirection = new global::Torvalia.MilaTix.Programming.Vector3();
+          ThreeAxisEngravingDirection = new global::Torvalia.MilaTix.Vector3();
         }
         ThreeAxisEngravingDirection.MergeFrom(other.ThreeAxisEngravingDirection);
       }
@@ -1174,11 +1174,11 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.strategy_ != null) {
         if (strategy_ == null) {
-          Strategy = new global::Torvalia.MilaTix.Programming.EngravingStrategy();
+          Strategy = new global::Torvalia.MilaTix.EngravingStrategy();
         }
         Strategy.MergeFrom(other.Strategy);
       }
-      if (other.MachineType != global::Torvalia.MilaTix.Programming.MachineType.SerialPnl) {
+      if (other.MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
         MachineType = other.MachineType;
       }
       if (other.MaxwellDomainId.Length != 0) {
@@ -1189,7 +1189,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.bigPartsOptions_ != null) {
         if (bigPartsOptions_ == null) {
-          BigPartsOptions = new global::Torvalia.MilaTix.Programming.BigPartsOptions();
+          BigPartsOptions = new global::Torvalia.MilaTix.BigPartsOptions();
         }
         BigPartsOptions.MergeFrom(other.BigPartsOptions);
       }
@@ -1239,7 +1239,7 @@ namespace Torvalia.MilaTix.Programming {
             // A nested message that appears more than once is merged into the existing instance
             // rather than replaced, which is standard proto behavior.
             if (strategy_ == null) {
-              Strategy = new global::Torvalia.MilaTix.Programming.EngravingStrategy();
+              Strategy = new global::Torvalia.MilaTix.EngravingStrategy();
             }
             input.ReadMessage(Strategy);
             break;
@@ -1251,7 +1251,7 @@ namespace Torvalia.MilaTix.Programming {
           case 40: {
             // The enum value is cast without range checks, so numbers not declared in MachineType
             // are kept as raw values and re-serialized unchanged.
-            MachineType = (global::Torvalia.MilaTix.Programming.MachineType) input.ReadEnum();
+            MachineType = (global::Torvalia.MilaTix.MachineType) input.ReadEnum();
             break;
           }
           case 48: {
@@ -1272,7 +1272,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 82: {
             if (extractionDirection_ == null) {
-              ExtractionDirection = new global::Torvalia.MilaTix.Programming.Vector3();
+              ExtractionDirection = new global::Torvalia.MilaTix.Vector3();
             }
             input.ReadMessage(ExtractionDirection);
             break;
@@ -1305,14 +1305,14 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 146: {
             if (transform_ == null) {
-              Transform = new global::Torvalia.MilaTix.Programming.Transform3();
+              Transform = new global::Torvalia.MilaTix.Transform3();
             }
             input.ReadMessage(Transform);
             break;
           }
           case 154: {
             if (uvTransform_ == null) {
-              UvTransform = new global::Torvalia.MilaTix.Programming.Transform2();
+              UvTransform = new global::Torvalia.MilaTix.Transform2();
             }
             input.ReadMessage(UvTransform);
             break;
@@ -1343,7 +1343,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 210: {
             if (collisionObject_ == null) {
-              CollisionObject = new global::Torvalia.MilaTix.Programming.CollisionObject();
+              CollisionObject = new global::Torvalia.MilaTix.CollisionObject();
             }
             input.ReadMessage(CollisionObject);
             break;
@@ -1362,7 +1362,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 242: {
             if (threeAxisEngravingDirection_ == null) {
-              ThreeAxisEngravingDirection = new global::Torvalia.MilaTix.Programming.Vector3();
+              ThreeAxisEngravingDirection = new global::Torvalia.MilaTix.Vector3();
             }
             input.ReadMessage(ThreeAxisEngravingDirection);
             break;
@@ -1398,7 +1398,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 314: {
             if (bigPartsOptions_ == null) {
-              BigPartsOptions = new global::Torvalia.MilaTix.Programming.BigPartsOptions();
+              BigPartsOptions = new global::Torvalia.MilaTix.BigPartsOptions();
             }
             input.ReadMessage(BigPartsOptions);
             break;

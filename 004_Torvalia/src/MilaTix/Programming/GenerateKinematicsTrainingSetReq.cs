@@ -55,17 +55,17 @@ public sealed class GenerateKinematicsTrainingSetReq : pb::IMessage<GenerateKine
   private uint minReflectors_;
   /// <summary>Field number for the "tracker_c_s_transform" field.</summary>
   public const int TrackerCSTransformFieldNumber = 5;
-  private global::Torvalia.MilaTix.Programming.Transform3 trackerCSTransform_;
+  private global::Torvalia.MilaTix.Transform3 trackerCSTransform_;
   /// <summary>Field number for the "reflectors_positions" field.</summary>
   public const int ReflectorsPositionsFieldNumber = 6;
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Programming.Point3> _repeated_reflectorsPositions_codec
-      = pb::FieldCodec.ForMessage(50, global::Torvalia.MilaTix.Programming.Point3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3> reflectorsPositions_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Point3> _repeated_reflectorsPositions_codec
+      = pb::FieldCodec.ForMessage(50, global::Torvalia.MilaTix.Point3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Point3> reflectorsPositions_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Point3>();
   /// <summary>Field number for the "reflectors_direction" field.</summary>
   public const int ReflectorsDirectionFieldNumber = 7;
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Programming.Vector3> _repeated_reflectorsDirection_codec
-      = pb::FieldCodec.ForMessage(58, global::Torvalia.MilaTix.Programming.Vector3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Vector3> reflectorsDirection_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Vector3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Vector3> _repeated_reflectorsDirection_codec
+      = pb::FieldCodec.ForMessage(58, global::Torvalia.MilaTix.Vector3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Vector3> reflectorsDirection_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Vector3>();
   /// <summary>Field number for the "reflectors_to_use" field.</summary>
   public const int ReflectorsToUseFieldNumber = 10;
   private static readonly pb::FieldCodec<uint> _repeated_reflectorsToUse_codec
@@ -168,7 +168,7 @@ public sealed class GenerateKinematicsTrainingSetReq : pb::IMessage<GenerateKine
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.Transform3 TrackerCSTransform {
+  public global::Torvalia.MilaTix.Transform3 TrackerCSTransform {
     get { return trackerCSTransform_; }
     set {
       trackerCSTransform_ = value;
@@ -177,13 +177,13 @@ public sealed class GenerateKinematicsTrainingSetReq : pb::IMessage<GenerateKine
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3> ReflectorsPositions {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Point3> ReflectorsPositions {
     get { return reflectorsPositions_; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Vector3> ReflectorsDirection {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Vector3> ReflectorsDirection {
     get { return reflectorsDirection_; }
   }
 
@@ -416,7 +416,7 @@ public sealed class GenerateKinematicsTrainingSetReq : pb::IMessage<GenerateKine
     }
     if (other.trackerCSTransform_ != null) {
       if (trackerCSTransform_ == null) {
-        TrackerCSTransform = new global::Torvalia.MilaTix.Programming.Transform3();
+        TrackerCSTransform = new global::Torvalia.MilaTix.Transform3();
       }
       TrackerCSTransform.MergeFrom(other.TrackerCSTransform);
     }
@@ -476,7 +476,7 @@ public sealed class GenerateKinematicsTrainingSetReq : pb::IMessage<GenerateKine
         }
         case 42: {
           if (trackerCSTransform_ == null) {
-            TrackerCSTransform = new global::Torvalia.MilaTix.Programming.Transform3();
+            TrackerCSTransform = new global::Torvalia.MilaTix.Transform3();
           }
           input.ReadMessage(TrackerCSTransform);
           break;

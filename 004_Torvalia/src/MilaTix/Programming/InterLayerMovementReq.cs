@@ -68,14 +68,14 @@ namespace Torvalia.MilaTix.Programming {
 		public const int RigidModelParametersIdFieldNumber = 6;
 		public const int BigPartsOptionsFieldNumber = 7;
     private global::Torvalia.MilaTix.Control.MoveHeadReq.Types.CoordinateSystem coordinateSystem_;
-    private global::Torvalia.MilaTix.Programming.CollisionObject collisionObject_;
-    private global::Torvalia.MilaTix.Programming.MachineType machineType_;
+    private global::Torvalia.MilaTix.CollisionObject collisionObject_;
+    private global::Torvalia.MilaTix.MachineType machineType_;
     /// <summary>
     /// Strings start empty rather than null, so the Length checks below never see null.
     /// </summary>
     private string maxwellDomainId_ = "";
     private string rigidModelParametersId_ = "";
-    private global::Torvalia.MilaTix.Programming.BigPartsOptions bigPartsOptions_;
+    private global::Torvalia.MilaTix.BigPartsOptions bigPartsOptions_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -94,7 +94,7 @@ namespace Torvalia.MilaTix.Programming {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.CollisionObject CollisionObject {
+    public global::Torvalia.MilaTix.CollisionObject CollisionObject {
       get { return collisionObject_; }
       set {
         collisionObject_ = value;
@@ -103,7 +103,7 @@ namespace Torvalia.MilaTix.Programming {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.MachineType MachineType {
+    public global::Torvalia.MilaTix.MachineType MachineType {
       get { return machineType_; }
       set {
         machineType_ = value;
@@ -131,7 +131,7 @@ namespace Torvalia.MilaTix.Programming {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.BigPartsOptions BigPartsOptions {
+    public global::Torvalia.MilaTix.BigPartsOptions BigPartsOptions {
       get { return bigPartsOptions_; }
       set {
         bigPartsOptions_ = value;
@@ -278,7 +278,7 @@ namespace Torvalia.MilaTix.Programming {
       // and is created first when absent.
       if (other.collisionObject_ != null) {
         if (collisionObject_ == null) {
-          CollisionObject = new global::Torvalia.MilaTix.Programming.CollisionObject();
+          CollisionObject = new global::Torvalia.MilaTix.CollisionObject();
         }
         CollisionObject.MergeFrom(other.CollisionObject);
       }
@@ -294,7 +294,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.bigPartsOptions_ != null) {
         if (bigPartsOptions_ == null) {
-          BigPartsOptions = new global::Torvalia.MilaTix.Programming.BigPartsOptions();
+          BigPartsOptions = new global::Torvalia.MilaTix.BigPartsOptions();
         }
         BigPartsOptions.MergeFrom(other.BigPartsOptions);
       }
@@ -328,14 +328,14 @@ namespace Torvalia.MilaTix.Programming {
             // A repeated field 3 in the stream merges into the same object rather than starting a
             // new one, as the protobuf rules for singular messages require.
             if (collisionObject_ == null) {
-              CollisionObject = new global::Torvalia.MilaTix.Programming.CollisionObject();
+              CollisionObject = new global::Torvalia.MilaTix.CollisionObject();
             }
             input.ReadMessage(CollisionObject);
             break;
           }
           case 32: {
             // Unknown enum numbers are kept as raw integers through the cast and are not rejected.
-            MachineType = (global::Torvalia.MilaTix.Programming.MachineType) input.ReadEnum();
+            MachineType = (global::Torvalia.MilaTix.MachineType) input.ReadEnum();
             break;
           }
           case 42: {
@@ -348,7 +348,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 58: {
             if (bigPartsOptions_ == null) {
-              BigPartsOptions = new global::Torvalia.MilaTix.Programming.BigPartsOptions();
+              BigPartsOptions = new global::Torvalia.MilaTix.BigPartsOptions();
             }
             input.ReadMessage(BigPartsOptions);
             break;

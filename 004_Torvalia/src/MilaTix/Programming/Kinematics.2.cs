@@ -90,7 +90,7 @@ public sealed partial class ForwardKinematicsReq : pb::IMessage<ForwardKinematic
   /// NoTool is the default, and the write, size and merge steps below treat it as unset, so it
   /// never goes on the wire.
   /// </summary>
-  private global::Torvalia.MilaTix.Programming.ToolType toolType_ = global::Torvalia.MilaTix.Programming.ToolType.NoTool;
+  private global::Torvalia.MilaTix.Programming.ToolType toolType_ = global::Torvalia.MilaTix.Programming.ToolType.Engraving;
   /// <summary>
   /// Type of tool mounted on the robot
   /// </summary>
@@ -146,7 +146,7 @@ public sealed partial class ForwardKinematicsReq : pb::IMessage<ForwardKinematic
     hash ^= articulations_.GetHashCode();
     // The tool type is only mixed into the hash when it differs from the default, which keeps the
     // hash consistent with Equals for a default message.
-    if (ToolType != global::Torvalia.MilaTix.Programming.ToolType.NoTool) hash ^= ToolType.GetHashCode();
+    if (ToolType != global::Torvalia.MilaTix.Programming.ToolType.Engraving) hash ^= ToolType.GetHashCode();
     if (kinematicModel_ != null) hash ^= KinematicModel.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -170,7 +170,7 @@ public sealed partial class ForwardKinematicsReq : pb::IMessage<ForwardKinematic
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
     articulations_.WriteTo(ref output, _repeated_articulations_codec);
-    if (ToolType != global::Torvalia.MilaTix.Programming.ToolType.NoTool) {
+    if (ToolType != global::Torvalia.MilaTix.Programming.ToolType.Engraving) {
       // Tag 16 is field 2 with wire type 0 (varint), computed as (2 << 3) | 0.
       output.WriteRawTag(16);
       output.WriteEnum((int) ToolType);
@@ -192,7 +192,7 @@ public sealed partial class ForwardKinematicsReq : pb::IMessage<ForwardKinematic
   public int CalculateSize() {
     int size = 0;
     size += articulations_.CalculateSize(_repeated_articulations_codec);
-    if (ToolType != global::Torvalia.MilaTix.Programming.ToolType.NoTool) {
+    if (ToolType != global::Torvalia.MilaTix.Programming.ToolType.Engraving) {
       // The 1 counts the single tag byte, which is enough because both tags are below 128.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ToolType);
     }
@@ -216,7 +216,7 @@ public sealed partial class ForwardKinematicsReq : pb::IMessage<ForwardKinematic
     articulations_.Add(other.articulations_);
     // A default tool type in the other message leaves the current value alone, so NoTool can never
     // overwrite a tool that was already set.
-    if (other.ToolType != global::Torvalia.MilaTix.Programming.ToolType.NoTool) {
+    if (other.ToolType != global::Torvalia.MilaTix.Programming.ToolType.Engraving) {
       ToolType = other.ToolType;
     }
     if (other.kinematicModel_ != null) {
@@ -332,15 +332,15 @@ public sealed partial class ForwardKinematicsRes : pb::IMessage<ForwardKinematic
   /// <summary>
   /// Tag 10 is field 1 with wire type 2, and every point is a separate length-delimited entry.
   /// </summary>
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Programming.Point3> _repeated_points_codec
-      = pb::FieldCodec.ForMessage(10, global::Torvalia.MilaTix.Programming.Point3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3> points_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Point3> _repeated_points_codec
+      = pb::FieldCodec.ForMessage(10, global::Torvalia.MilaTix.Point3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Point3> points_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Point3>();
   /// <summary>
   /// The three coordinates of each joint of #num_of_axes for k steps
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3> Points {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Point3> Points {
     get { return points_; }
   }
 

@@ -313,19 +313,19 @@ public sealed class MotionCompensationTable : pb::IMessage<MotionCompensationTab
     // this side is kept.
     if (other.theta1Range_ != null) {
       if (theta1Range_ == null) {
-        Theta1Range = new global::Torvalia.MilaTix.Programming.Vector2();
+        Theta1Range = new global::Torvalia.MilaTix.Vector2();
       }
       Theta1Range.MergeFrom(other.Theta1Range);
     }
     if (other.theta2Range_ != null) {
       if (theta2Range_ == null) {
-        Theta2Range = new global::Torvalia.MilaTix.Programming.Vector2();
+        Theta2Range = new global::Torvalia.MilaTix.Vector2();
       }
       Theta2Range.MergeFrom(other.Theta2Range);
     }
     if (other.theta3Range_ != null) {
       if (theta3Range_ == null) {
-        Theta3Range = new global::Torvalia.MilaTix.Programming.Vector2();
+        Theta3Range = new global::Torvalia.MilaTix.Vector2();
       }
       Theta3Range.MergeFrom(other.Theta3Range);
     }
@@ -375,21 +375,21 @@ public sealed class MotionCompensationTable : pb::IMessage<MotionCompensationTab
           // earlier one instead of replacing it, the same way MergeFrom(MotionCompensationTable)
           // works.
           if (theta1Range_ == null) {
-            Theta1Range = new global::Torvalia.MilaTix.Programming.Vector2();
+            Theta1Range = new global::Torvalia.MilaTix.Vector2();
           }
           input.ReadMessage(Theta1Range);
           break;
         }
         case 18: {
           if (theta2Range_ == null) {
-            Theta2Range = new global::Torvalia.MilaTix.Programming.Vector2();
+            Theta2Range = new global::Torvalia.MilaTix.Vector2();
           }
           input.ReadMessage(Theta2Range);
           break;
         }
         case 26: {
           if (theta3Range_ == null) {
-            Theta3Range = new global::Torvalia.MilaTix.Programming.Vector2();
+            Theta3Range = new global::Torvalia.MilaTix.Vector2();
           }
           input.ReadMessage(Theta3Range);
           break;
@@ -471,15 +471,15 @@ public sealed class ReflectorsInfo : pb::IMessage<ReflectorsInfo>
   /// The codec tag 10 is field 1 with wire type 2, and each Vector3 is written as its own
   /// length-prefixed entry.
   /// </summary>
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Programming.Vector3> _repeated_reflectorDirections_codec
-      = pb::FieldCodec.ForMessage(10, global::Torvalia.MilaTix.Programming.Vector3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Vector3> reflectorDirections_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Vector3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Vector3> _repeated_reflectorDirections_codec
+      = pb::FieldCodec.ForMessage(10, global::Torvalia.MilaTix.Vector3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Vector3> reflectorDirections_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Vector3>();
   /// <summary>
   /// reflector directions in incoming beam frame directions
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Vector3> ReflectorDirections {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Vector3> ReflectorDirections {
     get { return reflectorDirections_; }
   }
 
@@ -488,15 +488,15 @@ public sealed class ReflectorsInfo : pb::IMessage<ReflectorsInfo>
   /// <summary>
   /// Tag 18 is field 2 with wire type 2, one entry for each Point3.
   /// </summary>
-  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Programming.Point3> _repeated_reflectorPositions_codec
-      = pb::FieldCodec.ForMessage(18, global::Torvalia.MilaTix.Programming.Point3.Parser);
-  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3> reflectorPositions_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3>();
+  private static readonly pb::FieldCodec<global::Torvalia.MilaTix.Point3> _repeated_reflectorPositions_codec
+      = pb::FieldCodec.ForMessage(18, global::Torvalia.MilaTix.Point3.Parser);
+  private readonly pbc::RepeatedField<global::Torvalia.MilaTix.Point3> reflectorPositions_ = new pbc::RepeatedField<global::Torvalia.MilaTix.Point3>();
   /// <summary>
   /// reflector positions in world frame positions
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public pbc::RepeatedField<global::Torvalia.MilaTix.Programming.Point3> ReflectorPositions {
+  public pbc::RepeatedField<global::Torvalia.MilaTix.Point3> ReflectorPositions {
     get { return reflectorPositions_; }
   }
 

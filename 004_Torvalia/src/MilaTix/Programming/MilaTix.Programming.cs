@@ -65,10 +65,10 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
 
   /// <summary>Field number for the "layer_stack" field.</summary>
   public const int LayerStackFieldNumber = 1;
-  private global::Torvalia.MilaTix.Programming.FunctionalLayerStack layerStack_;
+  private global::Torvalia.MilaTix.FunctionalLayerStack layerStack_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.FunctionalLayerStack LayerStack {
+  public global::Torvalia.MilaTix.FunctionalLayerStack LayerStack {
     get { return layerStack_; }
     set {
       layerStack_ = value;
@@ -107,10 +107,10 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
   /// Unknown is the default and the value treated as absent: it is skipped when writing, hashing
   /// and merging.
   /// </summary>
-  private global::Torvalia.MilaTix.Programming.MachineType machineType_ = global::Torvalia.MilaTix.Programming.MachineType.Unknown;
+  private global::Torvalia.MilaTix.MachineType machineType_ = global::Torvalia.MilaTix.MachineType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.MachineType MachineType {
+  public global::Torvalia.MilaTix.MachineType MachineType {
     get { return machineType_; }
     set {
       machineType_ = value;
@@ -119,10 +119,10 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
 
   /// <summary>Field number for the "collision_object" field.</summary>
   public const int CollisionObjectFieldNumber = 5;
-  private global::Torvalia.MilaTix.Programming.CollisionObject collisionObject_;
+  private global::Torvalia.MilaTix.CollisionObject collisionObject_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-  public global::Torvalia.MilaTix.Programming.CollisionObject CollisionObject {
+  public global::Torvalia.MilaTix.CollisionObject CollisionObject {
     get { return collisionObject_; }
     set {
       collisionObject_ = value;
@@ -178,7 +178,7 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
     if (layerStack_ != null) hash ^= LayerStack.GetHashCode();
     if (MeshId.Length != 0) hash ^= MeshId.GetHashCode();
     if (EmitDebug != false) hash ^= EmitDebug.GetHashCode();
-    if (MachineType != global::Torvalia.MilaTix.Programming.MachineType.Unknown) hash ^= MachineType.GetHashCode();
+    if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) hash ^= MachineType.GetHashCode();
     if (collisionObject_ != null) hash ^= CollisionObject.GetHashCode();
     if (RigidModelParametersId.Length != 0) hash ^= RigidModelParametersId.GetHashCode();
     if (_unknownFields != null) {
@@ -217,7 +217,7 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
       output.WriteRawTag(24);
       output.WriteBool(EmitDebug);
     }
-    if (MachineType != global::Torvalia.MilaTix.Programming.MachineType.Unknown) {
+    if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
       // Tag 32 is field 4 as a varint (4*8+0); the enum goes out as its integer value.
       output.WriteRawTag(32);
       output.WriteEnum((int) MachineType);
@@ -255,7 +255,7 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
       // One tag byte plus one byte for the bool varint.
       size += 1 + 1;
     }
-    if (MachineType != global::Torvalia.MilaTix.Programming.MachineType.Unknown) {
+    if (MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MachineType);
     }
     if (collisionObject_ != null) {
@@ -281,7 +281,7 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
     // fresh instance is created only when this side has none.
     if (other.layerStack_ != null) {
       if (layerStack_ == null) {
-        LayerStack = new global::Torvalia.MilaTix.Programming.FunctionalLayerStack();
+        LayerStack = new global::Torvalia.MilaTix.FunctionalLayerStack();
       }
       LayerStack.MergeFrom(other.LayerStack);
     }
@@ -293,12 +293,12 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
     if (other.EmitDebug != false) {
       EmitDebug = other.EmitDebug;
     }
-    if (other.MachineType != global::Torvalia.MilaTix.Programming.MachineType.Unknown) {
+    if (other.MachineType != global::Torvalia.MilaTix.MachineType.Unknown) {
       MachineType = other.MachineType;
     }
     if (other.collisionObject_ != null) {
       if (collisionObject_ == null) {
-        CollisionObject = new global::Torvalia.MilaTix.Programming.CollisionObject();
+        CollisionObject = new global::Torvalia.MilaTix.CollisionObject();
       }
       CollisionObject.MergeFrom(other.CollisionObject);
     }
@@ -329,7 +329,7 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
           // A repeated tag 10 merges into the existing layer stack instead of replacing it, as
           // protobuf requires for sub-messages.
           if (layerStack_ == null) {
-            LayerStack = new global::Torvalia.MilaTix.Programming.FunctionalLayerStack();
+            LayerStack = new global::Torvalia.MilaTix.FunctionalLayerStack();
           }
           input.ReadMessage(LayerStack);
           break;
@@ -346,12 +346,12 @@ public sealed class FunctionalTextureReq : pb::IMessage<FunctionalTextureReq>
         case 32: {
           // The raw integer is cast unchecked, so a value with no named MachineType member is
           // still stored and written back unchanged.
-          MachineType = (global::Torvalia.MilaTix.Programming.MachineType) input.ReadEnum();
+          MachineType = (global::Torvalia.MilaTix.MachineType) input.ReadEnum();
           break;
         }
         case 42: {
           if (collisionObject_ == null) {
-            CollisionObject = new global::Torvalia.MilaTix.Programming.CollisionObject();
+            CollisionObject = new global::Torvalia.MilaTix.CollisionObject();
           }
           input.ReadMessage(CollisionObject);
           break;

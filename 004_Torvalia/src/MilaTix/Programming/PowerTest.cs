@@ -27,7 +27,7 @@ namespace Torvalia.MilaTix.Programming {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.MilaTix.Programming.PowerTestReflection.Descriptor.MessageTypes[2]; }
+      get { return global::Torvalia.MilaTix.Programming.PowerTestReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -46,7 +46,7 @@ namespace Torvalia.MilaTix.Programming {
     /// how to begin taking measurements
     /// </summary>
     public const int TransformFieldNumber = 2;
-    private global::Torvalia.MilaTix.Programming.Transform3 transform_;
+    private global::Torvalia.MilaTix.Transform3 transform_;
 
     /// <summary>
     /// how to register the real world with the model
@@ -58,7 +58,7 @@ namespace Torvalia.MilaTix.Programming {
     /// where in the swatch, the center point should be 
     /// </summary>
     public const int LocationFieldNumber = 3;
-    private global::Torvalia.MilaTix.Programming.Point3 location_;
+    private global::Torvalia.MilaTix.Point3 location_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -99,7 +99,7 @@ namespace Torvalia.MilaTix.Programming {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Transform3 Transform {
+    public global::Torvalia.MilaTix.Transform3 Transform {
       get { return transform_; }
       set {
         // Message fields accept null, which means the field is absent and is left out when writing
@@ -125,7 +125,7 @@ namespace Torvalia.MilaTix.Programming {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Point3 Location {
+    public global::Torvalia.MilaTix.Point3 Location {
       get { return location_; }
       set {
         location_ = value;
@@ -256,7 +256,7 @@ namespace Torvalia.MilaTix.Programming {
       // the source do not reach this instance.
       if (other.transform_ != null) {
         if (transform_ == null) {
-          Transform = new global::Torvalia.MilaTix.Programming.Transform3();
+          Transform = new global::Torvalia.MilaTix.Transform3();
         }
         Transform.MergeFrom(other.Transform);
       }
@@ -268,7 +268,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.location_ != null) {
         if (location_ == null) {
-          Location = new global::Torvalia.MilaTix.Programming.Point3();
+          Location = new global::Torvalia.MilaTix.Point3();
         }
         Location.MergeFrom(other.Location);
       }
@@ -302,14 +302,14 @@ namespace Torvalia.MilaTix.Programming {
             // A message field seen twice is merged into the existing instance instead of replacing
             // it, so sub-fields set by the first occurrence stay unless the second overrides them.
             if (transform_ == null) {
-              Transform = new global::Torvalia.MilaTix.Programming.Transform3();
+              Transform = new global::Torvalia.MilaTix.Transform3();
             }
             input.ReadMessage(Transform);
             break;
           }
           case 26: {
             if (location_ == null) {
-              Location = new global::Torvalia.MilaTix.Programming.Point3();
+              Location = new global::Torvalia.MilaTix.Point3();
             }
             input.ReadMessage(Location);
             break;
@@ -346,7 +346,7 @@ namespace Torvalia.MilaTix.Programming {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.MilaTix.Programming.PowerTestReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Torvalia.MilaTix.Programming.PowerTestReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -359,7 +359,7 @@ namespace Torvalia.MilaTix.Programming {
     /// how you identify the swatch to the laser
     /// </summary>
     public const int SwatchTransformFieldNumber = 1;
-    private global::Torvalia.MilaTix.Programming.Transform3 swatchTransform_;
+    private global::Torvalia.MilaTix.Transform3 swatchTransform_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -384,7 +384,7 @@ namespace Torvalia.MilaTix.Programming {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Transform3 SwatchTransform {
+    public global::Torvalia.MilaTix.Transform3 SwatchTransform {
       get { return swatchTransform_; }
       set {
         // Null clears the transform, and the reply is then written as zero bytes apart from any
@@ -468,7 +468,7 @@ namespace Torvalia.MilaTix.Programming {
       // A null transform in the source leaves the one held here in place; merge never removes it.
       if (other.swatchTransform_ != null) {
         if (swatchTransform_ == null) {
-          SwatchTransform = new global::Torvalia.MilaTix.Programming.Transform3();
+          SwatchTransform = new global::Torvalia.MilaTix.Transform3();
         }
         SwatchTransform.MergeFrom(other.SwatchTransform);
       }
@@ -493,7 +493,7 @@ namespace Torvalia.MilaTix.Programming {
             // A repeated field 1 is merged into the transform already read, not swapped for a new
             // one.
             if (swatchTransform_ == null) {
-              SwatchTransform = new global::Torvalia.MilaTix.Programming.Transform3();
+              SwatchTransform = new global::Torvalia.MilaTix.Transform3();
             }
             input.ReadMessage(SwatchTransform);
             break;

@@ -291,10 +291,10 @@ namespace Torvalia.MilaTix.Programming {
 
     /// <summary>Field number for the "table_to_zero" field.</summary>
     public const int TableToZeroFieldNumber = 18;
-    private global::Torvalia.MilaTix.Programming.Transform3 tableToZero_;
+    private global::Torvalia.MilaTix.Transform3 tableToZero_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Torvalia.MilaTix.Programming.Transform3 TableToZero {
+    public global::Torvalia.MilaTix.Transform3 TableToZero {
       get { return tableToZero_; }
       set {
         tableToZero_ = value;
@@ -609,7 +609,7 @@ namespace Torvalia.MilaTix.Programming {
       }
       if (other.tableToZero_ != null) {
         if (tableToZero_ == null) {
-          TableToZero = new global::Torvalia.MilaTix.Programming.Transform3();
+          TableToZero = new global::Torvalia.MilaTix.Transform3();
         }
         TableToZero.MergeFrom(other.TableToZero);
       }
@@ -719,7 +719,7 @@ namespace Torvalia.MilaTix.Programming {
           }
           case 146: {
             if (tableToZero_ == null) {
-              TableToZero = new global::Torvalia.MilaTix.Programming.Transform3();
+              TableToZero = new global::Torvalia.MilaTix.Transform3();
             }
             input.ReadMessage(TableToZero);
             break;

@@ -60,7 +60,7 @@ namespace Torvalia.MilaTix.Programming {
       // each message's fields. If either order drifts, reflection resolves names against the wrong
       // fields.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { OptionsReflection.Descriptor, CollisionReflection.Descriptor, GeometryReflection.Descriptor, MachineTypeReflection.Descriptor, StrategyReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, CollisionReflection.Descriptor, GeometryReflection.Descriptor, MachineTypeReflection.Descriptor, StrategyReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.Programming.SwatchTestReq), global::Torvalia.MilaTix.Programming.SwatchTestReq.Parser, new[]{ "RowSize", "ColSize", "RowMajor", "DirectionX", "DirectionY", "Texture", "TextureStartX", "TextureStartY", "TextureEndX", "TextureEndY", "TestAreaSizeX", "TestAreaSizeY", "MaxwellDomainId", "RigidModelParametersId", "Transform", "CollisionData", "EngravingDirection", "EngravingAngles", "SpacingX", "SpacingY", "UseMarkers", "EmitDebug", "MachineType", "Strategy" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.MilaTix.Programming.SwatchTestRes), global::Torvalia.MilaTix.Programming.SwatchTestRes.Parser, new[]{ "ProgramId" }, null, null, null, null)

@@ -31,7 +31,7 @@ namespace Torvalia.MilaTix.Titian {
       // Index 5 is this message's position in the file descriptor's message list. It must stay in
       // step with the order of messages in the schema, or the reflection, JSON and ToString output
       // will describe the wrong type.
-      get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[4]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -263,7 +263,7 @@ namespace Torvalia.MilaTix.Titian {
     public static pbr::MessageDescriptor Descriptor {
       // Index 6 in the file descriptor's message list. It has to match the schema order, just as
       // ManualStudy uses 5 and TextureImportParameters uses 7.
-      get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[6]; }
+      get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -471,7 +471,7 @@ namespace Torvalia.MilaTix.Titian {
     public static pbr::MessageDescriptor Descriptor {
       // Index 7 in the file descriptor's message list. Reordering messages in the schema without
       // regenerating would point this at another type.
-      get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[7]; }
+      get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -26,7 +26,7 @@ public sealed class Heightmap : pb::IMessage<Heightmap>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -187,7 +187,7 @@ public sealed class Solution : pb::IMessage<Solution>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[3]; }
+    get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -458,7 +458,7 @@ public sealed class GenerativeStudy : pb::IMessage<GenerativeStudy>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[4]; }
+    get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -229,7 +229,7 @@ namespace Torvalia.Dalrario.V1.Appservice {
       // Constraint resolve against them, so a missing or reordered entry makes building the
       // descriptor fail.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Project.ProjectReflection.Descriptor, global::Torvalia.Dalrario.V1.Constraints.ConstraintReflection.Descriptor, global::Torvalia.Lattice.LatticeReflection.Descriptor, global::OptionsReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Project.ProjectReflection.Descriptor, global::Torvalia.Dalrario.V1.Constraints.ConstraintReflection.Descriptor, global::Torvalia.Lattice.LatticeReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.Dalrario.V1.Appservice.GlobalDomainType), typeof(global::Torvalia.Dalrario.V1.Appservice.StudyStatus), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Appservice.CreateGlobalDomainReq), global::Torvalia.Dalrario.V1.Appservice.CreateGlobalDomainReq.Parser, new[]{ "DomainType", "RootId" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Appservice.CreateGlobalDomainRes), global::Torvalia.Dalrario.V1.Appservice.CreateGlobalDomainRes.Parser, new[]{ "Domain" }, null, null, null, null),

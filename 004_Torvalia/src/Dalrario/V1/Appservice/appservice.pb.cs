@@ -476,7 +476,7 @@ namespace Torvalia.Dalrario.V1.Appservice {
     /// <summary>
     /// Undefined is the zero value; it is the default and is treated as "not set" throughout.
     /// </summary>
-    private global::Torvalia.Dalrario.V1.Appservice.StudyStatus status_ = global::Torvalia.Dalrario.V1.Appservice.StudyStatus.Undefined;
+    private global::Torvalia.Dalrario.V1.Appservice.StudyStatus status_ = global::Torvalia.Dalrario.V1.Appservice.StudyStatus.StatusConfiguring;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -528,7 +528,7 @@ namespace Torvalia.Dalrario.V1.Appservice {
     public override int GetHashCode() {
       int hash = 1;
       // An Undefined status adds nothing to the hash, consistent with it not being written.
-      if (Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.Undefined) hash ^= Status.GetHashCode();
+      if (Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.StatusConfiguring) hash ^= Status.GetHashCode();
       if (domain_ != null) hash ^= Domain.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -555,7 +555,7 @@ namespace Torvalia.Dalrario.V1.Appservice {
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Undefined is never written, so a reply carrying it arrives with no status field and reads
       // back as Undefined.
-      if (Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.Undefined) {
+      if (Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.StatusConfiguring) {
         // Tag 8 is field 1 with wire type 0 (varint): (1 << 3) | 0 = 8.
         output.WriteRawTag(8);
         output.WriteEnum((int) Status);
@@ -575,7 +575,7 @@ namespace Torvalia.Dalrario.V1.Appservice {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.Undefined) {
+      if (Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.StatusConfiguring) {
         // An enum is sized as a varint of its integer value, so larger or negative values take
         // more bytes.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
@@ -597,7 +597,7 @@ namespace Torvalia.Dalrario.V1.Appservice {
         return;
       }
       // An Undefined status in the other message leaves ours unchanged.
-      if (other.Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.Undefined) {
+      if (other.Status != global::Torvalia.Dalrario.V1.Appservice.StudyStatus.StatusConfiguring) {
         Status = other.Status;
       }
       if (other.domain_ != null) {

@@ -80,7 +80,7 @@ public sealed class ElementInfo : pb::IMessage<ElementInfo>
   /// Enum fields start at Unspecified, the zero value, which is treated as "not set" and never
   /// serialized.
   /// </summary>
-  private global::Torvalia.Dalrario.V1.Bim.CategoryName enumCategoryName_ = global::Torvalia.Dalrario.V1.Bim.CategoryName.Unspecified;
+  private global::Torvalia.Dalrario.V1.Bim.CategoryName enumCategoryName_ = global::Torvalia.Dalrario.V1.Bim.CategoryName.UnknownCategoryName;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public global::Torvalia.Dalrario.V1.Bim.CategoryName EnumCategoryName {
@@ -92,7 +92,7 @@ public sealed class ElementInfo : pb::IMessage<ElementInfo>
 
   /// <summary>Field number for the "enum_material_name" field.</summary>
   public const int EnumMaterialNameFieldNumber = 5;
-  private global::Torvalia.Dalrario.V1.Bim.MaterialName enumMaterialName_ = global::Torvalia.Dalrario.V1.Bim.MaterialName.Unspecified;
+  private global::Torvalia.Dalrario.V1.Bim.MaterialName enumMaterialName_ = global::Torvalia.Dalrario.V1.Bim.MaterialName.UnknownMaterialName;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public global::Torvalia.Dalrario.V1.Bim.MaterialName EnumMaterialName {
@@ -153,8 +153,8 @@ public sealed class ElementInfo : pb::IMessage<ElementInfo>
     // Hashes the details only when the case is set; the case number itself is mixed in below, so
     // an empty message and one with empty beam details still hash differently.
     if (detailsCase_ == DetailsOneofCase.BeamDetails) hash ^= BeamDetails.GetHashCode();
-    if (EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.Unspecified) hash ^= EnumCategoryName.GetHashCode();
-    if (EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.Unspecified) hash ^= EnumMaterialName.GetHashCode();
+    if (EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.UnknownCategoryName) hash ^= EnumCategoryName.GetHashCode();
+    if (EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.UnknownMaterialName) hash ^= EnumMaterialName.GetHashCode();
     // XOR of the case value (0 or 3) distinguishes which oneof branch is active.
     hash ^= (int) detailsCase_;
     if (_unknownFields != null) {
@@ -184,12 +184,12 @@ public sealed class ElementInfo : pb::IMessage<ElementInfo>
       output.WriteRawTag(26);
       output.WriteMessage(BeamDetails);
     }
-    if (EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.Unspecified) {
+    if (EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.UnknownCategoryName) {
       output.WriteRawTag(32);
       // The enum goes out as its integer value, so numbers with no named member still round-trip.
       output.WriteEnum((int) EnumCategoryName);
     }
-    if (EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.Unspecified) {
+    if (EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.UnknownMaterialName) {
       output.WriteRawTag(40);
       output.WriteEnum((int) EnumMaterialName);
     }
@@ -205,10 +205,10 @@ public sealed class ElementInfo : pb::IMessage<ElementInfo>
     if (detailsCase_ == DetailsOneofCase.BeamDetails) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(BeamDetails);
     }
-    if (EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.Unspecified) {
+    if (EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.UnknownCategoryName) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EnumCategoryName);
     }
-    if (EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.Unspecified) {
+    if (EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.UnknownMaterialName) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EnumMaterialName);
     }
     if (_unknownFields != null) {
@@ -225,10 +225,10 @@ public sealed class ElementInfo : pb::IMessage<ElementInfo>
     }
     // Unspecified in the source never overwrites a value already set, so merging cannot reset a
     // category or material.
-    if (other.EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.Unspecified) {
+    if (other.EnumCategoryName != global::Torvalia.Dalrario.V1.Bim.CategoryName.UnknownCategoryName) {
       EnumCategoryName = other.EnumCategoryName;
     }
-    if (other.EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.Unspecified) {
+    if (other.EnumMaterialName != global::Torvalia.Dalrario.V1.Bim.MaterialName.UnknownMaterialName) {
       EnumMaterialName = other.EnumMaterialName;
     }
     // Beam details merge into existing details rather than replacing them; a source with no

@@ -29,7 +29,7 @@ public sealed partial class Clearance : pb::IMessage<Clearance>
   public static pbr::MessageDescriptor Descriptor {
     // The index 2 is this message's position in the descriptor of the routing constraints file. It
     // is tied to the order of declarations there.
-    get { return global::Torvalia.Dalrario.V1.Constraints.RoutingConstraintsReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Torvalia.Dalrario.V1.Constraints.RoutingConstraintsReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -30,7 +30,7 @@ public sealed partial class PullPointBends : pb::IMessage<PullPointBends>
   public static pbr::MessageDescriptor Descriptor {
     // Index 2 points at this message's place in the file descriptor's message list, so reordering
     // the messages in the schema would shift it.
-    get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -220,7 +220,7 @@ public sealed partial class PullPointSpacing : pb::IMessage<PullPointSpacing>
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // Index 3 must match this message's position among the file's message types.
-    get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[3]; }
+    get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -505,7 +505,7 @@ public sealed partial class VerticalSpace : pb::IMessage<VerticalSpace>
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // Index 4 must match this message's position among the file's message types.
-    get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[4]; }
+    get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

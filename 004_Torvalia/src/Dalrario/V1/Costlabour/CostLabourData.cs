@@ -36,7 +36,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
   public static pbr::MessageDescriptor Descriptor {
     // Index 4 is this message's position in the file descriptor's message list. Moving or
     // inserting messages ahead of it in the schema changes that index.
-    get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[4]; }
+    get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -168,7 +168,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
   /// Undefined is the zero value. It is omitted on write, and merging it from another message never
   /// overwrites a set unit.
   /// </summary>
-  private global::Torvalia.Dalrario.V1.Costlabour.PricingUnit pricingUnit_ = global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.Undefined;
+  private global::Torvalia.Dalrario.V1.Costlabour.PricingUnit pricingUnit_ = global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.UnknownUnit;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -367,7 +367,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
     // A price of -0F passes the != 0F test as false and is skipped here, yet it differs bitwise
     // from 0F in Equals. Both still hash equal, which is allowed.
     if (Price != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Price);
-    if (PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.Undefined) hash ^= PricingUnit.GetHashCode();
+    if (PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.UnknownUnit) hash ^= PricingUnit.GetHashCode();
     if (Uom != 0) hash ^= Uom.GetHashCode();
     if (CustomLabour != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CustomLabour);
     if (NormalLabour != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(NormalLabour);
@@ -428,7 +428,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
       output.WriteRawTag(45);
       output.WriteFloat(Price);
     }
-    if (PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.Undefined) {
+    if (PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.UnknownUnit) {
       output.WriteRawTag(48);
       output.WriteEnum((int) PricingUnit);
     }
@@ -498,7 +498,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
       // One tag byte plus a fixed 4-byte float, so 5 bytes whatever the value.
       size += 1 + 4;
     }
-    if (PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.Undefined) {
+    if (PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.UnknownUnit) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PricingUnit);
     }
     if (Uom != 0) {
@@ -560,7 +560,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
     if (other.Price != 0F) {
       Price = other.Price;
     }
-    if (other.PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.Undefined) {
+    if (other.PricingUnit != global::Torvalia.Dalrario.V1.Costlabour.PricingUnit.UnknownUnit) {
       PricingUnit = other.PricingUnit;
     }
     if (other.Uom != 0) {
@@ -703,7 +703,7 @@ public sealed class CostLabourDataDB : pb::IMessage<CostLabourDataDB>
   public static pbr::MessageDescriptor Descriptor {
     // Index 5 in the file descriptor's message list. It depends on the declaration order in the
     // schema.
-    get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[5]; }
+    get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

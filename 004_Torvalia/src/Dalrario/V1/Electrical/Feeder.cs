@@ -26,7 +26,7 @@ namespace Torvalia.Dalrario.V1.Electrical {
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Torvalia.Dalrario.V1.Electrical.ElectricalReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Torvalia.Dalrario.V1.Electrical.ElectricalReflection.Descriptor.MessageTypes[2]; }
     }
 
     [DebuggerNonUserCode]

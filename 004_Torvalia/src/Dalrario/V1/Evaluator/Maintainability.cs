@@ -38,7 +38,7 @@ public static class MaintainabilityReflection {
     // OptionsReflection must be initialised first, because the embedded descriptor imports its
     // file for the options attached to the id fields.
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { OptionsReflection.Descriptor, },
+        new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Evaluator.MaintainabilityEvalReq), global::Torvalia.Dalrario.V1.Evaluator.MaintainabilityEvalReq.Parser, new[]{ "PartNetworkId", "SiteDataId", "SupportIds" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Evaluator.MaintainabilityEvalRes), global::Torvalia.Dalrario.V1.Evaluator.MaintainabilityEvalRes.Parser, new[]{ "Maintainability" }, null, null, null, null),

@@ -28,7 +28,7 @@ namespace Torvalia.Dalrario.V1.Generate {
     public static pbr::MessageDescriptor Descriptor {
       // The index 10 is this message's position among the message types in its descriptor file. It
       // must change if messages are reordered there.
-      get { return global::Torvalia.Dalrario.V1.Generate.GenerateReflection.Descriptor.MessageTypes[10]; }
+      get { return global::Torvalia.Dalrario.V1.Generate.GenerateReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

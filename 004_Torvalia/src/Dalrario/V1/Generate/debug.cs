@@ -42,7 +42,7 @@ public static class DebugReflection {
     // initializers run first, so the message types they define can be resolved.
     // GenerateSolutionsDebugInfoReq is entry 0, and its Descriptor property relies on that index.
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { GenerateReflection.Descriptor, OptionsReflection.Descriptor, },
+        new pbr::FileDescriptor[] { GenerateReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Generate.GenerateSolutionsDebugInfoReq), global::Torvalia.Dalrario.V1.Generate.GenerateSolutionsDebugInfoReq.Parser, new[]{ "SolutionIds", "FailedSolutionIds", "DomainId" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Generate.GenerateSolutionsDebugInfoRes), global::Torvalia.Dalrario.V1.Generate.GenerateSolutionsDebugInfoRes.Parser, new[]{ "DebugInfo" }, null, null, null, null),

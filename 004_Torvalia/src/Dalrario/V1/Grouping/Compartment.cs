@@ -157,7 +157,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
     /// None is the proto default. It is never written and never hashed, and it is what a reader
     /// sees when the field is absent.
     /// </summary>
-    private global::Torvalia.Dalrario.V1.Grouping.OverbuildType overbuild_ = global::Torvalia.Dalrario.V1.Grouping.OverbuildType.None;
+    private global::Torvalia.Dalrario.V1.Grouping.OverbuildType overbuild_ = global::Torvalia.Dalrario.V1.Grouping.OverbuildType.UnknownOverbuildType;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Torvalia.Dalrario.V1.Grouping.OverbuildType Overbuild {
@@ -248,7 +248,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
       if (FillRatio != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(FillRatio);
       hash ^= cableInstanceIds_.GetHashCode();
       if (Label.Length != 0) hash ^= Label.GetHashCode();
-      if (Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.None) hash ^= Overbuild.GetHashCode();
+      if (Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.UnknownOverbuildType) hash ^= Overbuild.GetHashCode();
       if (IsUserSpecifiedDedicatedConduit != false) hash ^= IsUserSpecifiedDedicatedConduit.GetHashCode();
       hash ^= (int) elementCase_;
       if (_unknownFields != null) {
@@ -296,7 +296,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
         output.WriteRawTag(42);
         output.WriteString(Label);
       }
-      if (Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.None) {
+      if (Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.UnknownOverbuildType) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Overbuild);
       }
@@ -340,7 +340,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
       if (Label.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Label);
       }
-      if (Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.None) {
+      if (Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.UnknownOverbuildType) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Overbuild);
       }
       if (IsUserSpecifiedDedicatedConduit != false) {
@@ -374,7 +374,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
       if (other.Label.Length != 0) {
         Label = other.Label;
       }
-      if (other.Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.None) {
+      if (other.Overbuild != global::Torvalia.Dalrario.V1.Grouping.OverbuildType.UnknownOverbuildType) {
         Overbuild = other.Overbuild;
       }
       if (other.IsUserSpecifiedDedicatedConduit != false) {
@@ -456,7 +456,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
           }
           case 48: {
             // The value is cast without range checking, so an unrecognised enum number from the
-            // wire is stored as is. It is written back whenever it is not OverbuildType.None.
+            // wire is stored as is. It is written back whenever it is not OverbuildType.UnknownOverbuildType.
             Overbuild = (global::Torvalia.Dalrario.V1.Grouping.OverbuildType) input.ReadEnum();
             break;
           }

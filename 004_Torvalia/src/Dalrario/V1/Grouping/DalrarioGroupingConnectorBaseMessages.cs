@@ -75,7 +75,7 @@ namespace Torvalia.Dalrario.V1.Grouping {
       // or binds the wrong class. The second entry also lists its oneof group name, which holds
       // the three algorithm parameter fields.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Grouping.CompartmentsReflection.Descriptor, global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor, global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, global::OptionsReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Grouping.CompartmentsReflection.Descriptor, global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor, global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Grouping.GroupingReq), global::Torvalia.Dalrario.V1.Grouping.GroupingReq.Parser, new[]{ "RacewayNetworkId", "GroupingParams", "CostLabourDataIds", "LabourCostSettings" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Grouping.GroupingParams), global::Torvalia.Dalrario.V1.Grouping.GroupingParams.Parser, new[]{ "AutoAlgParams", "DedicatedConduitParams", "EsParams", "LayoutRankOrderViolationCost" }, new[]{ "AglorithmSettings" }, null, null, null),

@@ -282,7 +282,7 @@ namespace Torvalia.Dalrario.V1.Imprt {
     /// <summary>
     /// Unspecified is the zero value. It is never written and counts as "not set" when merging.
     /// </summary>
-    private global::Torvalia.Dalrario.V1.Electrical.WireSize minWireSize_ = global::Torvalia.Dalrario.V1.Electrical.WireSize.Unspecified;
+    private global::Torvalia.Dalrario.V1.Electrical.WireSize minWireSize_ = global::Torvalia.Dalrario.V1.Electrical.WireSize.UnknownWiresize;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "33.5")]
@@ -295,7 +295,7 @@ namespace Torvalia.Dalrario.V1.Imprt {
 
     /// <summary>Field number for the "min_conduit_size" field.</summary>
     public const int MinConduitSizeFieldNumber = 15;
-    private global::Torvalia.Dalrario.V1.Electrical.TradeSize minConduitSize_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified;
+    private global::Torvalia.Dalrario.V1.Electrical.TradeSize minConduitSize_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "33.5")]
@@ -442,8 +442,8 @@ namespace Torvalia.Dalrario.V1.Imprt {
       if (LaborCostCode.Length != 0) hash ^= LaborCostCode.GetHashCode();
       if (MaterialCostCode.Length != 0) hash ^= MaterialCostCode.GetHashCode();
       if (SpecName.Length != 0) hash ^= SpecName.GetHashCode();
-      if (MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.Unspecified) hash ^= MinWireSize.GetHashCode();
-      if (MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) hash ^= MinConduitSize.GetHashCode();
+      if (MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.UnknownWiresize) hash ^= MinWireSize.GetHashCode();
+      if (MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) hash ^= MinConduitSize.GetHashCode();
       if (UserReqDedicatedConduit != false) hash ^= UserReqDedicatedConduit.GetHashCode();
       if (UseUserSpecifiedWireSize != false) hash ^= UseUserSpecifiedWireSize.GetHashCode();
       if (FeederId.Length != 0) hash ^= FeederId.GetHashCode();
@@ -534,11 +534,11 @@ namespace Torvalia.Dalrario.V1.Imprt {
         output.WriteRawTag(106);
         output.WriteString(SpecName);
       }
-      if (MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.Unspecified) {
+      if (MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.UnknownWiresize) {
         output.WriteRawTag(112);
         output.WriteEnum((int) MinWireSize);
       }
-      if (MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         output.WriteRawTag(120);
         output.WriteEnum((int) MinConduitSize);
       }
@@ -621,10 +621,10 @@ namespace Torvalia.Dalrario.V1.Imprt {
       if (SpecName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(SpecName);
       }
-      if (MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.Unspecified) {
+      if (MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.UnknownWiresize) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MinWireSize);
       }
-      if (MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MinConduitSize);
       }
       if (UserReqDedicatedConduit != false) {
@@ -698,10 +698,10 @@ namespace Torvalia.Dalrario.V1.Imprt {
       if (other.SpecName.Length != 0) {
         SpecName = other.SpecName;
       }
-      if (other.MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.Unspecified) {
+      if (other.MinWireSize != global::Torvalia.Dalrario.V1.Electrical.WireSize.UnknownWiresize) {
         MinWireSize = other.MinWireSize;
       }
-      if (other.MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (other.MinConduitSize != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         MinConduitSize = other.MinConduitSize;
       }
       if (other.UserReqDedicatedConduit != false) {

@@ -128,7 +128,7 @@ namespace Torvalia.Dalrario.V1.Imprt {
               "aW5nQ29sdW1ucxIXCg9taXNzaW5nX2NvbHVtbnMYASADKAlCQFo+Z2l0aHVi" +
               "LmNvbS9hdWdtZW50YS1haS9wcm90b2J1Zi1nZW4vZ28vYXVnbWVudGEvYWNv" +
               "cm4vdjEvaW1wcnRiBnByb3RvMw=="),
-          new pbr::FileDescriptor[] { OptionsReflection.Descriptor, global::Torvalia.Lattice.LargearrayReflection.Descriptor, global::Torvalia.Dalrario.V1.Electrical.TypesReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, global::Torvalia.Lattice.LargearrayReflection.Descriptor, global::Torvalia.Dalrario.V1.Electrical.TypesReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Imprt.MissingCableSpec), global::Torvalia.Dalrario.V1.Imprt.MissingCableSpec.Parser, new[]{ "CableSpecName", "ConductorIds", "FromTagName", "ToTagName" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Imprt.InvalidNumConductorsCableSpec), global::Torvalia.Dalrario.V1.Imprt.InvalidNumConductorsCableSpec.Parser, new[]{ "CableSpecName", "ConductorIds", "FromTagName", "ToTagName", "NumConductors", "NumConductorsInCableSpec" }, null, null, null, null),

@@ -105,7 +105,7 @@ namespace Torvalia.Dalrario.V1.Imprt {
       // order of its message, and the type entries must follow the message order in the descriptor
       // data.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Bom.BomReflection.Descriptor, global::Torvalia.Dalrario.V1.Electrical.TypesReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, OptionsReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Bom.BomReflection.Descriptor, global::Torvalia.Dalrario.V1.Electrical.TypesReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Imprt.CableSet), global::Torvalia.Dalrario.V1.Imprt.CableSet.Parser, new[]{ "FromTagId", "ToTagId", "CableReqIds", "MinConduitSize", "UserReqDedicatedConduit", "ParallelId", "Name" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Imprt.CableRequirement), global::Torvalia.Dalrario.V1.Imprt.CableRequirement.Parser, new[]{ "CableFamilyId", "CableIndex", "ParallelIndex", "FromTagName", "ToTagName", "SystemId", "Grouping", "ConductorReqIds", "AccubidPhase", "AccubidSystem", "LaborCostCode", "MaterialCostCode", "SpecName", "MinWireSize", "MinConduitSize", "UserReqDedicatedConduit", "UseUserSpecifiedWireSize", "FeederId", "InputScheduleRowId", "BomData" }, null, null, null, null),

@@ -131,7 +131,7 @@ namespace Torvalia.Dalrario.V1.Preprocess {
             "RDE2EAdCRVpDZ2l0aHViLmNvbS9hdWdtZW50YS1haS9wcm90b2J1Zi1nZW4v",
             "Z28vYXVnbWVudGEvYWNvcm4vdjEvcHJlcHJvY2Vzc2IGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.Lattice.BufferReflection.Descriptor, OptionsReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.BufferReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.Dalrario.V1.Preprocess.GridDataType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Preprocess.PreprocessReq), global::Torvalia.Dalrario.V1.Preprocess.PreprocessReq.Parser, new[]{ "SiteDataId", "ZoneIds", "OffAxisAreaIds", "GridResolution", "Padding", "ConstraintIds", "TagIds", "TagZonesIds", "CablesetIds", "CablesetZonesIds" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Preprocess.PreprocessRes), global::Torvalia.Dalrario.V1.Preprocess.PreprocessRes.Parser, new[]{ "UniformGridSDFId", "OffAxisGridIds", "ConstraintAreaIds", "CablesetZonesIds", "Diagnostics", "CablesetIds" }, null, null, null, null),

@@ -28,7 +28,7 @@ namespace Torvalia.Dalrario.V1.Preprocess {
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 is this message's position among the top-level types of its file descriptor; it
       // must follow the order of declarations there.
-      get { return global::Torvalia.Dalrario.V1.Preprocess.DiagnosticReflection.Descriptor.MessageTypes[2]; }
+      get { return global::Torvalia.Dalrario.V1.Preprocess.DiagnosticReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

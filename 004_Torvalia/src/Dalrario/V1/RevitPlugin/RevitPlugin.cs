@@ -395,7 +395,7 @@ public sealed class RevitSyncDataRes : pb::IMessage<RevitSyncDataRes>
   public static pbr::MessageDescriptor Descriptor {
     // The index selects this message's position in the file descriptor; it must agree with the
     // order of messages in the schema.
-    get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[1]; }
+    get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -580,7 +580,7 @@ public sealed class UpdateTagIdReq : pb::IMessage<UpdateTagIdReq>
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // Index 2 in the file descriptor's message list. It must follow the schema's message order.
-    get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -85,7 +85,7 @@ namespace Torvalia.Dalrario.V1.Routing {
       // properties forces; the order of the type info entries fixes the MessageTypes index each
       // class uses.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Dalrario.V1.Supports.SupportsReflection.Descriptor, global::OptionsReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Dalrario.V1.Supports.SupportsReflection.Descriptor, global::Torvalia.Lattice.OptionsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Routing.GridEdgeSequence), global::Torvalia.Dalrario.V1.Routing.GridEdgeSequence.Parser, new[]{ "GridEdgeIds" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Routing.RoutingParameters), global::Torvalia.Dalrario.V1.Routing.RoutingParameters.Parser, new[]{ "GroupDiscount", "SupportDiscount", "BendPenalty", "PermutationProbability" }, null, null, null, null),

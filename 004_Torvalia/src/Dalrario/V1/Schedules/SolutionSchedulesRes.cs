@@ -26,7 +26,7 @@ namespace Torvalia.Dalrario.V1.Schedules {
     public static pbr::MessageDescriptor Descriptor {
       // Index 9 is this message's position in the schedules file descriptor. It must stay in step
       // with the order of messages in that file.
-      get { return global::Torvalia.Dalrario.V1.Schedules.SchedulesReflection.Descriptor.MessageTypes[9]; }
+      get { return global::Torvalia.Dalrario.V1.Schedules.SchedulesReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -42,10 +42,10 @@ namespace Torvalia.Dalrario.V1.Supports {
       // The order of the entries in this type list sets the indexes used by each message's
       // Descriptor property: MotorStandSmall is index 0 and MotorStandLarge is index 1. The
       // property name arrays must follow the order of the fields in the descriptor.
-      // OptionsReflection.Descriptor is listed as a dependency, so that descriptor must be built
+      // global::Torvalia.Lattice.OptionsReflection.Descriptor is listed as a dependency, so that descriptor must be built
       // before this one.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { OptionsReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.OptionsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.MotorStandSmall), global::Torvalia.Dalrario.V1.Supports.MotorStandSmall.Parser, new[]{ "VerticalSupportId", "BasePlateId", "WeldIds" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.MotorStandLarge), global::Torvalia.Dalrario.V1.Supports.MotorStandLarge.Parser, new[]{ "CrossMemberId", "VerticalSupportId", "BasePlateId", "WeldIds" }, null, null, null, null)

@@ -25,7 +25,7 @@ namespace Torvalia.Dalrario.V1.Userservice {
                 // The index is this message's position among the message types of the user service
                 // file. Reordering messages in that file shifts the index and points the
                 // descriptor at the wrong type.
-                return UserServiceReflection.Descriptor.MessageTypes[3];
+                return UserServiceReflection.Descriptor.MessageTypes[1];
             }
         }
 
@@ -197,7 +197,7 @@ namespace Torvalia.Dalrario.V1.Userservice {
             get {
                 // This is a positional index into the file's message types and has to follow their
                 // declaration order.
-                return UserServiceReflection.Descriptor.MessageTypes[4];
+                return UserServiceReflection.Descriptor.MessageTypes[2];
             }
         }
 
@@ -358,7 +358,7 @@ namespace Torvalia.Dalrario.V1.Userservice {
             get {
                 // This is a positional index into the file's message types and has to follow their
                 // declaration order.
-                return UserServiceReflection.Descriptor.MessageTypes[5];
+                return UserServiceReflection.Descriptor.MessageTypes[3];
             }
         }
 
@@ -611,7 +611,7 @@ namespace Torvalia.Dalrario.V1.Userservice {
             get {
                 // This is a positional index into the file's message types and has to follow their
                 // declaration order.
-                return UserServiceReflection.Descriptor.MessageTypes[6];
+                return UserServiceReflection.Descriptor.MessageTypes[4];
             }
         }
 

@@ -71,7 +71,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
 
     /// <summary>Field number for the "size" field.</summary>
     public const int SizeFieldNumber = 1;
-    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified;
+    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize;
     /// <summary>
     /// Nominal trade size, e.g. 1" or 3/4"
     /// </summary>
@@ -194,7 +194,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       int hash = 1;
       // Default values are left out of the hash, matching the serializer, which omits them. The
       // hash uses the same bitwise float rule as Equals.
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) hash ^= Size.GetHashCode();
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) hash ^= Size.GetHashCode();
       if (BendRadius != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BendRadius);
       if (LinearLength != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(LinearLength);
       if (OuterDiameter != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(OuterDiameter);
@@ -223,7 +223,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         // Tag 8 is (1 << 3) | 0: field 1 with varint wire type. An Unspecified size is never
         // written, so a reader sees it as absent and falls back to the same default.
         output.WriteRawTag(8);
@@ -268,7 +268,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       // This must count exactly what InternalWriteTo writes, including skipped defaults and
       // unknown fields. Writers size buffers from it, so a mismatch corrupts output.
       int size = 0;
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         // The enum is a varint, so its length depends on the value. A value that is negative as an
         // int takes 10 bytes.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Size);
@@ -304,7 +304,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       }
       // Only non-default source values overwrite this record's values. A source size of
       // Unspecified, or a float of 0, can never clear a value already set here.
-      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         Size = other.Size;
       }
       if (other.BendRadius != 0F) {
@@ -449,7 +449,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
 
     /// <summary>Field number for the "size" field.</summary>
     public const int SizeFieldNumber = 1;
-    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified;
+    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize;
     /// <summary>
     /// Nominal trade size, e.g. 1" or 3/4"
     /// </summary>
@@ -558,7 +558,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) hash ^= Size.GetHashCode();
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) hash ^= Size.GetHashCode();
       if (BendRadius != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BendRadius);
       if (LinearLength != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(LinearLength);
       if (OuterDiameter != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(OuterDiameter);
@@ -585,7 +585,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Size);
       }
@@ -617,7 +617,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
     public int CalculateSize() {
       // Must match InternalWriteTo byte for byte, as in Elbow30.
       int size = 0;
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Size);
       }
       if (BendRadius != 0F) {
@@ -646,7 +646,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
         return;
       }
       // Defaults in the source never overwrite values here.
-      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         Size = other.Size;
       }
       if (other.BendRadius != 0F) {

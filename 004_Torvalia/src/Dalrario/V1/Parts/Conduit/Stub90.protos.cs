@@ -79,7 +79,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
     /// The default is Unspecified, which is also the value treated as absent when writing, hashing
     /// and merging.
     /// </summary>
-    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified;
+    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -177,7 +177,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       // Hashes are combined with XOR starting from 1. Default values are left out, so a field at
       // its default adds nothing to the hash.
       int hash = 1;
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) hash ^= Size.GetHashCode();
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) hash ^= Size.GetHashCode();
       // -0F == 0F, so negative zero is left out of the hash as well, even though Equals treats it
       // as different from +0.
       if (MinConduitStubLength != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(MinConduitStubLength);
@@ -214,7 +214,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       // the field is absent. Because -0F == 0F, negative zero is also skipped and reads back as
       // +0, even though Equals tells the two apart bit by bit. NaN is not equal to 0F, so it is
       // written.
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Size);
       }
@@ -250,7 +250,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       // This must skip exactly the fields that InternalWriteTo skips, or the size will not match
       // the bytes actually written.
       int size = 0;
-      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         // One tag byte plus the varint length of the enum number; a negative enum value takes 10
         // bytes as a varint.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Size);
@@ -285,7 +285,7 @@ namespace Torvalia.Dalrario.V1.Parts.Conduit {
       }
       // Only non-default values are copied, so a merge can never reset a field here to Unspecified
       // or zero; assign the property directly to clear it.
-      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.Unspecified) {
+      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
         Size = other.Size;
       }
       if (other.MinConduitStubLength != 0F) {
