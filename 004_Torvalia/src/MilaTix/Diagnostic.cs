@@ -26,7 +26,7 @@ namespace Torvalia.MilaTix {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // The index 16 is this message's position among the message types in the descriptor of its
+      // The index 15 is this message's position among the message types in the descriptor of its
       // file. It must follow the declaration order there, or reflection will describe the wrong
       // message.
       get { return global::Torvalia.MilaTix.DiagnosticReflection.Descriptor.MessageTypes[15]; }

@@ -31,7 +31,7 @@ public sealed class RoughnessEvalReq : pb::IMessage<RoughnessEvalReq>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 4 is this type's position in the Evaluation file descriptor's message list, so it has
+    // Index 0 is this type's position in the Evaluation file descriptor's message list, so it has
     // to stay in step with the declaration order of that file.
     get { return global::Torvalia.MilaTix.EvaluationReflection.Descriptor.MessageTypes[0]; }
   }
@@ -509,7 +509,7 @@ public sealed class RoughnessEvalRes : pb::IMessage<RoughnessEvalRes>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 5 is the position of this type in the Evaluation file descriptor.
+    // Index 1 is the position of this type in the Evaluation file descriptor.
     get { return global::Torvalia.MilaTix.EvaluationReflection.Descriptor.MessageTypes[1]; }
   }
 

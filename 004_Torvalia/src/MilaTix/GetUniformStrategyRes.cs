@@ -31,7 +31,7 @@ public sealed class GetUniformStrategyRes : pb::IMessage<GetUniformStrategyRes>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 5 is this message's position among the top-level messages in the strategy descriptor.
+    // Index 4 is this message's position among the top-level messages in the strategy descriptor.
     // If messages there are added or reordered, this lookup would return the wrong type.
     get { return global::Torvalia.MilaTix.StrategyReflection.Descriptor.MessageTypes[4]; }
   }

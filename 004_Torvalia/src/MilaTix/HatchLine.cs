@@ -25,7 +25,7 @@ public sealed partial class HatchLine : pb::IMessage<HatchLine>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 1 is this message's position in the hatching file descriptor. It must match the order
+    // Index 0 is this message's position in the hatching file descriptor. It must match the order
     // of message declarations there, or reflection and JSON formatting will use the wrong schema.
     get { return global::Torvalia.MilaTix.HatchingReflection.Descriptor.MessageTypes[0]; }
   }

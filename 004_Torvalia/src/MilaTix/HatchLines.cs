@@ -23,7 +23,7 @@ public sealed partial class HatchLines : pb::IMessage<HatchLines>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 2 is this message's position in the hatching file descriptor and must follow the
+    // Index 1 is this message's position in the hatching file descriptor and must follow the
     // declaration order there.
     get { return global::Torvalia.MilaTix.HatchingReflection.Descriptor.MessageTypes[1]; }
   }

@@ -32,13 +32,14 @@ namespace Torvalia.Lattice {
             "EgkKBVVJTlQ4EAISCgoGVUlOVDE2EAMSCgoGVUlOVDMyEAQSCgoGVUlOVDY0",
             "EAUSCQoFSU5UMTYQBhIJCgVJTlQzMhAHEgkKBUlOVDY0EAgSCwoHRkxPQVQz",
             "MhAJEgsKB0ZMT0FUNjQQCiIqCgtDb21wcmVzc2lvbhIICgROT05FEAASCAoE",
-            "R1pJUBABEgcKA1pJUBACIgwKCkJ1ZmZlclZpZXdCE6oCEFRvcnZhbGlhLkxh",
-            "dHRpY2ViBnByb3RvMw=="));
+            "R1pJUBABEgcKA1pJUBACIj0KCkJ1ZmZlclZpZXcSEQoJYnVmZmVyX2lkGAEg",
+            "ASgJEg0KBXN0YXJ0GAIgASgEEg0KBWNvdW50GAMgASgEQhOqAhBUb3J2YWxp",
+            "YS5MYXR0aWNlYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Lattice.Buffer), global::Torvalia.Lattice.Buffer.Parser, new[]{ "FileId", "Count", "ElementType", "Compression" }, null, new[]{ typeof(global::Torvalia.Lattice.Buffer.Types.ElementType), typeof(global::Torvalia.Lattice.Buffer.Types.Compression) }, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Lattice.BufferView), global::Torvalia.Lattice.BufferView.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Lattice.BufferView), global::Torvalia.Lattice.BufferView.Parser, new[]{ "BufferId", "Start", "Count" }, null, null, null, null)
           }));
     }
     #endregion
@@ -407,6 +408,9 @@ namespace Torvalia.Lattice {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BufferView(BufferView other) : this() {
+      bufferId_ = other.bufferId_;
+      start_ = other.start_;
+      count_ = other.count_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -414,6 +418,42 @@ namespace Torvalia.Lattice {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BufferView Clone() {
       return new BufferView(this);
+    }
+
+    /// <summary>Field number for the "buffer_id" field.</summary>
+    public const int BufferIdFieldNumber = 1;
+    private string bufferId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string BufferId {
+      get { return bufferId_; }
+      set {
+        bufferId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "start" field.</summary>
+    public const int StartFieldNumber = 2;
+    private ulong start_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ulong Start {
+      get { return start_; }
+      set {
+        start_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "count" field.</summary>
+    public const int CountFieldNumber = 3;
+    private ulong count_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ulong Count {
+      get { return count_; }
+      set {
+        count_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -431,6 +471,9 @@ namespace Torvalia.Lattice {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (BufferId != other.BufferId) return false;
+      if (Start != other.Start) return false;
+      if (Count != other.Count) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -438,6 +481,9 @@ namespace Torvalia.Lattice {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (BufferId.Length != 0) hash ^= BufferId.GetHashCode();
+      if (Start != 0UL) hash ^= Start.GetHashCode();
+      if (Count != 0UL) hash ^= Count.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -456,6 +502,18 @@ namespace Torvalia.Lattice {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (BufferId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(BufferId);
+      }
+      if (Start != 0UL) {
+        output.WriteRawTag(16);
+        output.WriteUInt64(Start);
+      }
+      if (Count != 0UL) {
+        output.WriteRawTag(24);
+        output.WriteUInt64(Count);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -466,6 +524,18 @@ namespace Torvalia.Lattice {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (BufferId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(BufferId);
+      }
+      if (Start != 0UL) {
+        output.WriteRawTag(16);
+        output.WriteUInt64(Start);
+      }
+      if (Count != 0UL) {
+        output.WriteRawTag(24);
+        output.WriteUInt64(Count);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -476,6 +546,15 @@ namespace Torvalia.Lattice {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (BufferId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BufferId);
+      }
+      if (Start != 0UL) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(Start);
+      }
+      if (Count != 0UL) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(Count);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -487,6 +566,15 @@ namespace Torvalia.Lattice {
     public void MergeFrom(BufferView other) {
       if (other == null) {
         return;
+      }
+      if (other.BufferId.Length != 0) {
+        BufferId = other.BufferId;
+      }
+      if (other.Start != 0UL) {
+        Start = other.Start;
+      }
+      if (other.Count != 0UL) {
+        Count = other.Count;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -503,6 +591,18 @@ namespace Torvalia.Lattice {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            BufferId = input.ReadString();
+            break;
+          }
+          case 16: {
+            Start = input.ReadUInt64();
+            break;
+          }
+          case 24: {
+            Count = input.ReadUInt64();
+            break;
+          }
         }
       }
     #endif
@@ -518,6 +618,18 @@ namespace Torvalia.Lattice {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            BufferId = input.ReadString();
+            break;
+          }
+          case 16: {
+            Start = input.ReadUInt64();
+            break;
+          }
+          case 24: {
+            Count = input.ReadUInt64();
+            break;
+          }
         }
       }
     }

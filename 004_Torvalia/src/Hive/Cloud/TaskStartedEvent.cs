@@ -36,7 +36,7 @@ namespace Torvalia.Hive.Cloud {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 8 is this message's position in the descriptor file's message list, so reordering
+      // Index 0 is this message's position in the descriptor file's message list, so reordering
       // messages in the schema changes which descriptor is returned.
       get { return global::Torvalia.Hive.Cloud.EventsReflection.Descriptor.MessageTypes[0]; }
     }

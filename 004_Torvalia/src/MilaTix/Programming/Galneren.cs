@@ -32,7 +32,7 @@ namespace Torvalia.MilaTix.Programming {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 7 is this message's position among the message types in the update descriptor. If
+      // Index 1 is this message's position among the message types in the update descriptor. If
       // messages are added or reordered in that descriptor, this index must change with them.
       get { return global::Torvalia.MilaTix.Programming.UpdateReflection.Descriptor.MessageTypes[1]; }
     }

@@ -28,7 +28,7 @@ namespace Torvalia.MilaTix.Titian {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 5 is this message's position in the file descriptor's message list. It must stay in
+      // Index 4 is this message's position in the file descriptor's message list. It must stay in
       // step with the order of messages in the schema, or the reflection, JSON and ToString output
       // will describe the wrong type.
       get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[4]; }
@@ -261,7 +261,7 @@ namespace Torvalia.MilaTix.Titian {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 6 in the file descriptor's message list. It has to match the schema order, just as
+      // Index 5 in the file descriptor's message list. It has to match the schema order, just as
       // ManualStudy uses 5 and TextureImportParameters uses 7.
       get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[5]; }
     }
@@ -469,7 +469,7 @@ namespace Torvalia.MilaTix.Titian {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 7 in the file descriptor's message list. Reordering messages in the schema without
+      // Index 6 in the file descriptor's message list. Reordering messages in the schema without
       // regenerating would point this at another type.
       get { return global::Torvalia.MilaTix.Titian.TitianReflection.Descriptor.MessageTypes[6]; }
     }

@@ -27,7 +27,7 @@ public sealed partial class Clearance : pb::IMessage<Clearance>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // The index 2 is this message's position in the descriptor of the routing constraints file. It
+    // The index 0 is this message's position in the descriptor of the routing constraints file. It
     // is tied to the order of declarations there.
     get { return global::Torvalia.Dalrario.V1.Constraints.RoutingConstraintsReflection.Descriptor.MessageTypes[0]; }
   }

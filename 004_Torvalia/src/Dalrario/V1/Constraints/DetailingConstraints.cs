@@ -28,7 +28,7 @@ public sealed partial class PullPointBends : pb::IMessage<PullPointBends>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 2 points at this message's place in the file descriptor's message list, so reordering
+    // Index 0 points at this message's place in the file descriptor's message list, so reordering
     // the messages in the schema would shift it.
     get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[0]; }
   }
@@ -219,7 +219,7 @@ public sealed partial class PullPointSpacing : pb::IMessage<PullPointSpacing>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 3 must match this message's position among the file's message types.
+    // Index 1 must match this message's position among the file's message types.
     get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[1]; }
   }
 
@@ -504,7 +504,7 @@ public sealed partial class VerticalSpace : pb::IMessage<VerticalSpace>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 4 must match this message's position among the file's message types.
+    // Index 2 must match this message's position among the file's message types.
     get { return global::Torvalia.Dalrario.V1.Constraints.DetailingConstraintsReflection.Descriptor.MessageTypes[2]; }
   }
 

@@ -34,7 +34,7 @@ public sealed class CostLabourData : pb::IMessage<CostLabourData>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 4 is this message's position in the file descriptor's message list. Moving or
+    // Index 1 is this message's position in the file descriptor's message list. Moving or
     // inserting messages ahead of it in the schema changes that index.
     get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[1]; }
   }
@@ -701,7 +701,7 @@ public sealed class CostLabourDataDB : pb::IMessage<CostLabourDataDB>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 5 in the file descriptor's message list. It depends on the declaration order in the
+    // Index 2 in the file descriptor's message list. It depends on the declaration order in the
     // schema.
     get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[2]; }
   }

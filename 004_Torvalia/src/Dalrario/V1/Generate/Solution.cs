@@ -26,7 +26,7 @@ namespace Torvalia.Dalrario.V1.Generate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // The index 10 is this message's position among the message types in its descriptor file. It
+      // The index 5 is this message's position among the message types in its descriptor file. It
       // must change if messages are reordered there.
       get { return global::Torvalia.Dalrario.V1.Generate.GenerateReflection.Descriptor.MessageTypes[5]; }
     }

@@ -26,7 +26,7 @@ namespace Torvalia.Dalrario.V1.Preprocess {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 2 is this message's position among the top-level types of its file descriptor; it
+      // Index 0 is this message's position among the top-level types of its file descriptor; it
       // must follow the order of declarations there.
       get { return global::Torvalia.Dalrario.V1.Preprocess.DiagnosticReflection.Descriptor.MessageTypes[0]; }
     }

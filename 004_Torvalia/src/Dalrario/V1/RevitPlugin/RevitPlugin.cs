@@ -579,7 +579,7 @@ public sealed class UpdateTagIdReq : pb::IMessage<UpdateTagIdReq>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 2 in the file descriptor's message list. It must follow the schema's message order.
+    // Index 1 in the file descriptor's message list. It must follow the schema's message order.
     get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[1]; }
   }
 

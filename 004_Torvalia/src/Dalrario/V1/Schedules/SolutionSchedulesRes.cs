@@ -24,7 +24,7 @@ namespace Torvalia.Dalrario.V1.Schedules {
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 9 is this message's position in the schedules file descriptor. It must stay in step
+      // Index 2 is this message's position in the schedules file descriptor. It must stay in step
       // with the order of messages in that file.
       get { return global::Torvalia.Dalrario.V1.Schedules.SchedulesReflection.Descriptor.MessageTypes[2]; }
     }

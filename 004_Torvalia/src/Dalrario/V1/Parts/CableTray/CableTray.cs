@@ -46,6 +46,11 @@ namespace Torvalia.Dalrario.V1.Parts.CableTray {
     [pbr::OriginalName("RADIUS_US_24")] RadiusUs24 = 5,
     [pbr::OriginalName("RADIUS_US_36")] RadiusUs36 = 6,
     [pbr::OriginalName("RADIUS_US_48")] RadiusUs48 = 7,
+    [pbr::OriginalName("RADIUSWIDTH")] Radiuswidth = 8,
+    [pbr::OriginalName("X1_5_WIDTH")] X15Width = 9,
+    [pbr::OriginalName("X2_WIDTH")] X2Width = 10,
+    [pbr::OriginalName("X3_WIDTH")] X3Width = 11,
+    [pbr::OriginalName("X4_WIDTH")] X4Width = 12,
   }
 
   /// <summary>

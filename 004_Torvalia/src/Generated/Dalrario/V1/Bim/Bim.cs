@@ -36,25 +36,33 @@ namespace Torvalia.Dalrario.V1.Bim {
             "PwoSZW51bV9tYXRlcmlhbF9uYW1lGAUgASgOMiMuYXVnbWVudGEuYWNvcm4u",
             "djEuYmltLk1hdGVyaWFsTmFtZUIJCgdkZXRhaWxzIk0KEEVsZW1lbnRJbmZv",
             "Q2h1bmsSOQoNZWxlbWVudF9pbmZvcxgBIAMoCzIiLmF1Z21lbnRhLmFjb3Ju",
-            "LnYxLmJpbS5FbGVtZW50SW5mbyINCgtCZWFtRGV0YWlscyqZAgoMQ2F0ZWdv",
-            "cnlOYW1lEhkKFVVOS05PV05fQ0FURUdPUllfTkFNRRAAEgoKBkZMT09SUxAB",
-            "EgkKBVdBTExTEAISCQoFUk9PRlMQAxIMCghDRUlMSU5HUxAEEgkKBVBJUEVT",
-            "EAUSDAoIUkFJTElOR1MQBhIJCgVET09SUxAHEgkKBUJFQU1TEAgSCwoHQ09M",
-            "VU1OUxAJEhQKEFBJUEVfQUNDRVNTT1JJRVMQChIOCgpTVFJVQ1RVUkFMEAsS",
-            "FgoSU1RSVUNUVVJBTF9GUkFNSU5HEAwSFgoSU1RSVUNUVVJBTF9DT0xVTU5T",
-            "EA0SFAoQR0VORVJJQ19DQVRFR09SWRAOEggKBFpPTkUQDxIMCghCTE9DS09V",
-            "VBAQKpEBCgxNYXRlcmlhbE5hbWUSGQoVVU5LTk9XTl9NQVRFUklBTF9OQU1F",
-            "EAASCQoFU1RFRUwQARIMCghDT05DUkVURRACEhQKEFBSRUNBU1RfQ09OQ1JF",
-            "VEUQAxIICgRXT09EEAQSDAoIQUxVTUlOVU0QBRIUChBHRU5FUklDX01BVEVS",
-            "SUFMEAYSCQoFT1RIRVIQB0IbqgIYVG9ydmFsaWEuRGFscmFyaW8uVjEuQmlt",
-            "YgZwcm90bzM="));
+            "LnYxLmJpbS5FbGVtZW50SW5mbyLEAQoLQmVhbURldGFpbHMSMQoFc3RhcnQY",
+            "ASABKAsyIi5hdWdtZW50YS5hY29ybi52MS5nZW9tZXRyeS5Qb2ludDMSLwoD",
+            "ZW5kGAIgASgLMiIuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuUG9pbnQz",
+            "Eg0KBXdpZHRoGAMgASgCEg4KBmhlaWdodBgEIAEoAhIyCgV6X2RpchgFIAEo",
+            "CzIjLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5LlZlY3RvcjMqmQIKDENh",
+            "dGVnb3J5TmFtZRIZChVVTktOT1dOX0NBVEVHT1JZX05BTUUQABIKCgZGTE9P",
+            "UlMQARIJCgVXQUxMUxACEgkKBVJPT0ZTEAMSDAoIQ0VJTElOR1MQBBIJCgVQ",
+            "SVBFUxAFEgwKCFJBSUxJTkdTEAYSCQoFRE9PUlMQBxIJCgVCRUFNUxAIEgsK",
+            "B0NPTFVNTlMQCRIUChBQSVBFX0FDQ0VTU09SSUVTEAoSDgoKU1RSVUNUVVJB",
+            "TBALEhYKElNUUlVDVFVSQUxfRlJBTUlORxAMEhYKElNUUlVDVFVSQUxfQ09M",
+            "VU1OUxANEhQKEEdFTkVSSUNfQ0FURUdPUlkQDhIICgRaT05FEA8SDAoIQkxP",
+            "Q0tPVVQQECqRAQoMTWF0ZXJpYWxOYW1lEhkKFVVOS05PV05fTUFURVJJQUxf",
+            "TkFNRRAAEgkKBVNURUVMEAESDAoIQ09OQ1JFVEUQAhIUChBQUkVDQVNUX0NP",
+            "TkNSRVRFEAMSCAoEV09PRBAEEgwKCEFMVU1JTlVNEAUSFAoQR0VORVJJQ19N",
+            "QVRFUklBTBAGEgkKBU9USEVSEAcqdAoNTmVtYUFyZWFDbGFzcxIbChdORU1B",
+            "X0FSRUFfQ0xBU1NfVU5LTk9XThAAEhUKEU5FTUFfQVJFQV9DTEFTU19JEAES",
+            "FgoSTkVNQV9BUkVBX0NMQVNTX0lJEAISFwoTTkVNQV9BUkVBX0NMQVNTX0lJ",
+            "SRADKlIKC05lbWFBcmVhRGl2EhkKFU5FTUFfQVJFQV9ESVZfVU5LTk9XThAA",
+            "EhMKD05FTUFfQVJFQV9ESVZfMRABEhMKD05FTUFfQVJFQV9ESVZfMhACQhuq",
+            "AhhUb3J2YWxpYS5EYWxyYXJpby5WMS5CaW1iBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Lattice.BufferReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.Dalrario.V1.Bim.CategoryName), typeof(global::Torvalia.Dalrario.V1.Bim.MaterialName), }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.Dalrario.V1.Bim.CategoryName), typeof(global::Torvalia.Dalrario.V1.Bim.MaterialName), typeof(global::Torvalia.Dalrario.V1.Bim.NemaAreaClass), typeof(global::Torvalia.Dalrario.V1.Bim.NemaAreaDiv), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.SiteData), global::Torvalia.Dalrario.V1.Bim.SiteData.Parser, new[]{ "Mesh", "FaceElementInfoIndices", "ElementInfoChunkIds", "PointCloudId" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.ElementInfo), global::Torvalia.Dalrario.V1.Bim.ElementInfo.Parser, new[]{ "BeamDetails", "EnumCategoryName", "EnumMaterialName" }, new[]{ "Details" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.ElementInfoChunk), global::Torvalia.Dalrario.V1.Bim.ElementInfoChunk.Parser, new[]{ "ElementInfos" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.BeamDetails), global::Torvalia.Dalrario.V1.Bim.BeamDetails.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.BeamDetails), global::Torvalia.Dalrario.V1.Bim.BeamDetails.Parser, new[]{ "Start", "End", "Width", "Height", "ZDir" }, null, null, null, null)
           }));
     }
     #endregion
@@ -95,6 +103,11 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BeamDetails(BeamDetails other) : this() {
+      start_ = other.start_ != null ? other.start_.Clone() : null;
+      end_ = other.end_ != null ? other.end_.Clone() : null;
+      width_ = other.width_;
+      height_ = other.height_;
+      zDir_ = other.zDir_ != null ? other.zDir_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -102,6 +115,66 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BeamDetails Clone() {
       return new BeamDetails(this);
+    }
+
+    /// <summary>Field number for the "start" field.</summary>
+    public const int StartFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 start_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Start {
+      get { return start_; }
+      set {
+        start_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "end" field.</summary>
+    public const int EndFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 end_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 End {
+      get { return end_; }
+      set {
+        end_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "width" field.</summary>
+    public const int WidthFieldNumber = 3;
+    private float width_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Width {
+      get { return width_; }
+      set {
+        width_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "height" field.</summary>
+    public const int HeightFieldNumber = 4;
+    private float height_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Height {
+      get { return height_; }
+      set {
+        height_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "z_dir" field.</summary>
+    public const int ZDirFieldNumber = 5;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 zDir_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 ZDir {
+      get { return zDir_; }
+      set {
+        zDir_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -119,6 +192,11 @@ namespace Torvalia.Dalrario.V1.Bim {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Start, other.Start)) return false;
+      if (!object.Equals(End, other.End)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Width, other.Width)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Height, other.Height)) return false;
+      if (!object.Equals(ZDir, other.ZDir)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -126,6 +204,11 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (start_ != null) hash ^= Start.GetHashCode();
+      if (end_ != null) hash ^= End.GetHashCode();
+      if (Width != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Width);
+      if (Height != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Height);
+      if (zDir_ != null) hash ^= ZDir.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -144,6 +227,26 @@ namespace Torvalia.Dalrario.V1.Bim {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (start_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Start);
+      }
+      if (end_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(End);
+      }
+      if (Width != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(Width);
+      }
+      if (Height != 0F) {
+        output.WriteRawTag(37);
+        output.WriteFloat(Height);
+      }
+      if (zDir_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(ZDir);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -154,6 +257,26 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (start_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Start);
+      }
+      if (end_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(End);
+      }
+      if (Width != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(Width);
+      }
+      if (Height != 0F) {
+        output.WriteRawTag(37);
+        output.WriteFloat(Height);
+      }
+      if (zDir_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(ZDir);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -164,6 +287,21 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (start_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Start);
+      }
+      if (end_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(End);
+      }
+      if (Width != 0F) {
+        size += 1 + 4;
+      }
+      if (Height != 0F) {
+        size += 1 + 4;
+      }
+      if (zDir_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZDir);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -175,6 +313,30 @@ namespace Torvalia.Dalrario.V1.Bim {
     public void MergeFrom(BeamDetails other) {
       if (other == null) {
         return;
+      }
+      if (other.start_ != null) {
+        if (start_ == null) {
+          Start = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Start.MergeFrom(other.Start);
+      }
+      if (other.end_ != null) {
+        if (end_ == null) {
+          End = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        End.MergeFrom(other.End);
+      }
+      if (other.Width != 0F) {
+        Width = other.Width;
+      }
+      if (other.Height != 0F) {
+        Height = other.Height;
+      }
+      if (other.zDir_ != null) {
+        if (zDir_ == null) {
+          ZDir = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        ZDir.MergeFrom(other.ZDir);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -191,6 +353,35 @@ namespace Torvalia.Dalrario.V1.Bim {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (start_ == null) {
+              Start = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Start);
+            break;
+          }
+          case 18: {
+            if (end_ == null) {
+              End = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(End);
+            break;
+          }
+          case 29: {
+            Width = input.ReadFloat();
+            break;
+          }
+          case 37: {
+            Height = input.ReadFloat();
+            break;
+          }
+          case 42: {
+            if (zDir_ == null) {
+              ZDir = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(ZDir);
+            break;
+          }
         }
       }
     #endif
@@ -206,6 +397,35 @@ namespace Torvalia.Dalrario.V1.Bim {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (start_ == null) {
+              Start = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Start);
+            break;
+          }
+          case 18: {
+            if (end_ == null) {
+              End = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(End);
+            break;
+          }
+          case 29: {
+            Width = input.ReadFloat();
+            break;
+          }
+          case 37: {
+            Height = input.ReadFloat();
+            break;
+          }
+          case 42: {
+            if (zDir_ == null) {
+              ZDir = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(ZDir);
+            break;
+          }
         }
       }
     }

@@ -24,12 +24,21 @@ namespace Torvalia.Dalrario.V1.Bim {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CiVhdWdtZW50YS9hY29ybi92MS9iaW0vY29ubmVjdG9yLnByb3RvEhVhdWdt",
-            "ZW50YS5hY29ybi52MS5iaW0iCwoJQ29ubmVjdG9yQhuqAhhUb3J2YWxpYS5E",
-            "YWxyYXJpby5WMS5CaW1iBnByb3RvMw=="));
+            "ZW50YS5hY29ybi52MS5iaW0aKWF1Z21lbnRhL2Fjb3JuL3YxL2dlb21ldHJ5",
+            "L2dlb21ldHJ5LnByb3RvIrABCglDb25uZWN0b3ISNAoIcG9zaXRpb24YASAB",
+            "KAsyIi5hdWdtZW50YS5hY29ybi52MS5nZW9tZXRyeS5Qb2ludDMSMwoGbm9y",
+            "bWFsGAIgASgLMiMuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuVmVjdG9y",
+            "MxI4CgdzdXJmYWNlGAMgASgLMicuYXVnbWVudGEuYWNvcm4udjEuYmltLlN1",
+            "cmZhY2VDb25uZWN0b3IikQEKEFN1cmZhY2VDb25uZWN0b3ISLgoBeBgBIAEo",
+            "CzIjLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5LlZlY3RvcjMSLgoBeRgC",
+            "IAEoCzIjLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5LlZlY3RvcjMSDQoF",
+            "d2lkdGgYAyABKAESDgoGaGVpZ2h0GAQgASgBQhuqAhhUb3J2YWxpYS5EYWxy",
+            "YXJpby5WMS5CaW1iBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.Connector), global::Torvalia.Dalrario.V1.Bim.Connector.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.Connector), global::Torvalia.Dalrario.V1.Bim.Connector.Parser, new[]{ "Position", "Normal", "Surface" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Bim.SurfaceConnector), global::Torvalia.Dalrario.V1.Bim.SurfaceConnector.Parser, new[]{ "X", "Y", "Width", "Height" }, null, null, null, null)
           }));
     }
     #endregion
@@ -70,6 +79,9 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Connector(Connector other) : this() {
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      normal_ = other.normal_ != null ? other.normal_.Clone() : null;
+      surface_ = other.surface_ != null ? other.surface_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -77,6 +89,42 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Connector Clone() {
       return new Connector(this);
+    }
+
+    /// <summary>Field number for the "position" field.</summary>
+    public const int PositionFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 position_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Position {
+      get { return position_; }
+      set {
+        position_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "normal" field.</summary>
+    public const int NormalFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 normal_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Normal {
+      get { return normal_; }
+      set {
+        normal_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "surface" field.</summary>
+    public const int SurfaceFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.Bim.SurfaceConnector surface_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Bim.SurfaceConnector Surface {
+      get { return surface_; }
+      set {
+        surface_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -94,6 +142,9 @@ namespace Torvalia.Dalrario.V1.Bim {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Position, other.Position)) return false;
+      if (!object.Equals(Normal, other.Normal)) return false;
+      if (!object.Equals(Surface, other.Surface)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -101,6 +152,9 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (normal_ != null) hash ^= Normal.GetHashCode();
+      if (surface_ != null) hash ^= Surface.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -119,6 +173,18 @@ namespace Torvalia.Dalrario.V1.Bim {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (position_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Position);
+      }
+      if (normal_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Normal);
+      }
+      if (surface_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Surface);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -129,6 +195,18 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (position_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Position);
+      }
+      if (normal_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Normal);
+      }
+      if (surface_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Surface);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -139,6 +217,15 @@ namespace Torvalia.Dalrario.V1.Bim {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (normal_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Normal);
+      }
+      if (surface_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Surface);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -150,6 +237,24 @@ namespace Torvalia.Dalrario.V1.Bim {
     public void MergeFrom(Connector other) {
       if (other == null) {
         return;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      if (other.normal_ != null) {
+        if (normal_ == null) {
+          Normal = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Normal.MergeFrom(other.Normal);
+      }
+      if (other.surface_ != null) {
+        if (surface_ == null) {
+          Surface = new global::Torvalia.Dalrario.V1.Bim.SurfaceConnector();
+        }
+        Surface.MergeFrom(other.Surface);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -166,6 +271,27 @@ namespace Torvalia.Dalrario.V1.Bim {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 18: {
+            if (normal_ == null) {
+              Normal = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Normal);
+            break;
+          }
+          case 26: {
+            if (surface_ == null) {
+              Surface = new global::Torvalia.Dalrario.V1.Bim.SurfaceConnector();
+            }
+            input.ReadMessage(Surface);
+            break;
+          }
         }
       }
     #endif
@@ -181,6 +307,345 @@ namespace Torvalia.Dalrario.V1.Bim {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 18: {
+            if (normal_ == null) {
+              Normal = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Normal);
+            break;
+          }
+          case 26: {
+            if (surface_ == null) {
+              Surface = new global::Torvalia.Dalrario.V1.Bim.SurfaceConnector();
+            }
+            input.ReadMessage(Surface);
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class SurfaceConnector : pb::IMessage<SurfaceConnector>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<SurfaceConnector> _parser = new pb::MessageParser<SurfaceConnector>(() => new SurfaceConnector());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<SurfaceConnector> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.Bim.ConnectorReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SurfaceConnector() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SurfaceConnector(SurfaceConnector other) : this() {
+      x_ = other.x_ != null ? other.x_.Clone() : null;
+      y_ = other.y_ != null ? other.y_.Clone() : null;
+      width_ = other.width_;
+      height_ = other.height_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SurfaceConnector Clone() {
+      return new SurfaceConnector(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 x_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 X {
+      get { return x_; }
+      set {
+        x_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 y_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Y {
+      get { return y_; }
+      set {
+        y_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "width" field.</summary>
+    public const int WidthFieldNumber = 3;
+    private double width_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Width {
+      get { return width_; }
+      set {
+        width_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "height" field.</summary>
+    public const int HeightFieldNumber = 4;
+    private double height_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Height {
+      get { return height_; }
+      set {
+        height_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as SurfaceConnector);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(SurfaceConnector other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(X, other.X)) return false;
+      if (!object.Equals(Y, other.Y)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Width, other.Width)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Height, other.Height)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (x_ != null) hash ^= X.GetHashCode();
+      if (y_ != null) hash ^= Y.GetHashCode();
+      if (Width != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Width);
+      if (Height != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Height);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (x_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(X);
+      }
+      if (y_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Y);
+      }
+      if (Width != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(Width);
+      }
+      if (Height != 0D) {
+        output.WriteRawTag(33);
+        output.WriteDouble(Height);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (x_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(X);
+      }
+      if (y_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Y);
+      }
+      if (Width != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(Width);
+      }
+      if (Height != 0D) {
+        output.WriteRawTag(33);
+        output.WriteDouble(Height);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (x_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(X);
+      }
+      if (y_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Y);
+      }
+      if (Width != 0D) {
+        size += 1 + 8;
+      }
+      if (Height != 0D) {
+        size += 1 + 8;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(SurfaceConnector other) {
+      if (other == null) {
+        return;
+      }
+      if (other.x_ != null) {
+        if (x_ == null) {
+          X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        X.MergeFrom(other.X);
+      }
+      if (other.y_ != null) {
+        if (y_ == null) {
+          Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Y.MergeFrom(other.Y);
+      }
+      if (other.Width != 0D) {
+        Width = other.Width;
+      }
+      if (other.Height != 0D) {
+        Height = other.Height;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (x_ == null) {
+              X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(X);
+            break;
+          }
+          case 18: {
+            if (y_ == null) {
+              Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Y);
+            break;
+          }
+          case 25: {
+            Width = input.ReadDouble();
+            break;
+          }
+          case 33: {
+            Height = input.ReadDouble();
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (x_ == null) {
+              X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(X);
+            break;
+          }
+          case 18: {
+            if (y_ == null) {
+              Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Y);
+            break;
+          }
+          case 25: {
+            Width = input.ReadDouble();
+            break;
+          }
+          case 33: {
+            Height = input.ReadDouble();
+            break;
+          }
         }
       }
     }

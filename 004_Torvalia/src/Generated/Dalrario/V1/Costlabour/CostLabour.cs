@@ -24,26 +24,31 @@ namespace Torvalia.Dalrario.V1.Costlabour {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Ci5hdWdtZW50YS9hY29ybi92MS9jb3N0bGFib3VyL2Nvc3RfbGFib3VyLnBy",
-            "b3RvEhxhdWdtZW50YS5hY29ybi52MS5jb3N0bGFib3VyIhQKEkxhYm91ckNv",
-            "c3RTZXR0aW5ncyKAAwoOQ29zdExhYm91ckRhdGESEAoIY2F0ZWdvcnkYASAB",
-            "KAkSFAoMc3ViX2NhdGVnb3J5GAIgASgJEhMKC2Rlc2NyaXB0aW9uGAMgASgJ",
-            "EhYKDmJ1eWVyX2NvbW1lbnRzGAQgASgJEg0KBXByaWNlGAUgASgCEj8KDHBy",
-            "aWNpbmdfdW5pdBgGIAEoDjIpLmF1Z21lbnRhLmFjb3JuLnYxLmNvc3RsYWJv",
-            "dXIuUHJpY2luZ1VuaXQSCwoDdW9tGAcgASgFEhUKDWN1c3RvbV9sYWJvdXIY",
-            "CCABKAISFQoNbm9ybWFsX2xhYm91chgJIAEoAhIYChBkaWZmaWN1bHRfbGFi",
-            "b3VyGAogASgCEh0KFXZlcnlfZGlmZmljdWx0X2xhYm91chgLIAEoAhIRCgl1",
-            "b21MYWJvdXIYDCABKAUSDAoEdXBjcxgNIAMoCRIYChBsYWJvdXJfY29zdF9j",
-            "b2RlGA4gASgJEhoKEm1hdGVyaWFsX2Nvc3RfY29kZRgPIAEoCSJOChBDb3N0",
-            "TGFib3VyRGF0YURCEjoKBGRhdGEYASADKAsyLC5hdWdtZW50YS5hY29ybi52",
-            "MS5jb3N0bGFib3VyLkNvc3RMYWJvdXJEYXRhKjQKC1ByaWNpbmdVbml0EhAK",
-            "DFVOS05PV05fVU5JVBAAEggKBEZPT1QQARIJCgVDT1VOVBACQiKqAh9Ub3J2",
-            "YWxpYS5EYWxyYXJpby5WMS5Db3N0bGFib3VyYgZwcm90bzM="));
+            "b3RvEhxhdWdtZW50YS5hY29ybi52MS5jb3N0bGFib3VyGi1hdWdtZW50YS9h",
+            "Y29ybi92MS9kaWFnbm9zdGljL2RpYWdub3N0aWMucHJvdG8iFAoSTGFib3Vy",
+            "Q29zdFNldHRpbmdzIoADCg5Db3N0TGFib3VyRGF0YRIQCghjYXRlZ29yeRgB",
+            "IAEoCRIUCgxzdWJfY2F0ZWdvcnkYAiABKAkSEwoLZGVzY3JpcHRpb24YAyAB",
+            "KAkSFgoOYnV5ZXJfY29tbWVudHMYBCABKAkSDQoFcHJpY2UYBSABKAISPwoM",
+            "cHJpY2luZ191bml0GAYgASgOMikuYXVnbWVudGEuYWNvcm4udjEuY29zdGxh",
+            "Ym91ci5QcmljaW5nVW5pdBILCgN1b20YByABKAUSFQoNY3VzdG9tX2xhYm91",
+            "chgIIAEoAhIVCg1ub3JtYWxfbGFib3VyGAkgASgCEhgKEGRpZmZpY3VsdF9s",
+            "YWJvdXIYCiABKAISHQoVdmVyeV9kaWZmaWN1bHRfbGFib3VyGAsgASgCEhEK",
+            "CXVvbUxhYm91chgMIAEoBRIMCgR1cGNzGA0gAygJEhgKEGxhYm91cl9jb3N0",
+            "X2NvZGUYDiABKAkSGgoSbWF0ZXJpYWxfY29zdF9jb2RlGA8gASgJIk4KEENv",
+            "c3RMYWJvdXJEYXRhREISOgoEZGF0YRgBIAMoCzIsLmF1Z21lbnRhLmFjb3Ju",
+            "LnYxLmNvc3RsYWJvdXIuQ29zdExhYm91ckRhdGEicAoPQ29zdExhYm91ckRi",
+            "UmVzEh4KFmNvc3RfbGFib3VyX2RhdGFfZGJfaWQYASABKAkSPQoLZGlhZ25v",
+            "c3RpY3MYAiADKAsyKC5hdWdtZW50YS5hY29ybi52MS5kaWFnbm9zdGljLkRp",
+            "YWdub3N0aWMqNAoLUHJpY2luZ1VuaXQSEAoMVU5LTk9XTl9VTklUEAASCAoE",
+            "Rk9PVBABEgkKBUNPVU5UEAJCIqoCH1RvcnZhbGlhLkRhbHJhcmlvLlYxLkNv",
+            "c3RsYWJvdXJiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.Dalrario.V1.Costlabour.PricingUnit), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Costlabour.LabourCostSettings), global::Torvalia.Dalrario.V1.Costlabour.LabourCostSettings.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Costlabour.CostLabourData), global::Torvalia.Dalrario.V1.Costlabour.CostLabourData.Parser, new[]{ "Category", "SubCategory", "Description", "BuyerComments", "Price", "PricingUnit", "Uom", "CustomLabour", "NormalLabour", "DifficultLabour", "VeryDifficultLabour", "UomLabour", "Upcs", "LabourCostCode", "MaterialCostCode" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Costlabour.CostLabourDataDB), global::Torvalia.Dalrario.V1.Costlabour.CostLabourDataDB.Parser, new[]{ "Data" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Costlabour.CostLabourDataDB), global::Torvalia.Dalrario.V1.Costlabour.CostLabourDataDB.Parser, new[]{ "Data" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Costlabour.CostLabourDbRes), global::Torvalia.Dalrario.V1.Costlabour.CostLabourDbRes.Parser, new[]{ "CostLabourDataDbId", "Diagnostics" }, null, null, null, null)
           }));
     }
     #endregion
@@ -195,6 +200,221 @@ namespace Torvalia.Dalrario.V1.Costlabour {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class CostLabourDbRes : pb::IMessage<CostLabourDbRes>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<CostLabourDbRes> _parser = new pb::MessageParser<CostLabourDbRes>(() => new CostLabourDbRes());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CostLabourDbRes> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.Costlabour.CostLabourReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CostLabourDbRes() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CostLabourDbRes(CostLabourDbRes other) : this() {
+      costLabourDataDbId_ = other.costLabourDataDbId_;
+      diagnostics_ = other.diagnostics_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CostLabourDbRes Clone() {
+      return new CostLabourDbRes(this);
+    }
+
+    /// <summary>Field number for the "cost_labour_data_db_id" field.</summary>
+    public const int CostLabourDataDbIdFieldNumber = 1;
+    private string costLabourDataDbId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CostLabourDataDbId {
+      get { return costLabourDataDbId_; }
+      set {
+        costLabourDataDbId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "diagnostics" field.</summary>
+    public const int DiagnosticsFieldNumber = 2;
+    private static readonly pb::FieldCodec<global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic> _repeated_diagnostics_codec
+        = pb::FieldCodec.ForMessage(18, global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Parser);
+    private readonly pbc::RepeatedField<global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic> diagnostics_ = new pbc::RepeatedField<global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic> Diagnostics {
+      get { return diagnostics_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as CostLabourDbRes);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(CostLabourDbRes other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CostLabourDataDbId != other.CostLabourDataDbId) return false;
+      if(!diagnostics_.Equals(other.diagnostics_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (CostLabourDataDbId.Length != 0) hash ^= CostLabourDataDbId.GetHashCode();
+      hash ^= diagnostics_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (CostLabourDataDbId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CostLabourDataDbId);
+      }
+      diagnostics_.WriteTo(output, _repeated_diagnostics_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CostLabourDataDbId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CostLabourDataDbId);
+      }
+      diagnostics_.WriteTo(ref output, _repeated_diagnostics_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (CostLabourDataDbId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CostLabourDataDbId);
+      }
+      size += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CostLabourDbRes other) {
+      if (other == null) {
+        return;
+      }
+      if (other.CostLabourDataDbId.Length != 0) {
+        CostLabourDataDbId = other.CostLabourDataDbId;
+      }
+      diagnostics_.Add(other.diagnostics_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            CostLabourDataDbId = input.ReadString();
+            break;
+          }
+          case 18: {
+            diagnostics_.AddEntriesFrom(input, _repeated_diagnostics_codec);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            CostLabourDataDbId = input.ReadString();
+            break;
+          }
+          case 18: {
+            diagnostics_.AddEntriesFrom(ref input, _repeated_diagnostics_codec);
+            break;
+          }
         }
       }
     }

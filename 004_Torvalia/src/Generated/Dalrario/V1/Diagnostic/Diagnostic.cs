@@ -24,14 +24,20 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Ci1hdWdtZW50YS9hY29ybi92MS9kaWFnbm9zdGljL2RpYWdub3N0aWMucHJv",
-            "dG8SHGF1Z21lbnRhLmFjb3JuLnYxLmRpYWdub3N0aWMiDAoKRGlhZ25vc3Rp",
-            "YyIKCghVc2VyRGF0YUIiqgIfVG9ydmFsaWEuRGFscmFyaW8uVjEuRGlhZ25v",
-            "c3RpY2IGcHJvdG8z"));
+            "dG8SHGF1Z21lbnRhLmFjb3JuLnYxLmRpYWdub3N0aWMaKWF1Z21lbnRhL2Fj",
+            "b3JuL3YxL2dlb21ldHJ5L2dlb21ldHJ5LnByb3RvIsYBCgpEaWFnbm9zdGlj",
+            "EkMKCHNldmVyaXR5GAEgASgOMjEuYXVnbWVudGEuYWNvcm4udjEuZGlhZ25v",
+            "c3RpYy5EaWFnbm9zdGljLlNldmVyaXR5EhIKCm1lc3NhZ2VfaWQYAiABKAki",
+            "XwoIU2V2ZXJpdHkSFAoQU0VWRVJJVFlfV0FSTklORxAAEhIKDlNFVkVSSVRZ",
+            "X0VSUk9SEAESEwoPU0VWRVJJVFlfQURWSVNFEAISFAoQU0VWRVJJVFlfUkVG",
+            "VVNFRBADIlEKCFVzZXJEYXRhEg8KB21lc3NhZ2UYASABKAkSNAoIcG9zaXRp",
+            "b24YAiABKAsyIi5hdWdtZW50YS5hY29ybi52MS5nZW9tZXRyeS5Qb2ludDNC",
+            "IqoCH1RvcnZhbGlhLkRhbHJhcmlvLlYxLkRpYWdub3N0aWNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic), global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Diagnostic.UserData), global::Torvalia.Dalrario.V1.Diagnostic.UserData.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic), global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Parser, new[]{ "Severity", "MessageId" }, null, new[]{ typeof(global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity) }, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Diagnostic.UserData), global::Torvalia.Dalrario.V1.Diagnostic.UserData.Parser, new[]{ "Message", "Position" }, null, null, null, null)
           }));
     }
     #endregion
@@ -72,6 +78,8 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Diagnostic(Diagnostic other) : this() {
+      severity_ = other.severity_;
+      messageId_ = other.messageId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -79,6 +87,30 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Diagnostic Clone() {
       return new Diagnostic(this);
+    }
+
+    /// <summary>Field number for the "severity" field.</summary>
+    public const int SeverityFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity severity_ = global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity.Warning;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity Severity {
+      get { return severity_; }
+      set {
+        severity_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "message_id" field.</summary>
+    public const int MessageIdFieldNumber = 2;
+    private string messageId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string MessageId {
+      get { return messageId_; }
+      set {
+        messageId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -96,6 +128,8 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Severity != other.Severity) return false;
+      if (MessageId != other.MessageId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -103,6 +137,8 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (Severity != global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity.Warning) hash ^= Severity.GetHashCode();
+      if (MessageId.Length != 0) hash ^= MessageId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -121,6 +157,14 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (Severity != global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity.Warning) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Severity);
+      }
+      if (MessageId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(MessageId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -131,6 +175,14 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Severity != global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity.Warning) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Severity);
+      }
+      if (MessageId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(MessageId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -141,6 +193,12 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (Severity != global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity.Warning) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Severity);
+      }
+      if (MessageId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(MessageId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -152,6 +210,12 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     public void MergeFrom(Diagnostic other) {
       if (other == null) {
         return;
+      }
+      if (other.Severity != global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity.Warning) {
+        Severity = other.Severity;
+      }
+      if (other.MessageId.Length != 0) {
+        MessageId = other.MessageId;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -168,6 +232,14 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 8: {
+            Severity = (global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity) input.ReadEnum();
+            break;
+          }
+          case 18: {
+            MessageId = input.ReadString();
+            break;
+          }
         }
       }
     #endif
@@ -183,10 +255,33 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            Severity = (global::Torvalia.Dalrario.V1.Diagnostic.Diagnostic.Types.Severity) input.ReadEnum();
+            break;
+          }
+          case 18: {
+            MessageId = input.ReadString();
+            break;
+          }
         }
       }
     }
     #endif
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the Diagnostic message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static partial class Types {
+      public enum Severity {
+        [pbr::OriginalName("SEVERITY_WARNING")] Warning = 0,
+        [pbr::OriginalName("SEVERITY_ERROR")] Error = 1,
+        [pbr::OriginalName("SEVERITY_ADVISE")] Advise = 2,
+        [pbr::OriginalName("SEVERITY_REFUSED")] Refused = 3,
+      }
+
+    }
+    #endregion
 
   }
 
@@ -224,6 +319,8 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UserData(UserData other) : this() {
+      message_ = other.message_;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -231,6 +328,30 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UserData Clone() {
       return new UserData(this);
+    }
+
+    /// <summary>Field number for the "message" field.</summary>
+    public const int MessageFieldNumber = 1;
+    private string message_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Message {
+      get { return message_; }
+      set {
+        message_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "position" field.</summary>
+    public const int PositionFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 position_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Position {
+      get { return position_; }
+      set {
+        position_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -248,6 +369,8 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Message != other.Message) return false;
+      if (!object.Equals(Position, other.Position)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -255,6 +378,8 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (Message.Length != 0) hash ^= Message.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -273,6 +398,14 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (Message.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Message);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Position);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -283,6 +416,14 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Message.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Message);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Position);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -293,6 +434,12 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (Message.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Message);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -304,6 +451,15 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
     public void MergeFrom(UserData other) {
       if (other == null) {
         return;
+      }
+      if (other.Message.Length != 0) {
+        Message = other.Message;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Position.MergeFrom(other.Position);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -320,6 +476,17 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            Message = input.ReadString();
+            break;
+          }
+          case 18: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
         }
       }
     #endif
@@ -335,6 +502,17 @@ namespace Torvalia.Dalrario.V1.Diagnostic {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            Message = input.ReadString();
+            break;
+          }
+          case 18: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
         }
       }
     }

@@ -24,21 +24,41 @@ namespace Torvalia.Dalrario.V1.Geometry {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CilhdWdtZW50YS9hY29ybi92MS9nZW9tZXRyeS9nZW9tZXRyeS5wcm90bxIa",
-            "YXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkiBgoEQUFCQiIGCgRNZXNoIgoK",
-            "CE1lc2hWaWV3Ig0KC09yaWVudGVkQm94IggKBlBvaW50MiIICgZQb2ludDMi",
-            "CgoIUm90YXRpb24iCQoHVmVjdG9yM0IgqgIdVG9ydmFsaWEuRGFscmFyaW8u",
-            "VjEuR2VvbWV0cnliBnByb3RvMw=="));
+            "YXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkaHWF1Z21lbnRhL2xhdHRpY2Uv",
+            "YnVmZmVyLnByb3RvImgKBEFBQkISLwoDbWluGAEgASgLMiIuYXVnbWVudGEu",
+            "YWNvcm4udjEuZ2VvbWV0cnkuUG9pbnQzEi8KA21heBgCIAEoCzIiLmF1Z21l",
+            "bnRhLmFjb3JuLnYxLmdlb21ldHJ5LlBvaW50MyJYCgRNZXNoEicKBXZlcnRz",
+            "GAEgASgLMhguYXVnbWVudGEubGF0dGljZS5CdWZmZXISJwoFZmFjZXMYAiAB",
+            "KAsyGC5hdWdtZW50YS5sYXR0aWNlLkJ1ZmZlciJkCghNZXNoVmlldxIrCgV2",
+            "ZXJ0cxgBIAEoCzIcLmF1Z21lbnRhLmxhdHRpY2UuQnVmZmVyVmlldxIrCgVm",
+            "YWNlcxgCIAEoCzIcLmF1Z21lbnRhLmxhdHRpY2UuQnVmZmVyVmlldyKvAQoL",
+            "T3JpZW50ZWRCb3gSNAoIbG9jYXRpb24YASABKAsyIi5hdWdtZW50YS5hY29y",
+            "bi52MS5nZW9tZXRyeS5Qb2ludDMSNgoIcm90YXRpb24YAiABKAsyJC5hdWdt",
+            "ZW50YS5hY29ybi52MS5nZW9tZXRyeS5Sb3RhdGlvbhIyCgVzY2FsZRgDIAEo",
+            "CzIjLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5LlZlY3RvcjMiCAoGUG9p",
+            "bnQyIikKBlBvaW50MxIJCgF4GAEgASgBEgkKAXkYAiABKAESCQoBehgDIAEo",
+            "ASKaAQoIUm90YXRpb24SLgoBeBgBIAEoCzIjLmF1Z21lbnRhLmFjb3JuLnYx",
+            "Lmdlb21ldHJ5LlZlY3RvcjMSLgoBeRgCIAEoCzIjLmF1Z21lbnRhLmFjb3Ju",
+            "LnYxLmdlb21ldHJ5LlZlY3RvcjMSLgoBehgDIAEoCzIjLmF1Z21lbnRhLmFj",
+            "b3JuLnYxLmdlb21ldHJ5LlZlY3RvcjMiKgoHVmVjdG9yMxIJCgF4GAEgASgB",
+            "EgkKAXkYAiABKAESCQoBehgDIAEoASLLAQoKVHJhbnNmb3JtMxIuCgF4GAEg",
+            "ASgLMiMuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuVmVjdG9yMxIuCgF5",
+            "GAIgASgLMiMuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuVmVjdG9yMxIu",
+            "CgF6GAMgASgLMiMuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuVmVjdG9y",
+            "MxItCgF0GAQgASgLMiIuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuUG9p",
+            "bnQzQiCqAh1Ub3J2YWxpYS5EYWxyYXJpby5WMS5HZW9tZXRyeWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
+          new pbr::FileDescriptor[] { global::Torvalia.Lattice.BufferReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.AABB), global::Torvalia.Dalrario.V1.Geometry.AABB.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Mesh), global::Torvalia.Dalrario.V1.Geometry.Mesh.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.MeshView), global::Torvalia.Dalrario.V1.Geometry.MeshView.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.OrientedBox), global::Torvalia.Dalrario.V1.Geometry.OrientedBox.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.AABB), global::Torvalia.Dalrario.V1.Geometry.AABB.Parser, new[]{ "Min", "Max" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Mesh), global::Torvalia.Dalrario.V1.Geometry.Mesh.Parser, new[]{ "Verts", "Faces" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.MeshView), global::Torvalia.Dalrario.V1.Geometry.MeshView.Parser, new[]{ "Verts", "Faces" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.OrientedBox), global::Torvalia.Dalrario.V1.Geometry.OrientedBox.Parser, new[]{ "Location", "Rotation", "Scale" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Point2), global::Torvalia.Dalrario.V1.Geometry.Point2.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Point3), global::Torvalia.Dalrario.V1.Geometry.Point3.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Rotation), global::Torvalia.Dalrario.V1.Geometry.Rotation.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Vector3), global::Torvalia.Dalrario.V1.Geometry.Vector3.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Point3), global::Torvalia.Dalrario.V1.Geometry.Point3.Parser, new[]{ "X", "Y", "Z" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Rotation), global::Torvalia.Dalrario.V1.Geometry.Rotation.Parser, new[]{ "X", "Y", "Z" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Vector3), global::Torvalia.Dalrario.V1.Geometry.Vector3.Parser, new[]{ "X", "Y", "Z" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Geometry.Transform3), global::Torvalia.Dalrario.V1.Geometry.Transform3.Parser, new[]{ "X", "Y", "Z", "T" }, null, null, null, null)
           }));
     }
     #endregion
@@ -79,6 +99,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public AABB(AABB other) : this() {
+      min_ = other.min_ != null ? other.min_.Clone() : null;
+      max_ = other.max_ != null ? other.max_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -86,6 +108,30 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public AABB Clone() {
       return new AABB(this);
+    }
+
+    /// <summary>Field number for the "min" field.</summary>
+    public const int MinFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 min_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Min {
+      get { return min_; }
+      set {
+        min_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "max" field.</summary>
+    public const int MaxFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 max_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Max {
+      get { return max_; }
+      set {
+        max_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -103,6 +149,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Min, other.Min)) return false;
+      if (!object.Equals(Max, other.Max)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -110,6 +158,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (min_ != null) hash ^= Min.GetHashCode();
+      if (max_ != null) hash ^= Max.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -128,6 +178,14 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (min_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Min);
+      }
+      if (max_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Max);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -138,6 +196,14 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (min_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Min);
+      }
+      if (max_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Max);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -148,6 +214,12 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (min_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Min);
+      }
+      if (max_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Max);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -159,6 +231,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(AABB other) {
       if (other == null) {
         return;
+      }
+      if (other.min_ != null) {
+        if (min_ == null) {
+          Min = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Min.MergeFrom(other.Min);
+      }
+      if (other.max_ != null) {
+        if (max_ == null) {
+          Max = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Max.MergeFrom(other.Max);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -175,6 +259,20 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (min_ == null) {
+              Min = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Min);
+            break;
+          }
+          case 18: {
+            if (max_ == null) {
+              Max = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Max);
+            break;
+          }
         }
       }
     #endif
@@ -190,6 +288,20 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (min_ == null) {
+              Min = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Min);
+            break;
+          }
+          case 18: {
+            if (max_ == null) {
+              Max = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Max);
+            break;
+          }
         }
       }
     }
@@ -231,6 +343,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Mesh(Mesh other) : this() {
+      verts_ = other.verts_ != null ? other.verts_.Clone() : null;
+      faces_ = other.faces_ != null ? other.faces_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -238,6 +352,30 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Mesh Clone() {
       return new Mesh(this);
+    }
+
+    /// <summary>Field number for the "verts" field.</summary>
+    public const int VertsFieldNumber = 1;
+    private global::Torvalia.Lattice.Buffer verts_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Lattice.Buffer Verts {
+      get { return verts_; }
+      set {
+        verts_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "faces" field.</summary>
+    public const int FacesFieldNumber = 2;
+    private global::Torvalia.Lattice.Buffer faces_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Lattice.Buffer Faces {
+      get { return faces_; }
+      set {
+        faces_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -255,6 +393,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Verts, other.Verts)) return false;
+      if (!object.Equals(Faces, other.Faces)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -262,6 +402,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (verts_ != null) hash ^= Verts.GetHashCode();
+      if (faces_ != null) hash ^= Faces.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -280,6 +422,14 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (verts_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Verts);
+      }
+      if (faces_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Faces);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -290,6 +440,14 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (verts_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Verts);
+      }
+      if (faces_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Faces);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -300,6 +458,12 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (verts_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Verts);
+      }
+      if (faces_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Faces);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -311,6 +475,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(Mesh other) {
       if (other == null) {
         return;
+      }
+      if (other.verts_ != null) {
+        if (verts_ == null) {
+          Verts = new global::Torvalia.Lattice.Buffer();
+        }
+        Verts.MergeFrom(other.Verts);
+      }
+      if (other.faces_ != null) {
+        if (faces_ == null) {
+          Faces = new global::Torvalia.Lattice.Buffer();
+        }
+        Faces.MergeFrom(other.Faces);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -327,6 +503,20 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (verts_ == null) {
+              Verts = new global::Torvalia.Lattice.Buffer();
+            }
+            input.ReadMessage(Verts);
+            break;
+          }
+          case 18: {
+            if (faces_ == null) {
+              Faces = new global::Torvalia.Lattice.Buffer();
+            }
+            input.ReadMessage(Faces);
+            break;
+          }
         }
       }
     #endif
@@ -342,6 +532,20 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (verts_ == null) {
+              Verts = new global::Torvalia.Lattice.Buffer();
+            }
+            input.ReadMessage(Verts);
+            break;
+          }
+          case 18: {
+            if (faces_ == null) {
+              Faces = new global::Torvalia.Lattice.Buffer();
+            }
+            input.ReadMessage(Faces);
+            break;
+          }
         }
       }
     }
@@ -383,6 +587,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public MeshView(MeshView other) : this() {
+      verts_ = other.verts_ != null ? other.verts_.Clone() : null;
+      faces_ = other.faces_ != null ? other.faces_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -390,6 +596,30 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public MeshView Clone() {
       return new MeshView(this);
+    }
+
+    /// <summary>Field number for the "verts" field.</summary>
+    public const int VertsFieldNumber = 1;
+    private global::Torvalia.Lattice.BufferView verts_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Lattice.BufferView Verts {
+      get { return verts_; }
+      set {
+        verts_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "faces" field.</summary>
+    public const int FacesFieldNumber = 2;
+    private global::Torvalia.Lattice.BufferView faces_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Lattice.BufferView Faces {
+      get { return faces_; }
+      set {
+        faces_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -407,6 +637,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Verts, other.Verts)) return false;
+      if (!object.Equals(Faces, other.Faces)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -414,6 +646,8 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (verts_ != null) hash ^= Verts.GetHashCode();
+      if (faces_ != null) hash ^= Faces.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -432,6 +666,14 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (verts_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Verts);
+      }
+      if (faces_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Faces);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -442,6 +684,14 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (verts_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Verts);
+      }
+      if (faces_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Faces);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -452,6 +702,12 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (verts_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Verts);
+      }
+      if (faces_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Faces);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -463,6 +719,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(MeshView other) {
       if (other == null) {
         return;
+      }
+      if (other.verts_ != null) {
+        if (verts_ == null) {
+          Verts = new global::Torvalia.Lattice.BufferView();
+        }
+        Verts.MergeFrom(other.Verts);
+      }
+      if (other.faces_ != null) {
+        if (faces_ == null) {
+          Faces = new global::Torvalia.Lattice.BufferView();
+        }
+        Faces.MergeFrom(other.Faces);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -479,6 +747,20 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (verts_ == null) {
+              Verts = new global::Torvalia.Lattice.BufferView();
+            }
+            input.ReadMessage(Verts);
+            break;
+          }
+          case 18: {
+            if (faces_ == null) {
+              Faces = new global::Torvalia.Lattice.BufferView();
+            }
+            input.ReadMessage(Faces);
+            break;
+          }
         }
       }
     #endif
@@ -494,6 +776,20 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (verts_ == null) {
+              Verts = new global::Torvalia.Lattice.BufferView();
+            }
+            input.ReadMessage(Verts);
+            break;
+          }
+          case 18: {
+            if (faces_ == null) {
+              Faces = new global::Torvalia.Lattice.BufferView();
+            }
+            input.ReadMessage(Faces);
+            break;
+          }
         }
       }
     }
@@ -535,6 +831,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public OrientedBox(OrientedBox other) : this() {
+      location_ = other.location_ != null ? other.location_.Clone() : null;
+      rotation_ = other.rotation_ != null ? other.rotation_.Clone() : null;
+      scale_ = other.scale_ != null ? other.scale_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -542,6 +841,42 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public OrientedBox Clone() {
       return new OrientedBox(this);
+    }
+
+    /// <summary>Field number for the "location" field.</summary>
+    public const int LocationFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 location_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Location {
+      get { return location_; }
+      set {
+        location_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "rotation" field.</summary>
+    public const int RotationFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Rotation rotation_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Rotation Rotation {
+      get { return rotation_; }
+      set {
+        rotation_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "scale" field.</summary>
+    public const int ScaleFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 scale_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Scale {
+      get { return scale_; }
+      set {
+        scale_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -559,6 +894,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Location, other.Location)) return false;
+      if (!object.Equals(Rotation, other.Rotation)) return false;
+      if (!object.Equals(Scale, other.Scale)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -566,6 +904,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (location_ != null) hash ^= Location.GetHashCode();
+      if (rotation_ != null) hash ^= Rotation.GetHashCode();
+      if (scale_ != null) hash ^= Scale.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -584,6 +925,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (location_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Location);
+      }
+      if (rotation_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Rotation);
+      }
+      if (scale_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Scale);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -594,6 +947,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (location_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Location);
+      }
+      if (rotation_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Rotation);
+      }
+      if (scale_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Scale);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -604,6 +969,15 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (location_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Location);
+      }
+      if (rotation_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Rotation);
+      }
+      if (scale_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Scale);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -615,6 +989,24 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(OrientedBox other) {
       if (other == null) {
         return;
+      }
+      if (other.location_ != null) {
+        if (location_ == null) {
+          Location = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Location.MergeFrom(other.Location);
+      }
+      if (other.rotation_ != null) {
+        if (rotation_ == null) {
+          Rotation = new global::Torvalia.Dalrario.V1.Geometry.Rotation();
+        }
+        Rotation.MergeFrom(other.Rotation);
+      }
+      if (other.scale_ != null) {
+        if (scale_ == null) {
+          Scale = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Scale.MergeFrom(other.Scale);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -631,6 +1023,27 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (location_ == null) {
+              Location = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Location);
+            break;
+          }
+          case 18: {
+            if (rotation_ == null) {
+              Rotation = new global::Torvalia.Dalrario.V1.Geometry.Rotation();
+            }
+            input.ReadMessage(Rotation);
+            break;
+          }
+          case 26: {
+            if (scale_ == null) {
+              Scale = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Scale);
+            break;
+          }
         }
       }
     #endif
@@ -646,6 +1059,27 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (location_ == null) {
+              Location = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Location);
+            break;
+          }
+          case 18: {
+            if (rotation_ == null) {
+              Rotation = new global::Torvalia.Dalrario.V1.Geometry.Rotation();
+            }
+            input.ReadMessage(Rotation);
+            break;
+          }
+          case 26: {
+            if (scale_ == null) {
+              Scale = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Scale);
+            break;
+          }
         }
       }
     }
@@ -839,6 +1273,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Point3(Point3 other) : this() {
+      x_ = other.x_;
+      y_ = other.y_;
+      z_ = other.z_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -846,6 +1283,42 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Point3 Clone() {
       return new Point3(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private double x_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double X {
+      get { return x_; }
+      set {
+        x_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private double y_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Y {
+      get { return y_; }
+      set {
+        y_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "z" field.</summary>
+    public const int ZFieldNumber = 3;
+    private double z_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Z {
+      get { return z_; }
+      set {
+        z_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -863,6 +1336,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(X, other.X)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Y, other.Y)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Z, other.Z)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -870,6 +1346,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (X != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(X);
+      if (Y != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Y);
+      if (Z != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Z);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -888,6 +1367,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (X != 0D) {
+        output.WriteRawTag(9);
+        output.WriteDouble(X);
+      }
+      if (Y != 0D) {
+        output.WriteRawTag(17);
+        output.WriteDouble(Y);
+      }
+      if (Z != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(Z);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -898,6 +1389,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (X != 0D) {
+        output.WriteRawTag(9);
+        output.WriteDouble(X);
+      }
+      if (Y != 0D) {
+        output.WriteRawTag(17);
+        output.WriteDouble(Y);
+      }
+      if (Z != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(Z);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -908,6 +1411,15 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (X != 0D) {
+        size += 1 + 8;
+      }
+      if (Y != 0D) {
+        size += 1 + 8;
+      }
+      if (Z != 0D) {
+        size += 1 + 8;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -919,6 +1431,15 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(Point3 other) {
       if (other == null) {
         return;
+      }
+      if (other.X != 0D) {
+        X = other.X;
+      }
+      if (other.Y != 0D) {
+        Y = other.Y;
+      }
+      if (other.Z != 0D) {
+        Z = other.Z;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -935,6 +1456,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 9: {
+            X = input.ReadDouble();
+            break;
+          }
+          case 17: {
+            Y = input.ReadDouble();
+            break;
+          }
+          case 25: {
+            Z = input.ReadDouble();
+            break;
+          }
         }
       }
     #endif
@@ -950,6 +1483,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 9: {
+            X = input.ReadDouble();
+            break;
+          }
+          case 17: {
+            Y = input.ReadDouble();
+            break;
+          }
+          case 25: {
+            Z = input.ReadDouble();
+            break;
+          }
         }
       }
     }
@@ -991,6 +1536,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Rotation(Rotation other) : this() {
+      x_ = other.x_ != null ? other.x_.Clone() : null;
+      y_ = other.y_ != null ? other.y_.Clone() : null;
+      z_ = other.z_ != null ? other.z_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -998,6 +1546,42 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Rotation Clone() {
       return new Rotation(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 x_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 X {
+      get { return x_; }
+      set {
+        x_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 y_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Y {
+      get { return y_; }
+      set {
+        y_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "z" field.</summary>
+    public const int ZFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 z_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Z {
+      get { return z_; }
+      set {
+        z_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1015,6 +1599,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(X, other.X)) return false;
+      if (!object.Equals(Y, other.Y)) return false;
+      if (!object.Equals(Z, other.Z)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1022,6 +1609,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (x_ != null) hash ^= X.GetHashCode();
+      if (y_ != null) hash ^= Y.GetHashCode();
+      if (z_ != null) hash ^= Z.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1040,6 +1630,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (x_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(X);
+      }
+      if (y_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Y);
+      }
+      if (z_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Z);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1050,6 +1652,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (x_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(X);
+      }
+      if (y_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Y);
+      }
+      if (z_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Z);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1060,6 +1674,15 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (x_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(X);
+      }
+      if (y_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Y);
+      }
+      if (z_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Z);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1071,6 +1694,24 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(Rotation other) {
       if (other == null) {
         return;
+      }
+      if (other.x_ != null) {
+        if (x_ == null) {
+          X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        X.MergeFrom(other.X);
+      }
+      if (other.y_ != null) {
+        if (y_ == null) {
+          Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Y.MergeFrom(other.Y);
+      }
+      if (other.z_ != null) {
+        if (z_ == null) {
+          Z = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Z.MergeFrom(other.Z);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1087,6 +1728,27 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (x_ == null) {
+              X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(X);
+            break;
+          }
+          case 18: {
+            if (y_ == null) {
+              Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Y);
+            break;
+          }
+          case 26: {
+            if (z_ == null) {
+              Z = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Z);
+            break;
+          }
         }
       }
     #endif
@@ -1102,6 +1764,27 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (x_ == null) {
+              X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(X);
+            break;
+          }
+          case 18: {
+            if (y_ == null) {
+              Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Y);
+            break;
+          }
+          case 26: {
+            if (z_ == null) {
+              Z = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Z);
+            break;
+          }
         }
       }
     }
@@ -1143,6 +1826,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Vector3(Vector3 other) : this() {
+      x_ = other.x_;
+      y_ = other.y_;
+      z_ = other.z_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1150,6 +1836,42 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Vector3 Clone() {
       return new Vector3(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private double x_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double X {
+      get { return x_; }
+      set {
+        x_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private double y_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Y {
+      get { return y_; }
+      set {
+        y_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "z" field.</summary>
+    public const int ZFieldNumber = 3;
+    private double z_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Z {
+      get { return z_; }
+      set {
+        z_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1167,6 +1889,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(X, other.X)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Y, other.Y)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Z, other.Z)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1174,6 +1899,9 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (X != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(X);
+      if (Y != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Y);
+      if (Z != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Z);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1192,6 +1920,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (X != 0D) {
+        output.WriteRawTag(9);
+        output.WriteDouble(X);
+      }
+      if (Y != 0D) {
+        output.WriteRawTag(17);
+        output.WriteDouble(Y);
+      }
+      if (Z != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(Z);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1202,6 +1942,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (X != 0D) {
+        output.WriteRawTag(9);
+        output.WriteDouble(X);
+      }
+      if (Y != 0D) {
+        output.WriteRawTag(17);
+        output.WriteDouble(Y);
+      }
+      if (Z != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(Z);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1212,6 +1964,15 @@ namespace Torvalia.Dalrario.V1.Geometry {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (X != 0D) {
+        size += 1 + 8;
+      }
+      if (Y != 0D) {
+        size += 1 + 8;
+      }
+      if (Z != 0D) {
+        size += 1 + 8;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1223,6 +1984,15 @@ namespace Torvalia.Dalrario.V1.Geometry {
     public void MergeFrom(Vector3 other) {
       if (other == null) {
         return;
+      }
+      if (other.X != 0D) {
+        X = other.X;
+      }
+      if (other.Y != 0D) {
+        Y = other.Y;
+      }
+      if (other.Z != 0D) {
+        Z = other.Z;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1239,6 +2009,18 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 9: {
+            X = input.ReadDouble();
+            break;
+          }
+          case 17: {
+            Y = input.ReadDouble();
+            break;
+          }
+          case 25: {
+            Z = input.ReadDouble();
+            break;
+          }
         }
       }
     #endif
@@ -1254,6 +2036,354 @@ namespace Torvalia.Dalrario.V1.Geometry {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 9: {
+            X = input.ReadDouble();
+            break;
+          }
+          case 17: {
+            Y = input.ReadDouble();
+            break;
+          }
+          case 25: {
+            Z = input.ReadDouble();
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class Transform3 : pb::IMessage<Transform3>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<Transform3> _parser = new pb::MessageParser<Transform3>(() => new Transform3());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<Transform3> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Transform3() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Transform3(Transform3 other) : this() {
+      x_ = other.x_ != null ? other.x_.Clone() : null;
+      y_ = other.y_ != null ? other.y_.Clone() : null;
+      z_ = other.z_ != null ? other.z_.Clone() : null;
+      t_ = other.t_ != null ? other.t_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Transform3 Clone() {
+      return new Transform3(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 x_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 X {
+      get { return x_; }
+      set {
+        x_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 y_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Y {
+      get { return y_; }
+      set {
+        y_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "z" field.</summary>
+    public const int ZFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.Geometry.Vector3 z_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Vector3 Z {
+      get { return z_; }
+      set {
+        z_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "t" field.</summary>
+    public const int TFieldNumber = 4;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 t_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 T {
+      get { return t_; }
+      set {
+        t_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as Transform3);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(Transform3 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(X, other.X)) return false;
+      if (!object.Equals(Y, other.Y)) return false;
+      if (!object.Equals(Z, other.Z)) return false;
+      if (!object.Equals(T, other.T)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (x_ != null) hash ^= X.GetHashCode();
+      if (y_ != null) hash ^= Y.GetHashCode();
+      if (z_ != null) hash ^= Z.GetHashCode();
+      if (t_ != null) hash ^= T.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (x_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(X);
+      }
+      if (y_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Y);
+      }
+      if (z_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Z);
+      }
+      if (t_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(T);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (x_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(X);
+      }
+      if (y_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Y);
+      }
+      if (z_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Z);
+      }
+      if (t_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(T);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (x_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(X);
+      }
+      if (y_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Y);
+      }
+      if (z_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Z);
+      }
+      if (t_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(T);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(Transform3 other) {
+      if (other == null) {
+        return;
+      }
+      if (other.x_ != null) {
+        if (x_ == null) {
+          X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        X.MergeFrom(other.X);
+      }
+      if (other.y_ != null) {
+        if (y_ == null) {
+          Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Y.MergeFrom(other.Y);
+      }
+      if (other.z_ != null) {
+        if (z_ == null) {
+          Z = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+        }
+        Z.MergeFrom(other.Z);
+      }
+      if (other.t_ != null) {
+        if (t_ == null) {
+          T = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        T.MergeFrom(other.T);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (x_ == null) {
+              X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(X);
+            break;
+          }
+          case 18: {
+            if (y_ == null) {
+              Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Y);
+            break;
+          }
+          case 26: {
+            if (z_ == null) {
+              Z = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Z);
+            break;
+          }
+          case 34: {
+            if (t_ == null) {
+              T = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(T);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (x_ == null) {
+              X = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(X);
+            break;
+          }
+          case 18: {
+            if (y_ == null) {
+              Y = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Y);
+            break;
+          }
+          case 26: {
+            if (z_ == null) {
+              Z = new global::Torvalia.Dalrario.V1.Geometry.Vector3();
+            }
+            input.ReadMessage(Z);
+            break;
+          }
+          case 34: {
+            if (t_ == null) {
+              T = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(T);
+            break;
+          }
         }
       }
     }

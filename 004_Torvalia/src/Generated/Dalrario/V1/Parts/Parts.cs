@@ -33,92 +33,92 @@ namespace Torvalia.Dalrario.V1.Parts {
             "YxgDIAEoCzIqLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLkNhYmxlVHJheVBh",
             "cnRTcGVjEj4KCnNwZWNFcnJvcnMYBCABKAsyKi50b3J2YWxpYS5kYWxyYXJp",
             "by52MS5wYXJ0cy5QYXJ0U3BlY0Vycm9ycyI2CgpQYXJ0RmFtaWx5EhcKD3Jl",
-            "dml0RmFtaWx5TmFtZRgBIAEoCRIPCgdwYXJ0SWRzGAIgAygJIh8KC1Vua25v",
-            "d25QYXJ0GhAKDkluc3RhbmNlUGFyYW1zItMaCgRQYXJ0EhcKD1Jldml0RmFt",
-            "aWx5TmFtZRgBIAEoCRIRCgl1cGNfY29kZXMYAiADKAkSPgoMQ29uZHVpdFN0",
-            "aWNrGAMgASgLMiYuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVpdC5T",
-            "dGlja0gAEjsKB0VsYm93OTAYBCABKAsyKC5hdWdtZW50YS5hY29ybi52MS5w",
-            "YXJ0cy5jb25kdWl0LkVsYm93OTBIABIxCgJ0YhgFIAEoCzIjLmF1Z21lbnRh",
-            "LmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuVEJIABIxCgJsYhgGIAEoCzIjLmF1",
-            "Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuTEJIABIvCgFYGAcgASgL",
-            "MiIuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVpdC5YSAASOwoHUmVk",
-            "dWNlchgIIAEoCzIoLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQu",
-            "UmVkdWNlckgAEj0KCENvdXBsaW5nGAkgASgLMikuYXVnbWVudGEuYWNvcm4u",
-            "djEucGFydHMuY29uZHVpdC5Db3VwbGluZ0gAEjsKB0VsYm93NjAYCiABKAsy",
-            "KC5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jb25kdWl0LkVsYm93NjBIABI7",
-            "CgdFbGJvdzQ1GAsgASgLMiguYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29u",
-            "ZHVpdC5FbGJvdzQ1SAASOwoHRWxib3czMBgMIAEoCzIoLmF1Z21lbnRhLmFj",
-            "b3JuLnYxLnBhcnRzLmNvbmR1aXQuRWxib3czMEgAEjsKB0VsYm93MTUYDSAB",
-            "KAsyKC5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jb25kdWl0LkVsYm93MTVI",
-            "ABI9CghFbGJvd0FueRgOIAEoCzIpLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRz",
-            "LmNvbmR1aXQuRWxib3dBbnlIABIvCgFDGA8gASgLMiIuYXVnbWVudGEuYWNv",
-            "cm4udjEucGFydHMuY29uZHVpdC5DSAASMQoCdGEYECABKAsyIy5hdWdtZW50",
-            "YS5hY29ybi52MS5wYXJ0cy5jb25kdWl0LlRBSAASOwoHUHVsbEJveBgRIAEo",
-            "CzIoLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuUHVsbEJveEgA",
-            "EjEKAmxsGBIgASgLMiMuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVp",
-            "dC5MTEgAEjEKAmxyGBMgASgLMiMuYXVnbWVudGEuYWNvcm4udjEucGFydHMu",
-            "Y29uZHVpdC5MUkgAEi8KAVQYFCABKAsyIi5hdWdtZW50YS5hY29ybi52MS5w",
-            "YXJ0cy5jb25kdWl0LlRIABI7CgdTZWFsT2ZmGBUgASgLMiguYXVnbWVudGEu",
-            "YWNvcm4udjEucGFydHMuY29uZHVpdC5TZWFsT2ZmSAASOAoEVHJheRgWIAEo",
-            "CzIoLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3RyYXkuVHJheUgA",
-            "ElIKEUJlbmRBbnlIb3Jpem9udGFsGBcgASgLMjUuYXVnbWVudGEuYWNvcm4u",
-            "djEucGFydHMuY2FibGVfdHJheS5CZW5kQW55SG9yaXpvbnRhbEgAEk4KD0Jl",
-            "bmRBbnlWZXJ0aWNhbBgYIAEoCzIzLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRz",
-            "LmNhYmxlX3RyYXkuQmVuZEFueVZlcnRpY2FsSAASPAoGQmVuZDE1GBkgASgL",
-            "MiouYXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVfdHJheS5CZW5kMTVI",
-            "ABI8CgZCZW5kMzAYGiABKAsyKi5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5j",
-            "YWJsZV90cmF5LkJlbmQzMEgAEjwKBkJlbmQ0NRgbIAEoCzIqLmF1Z21lbnRh",
-            "LmFjb3JuLnYxLnBhcnRzLmNhYmxlX3RyYXkuQmVuZDQ1SAASPAoGQmVuZDYw",
-            "GBwgASgLMiouYXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVfdHJheS5C",
-            "ZW5kNjBIABI8CgZCZW5kOTAYHSABKAsyKi5hdWdtZW50YS5hY29ybi52MS5w",
-            "YXJ0cy5jYWJsZV90cmF5LkJlbmQ5MEgAEkYKDVRTdHJhaWdodFRyYXkYHiAB",
-            "KAsyLS5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlRTdHJh",
-            "aWdodEgAEkgKDlRFeHBhbnNpb25UcmF5GB8gASgLMi4uYXVnbWVudGEuYWNv",
-            "cm4udjEucGFydHMuY2FibGVfdHJheS5URXhwYW5zaW9uSAASRAoMVFJlZHVj",
-            "ZXJUcmF5GCAgASgLMiwuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVf",
-            "dHJheS5UUmVkdWNlckgAEjYKBVhUcmF5GCEgASgLMiUuYXVnbWVudGEuYWNv",
-            "cm4udjEucGFydHMuY2FibGVfdHJheS5YSAASUgoTUmVkdWNlclN0cmFpZ2h0",
-            "VHJheRgiIAEoCzIzLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3Ry",
-            "YXkuUmVkdWNlclN0cmFpZ2h0SAASSgoPUmVkdWNlckxlZnRUcmF5GCMgASgL",
-            "Mi8uYXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVfdHJheS5SZWR1Y2Vy",
-            "TGVmdEgAEkwKEFJlZHVjZXJSaWdodFRyYXkYJCABKAsyMC5hdWdtZW50YS5h",
-            "Y29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlJlZHVjZXJSaWdodEgAEjwKBk9m",
-            "ZnNldBglIAEoCzIqLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3Ry",
-            "YXkuT2Zmc2V0SAASRgoLU3BsaWNlUGxhdGUYJiABKAsyLy5hdWdtZW50YS5h",
-            "Y29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlNwbGljZVBsYXRlSAASVgoTU3Bs",
-            "aWNlUGxhdGVTdGVwRG93bhgnIAEoCzI3LmF1Z21lbnRhLmFjb3JuLnYxLnBh",
-            "cnRzLmNhYmxlX3RyYXkuU3BsaWNlUGxhdGVTdGVwRG93bkgAElgKFFNwbGlj",
-            "ZVBsYXRlRXhwYW5zaW9uGCggASgLMjguYXVnbWVudGEuYWNvcm4udjEucGFy",
-            "dHMuY2FibGVfdHJheS5TcGxpY2VQbGF0ZUV4cGFuc2lvbkgAElQKElNwbGlj",
-            "ZVBsYXRlUmVkdWNlchgpIAEoCzI2LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRz",
-            "LmNhYmxlX3RyYXkuU3BsaWNlUGxhdGVSZWR1Y2VySAASXAoWU3BsaWNlUGxh",
-            "dGVSZWR1Y2VyTGVmdBgqIAEoCzI6LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRz",
-            "LmNhYmxlX3RyYXkuU3BsaWNlUGxhdGVSZWR1Y2VyTGVmdEgAEl4KF1NwbGlj",
-            "ZVBsYXRlUmVkdWNlclJpZ2h0GCsgASgLMjsuYXVnbWVudGEuYWNvcm4udjEu",
-            "cGFydHMuY2FibGVfdHJheS5TcGxpY2VQbGF0ZVJlZHVjZXJSaWdodEgAEjYK",
-            "A0NhcBgsIAEoCzInLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3Ry",
-            "YXkuQ2FwSAASQgoJVHJheVRvQm94GC0gASgLMi0uYXVnbWVudGEuYWNvcm4u",
-            "djEucGFydHMuY2FibGVfdHJheS5UcmF5VG9Cb3hIABJGCgtTcGxpY2VUb0Jv",
-            "eBguIAEoCzIvLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3RyYXku",
-            "U3BsaWNlVG9Cb3hIABJWChNDYWJsZVN1cHBvcnRGaXR0aW5nGC8gASgLMjcu",
-            "YXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVfdHJheS5DYWJsZVN1cHBv",
-            "cnRGaXR0aW5nSAASNwoFV2VkZ2UYMCABKAsyJi5hdWdtZW50YS5hY29ybi52",
-            "MS5wYXJ0cy5jb25kdWl0LldlZGdlSAASOwoHV2lyZVRpZRgxIAEoCzIoLmF1",
-            "Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuV2lyZVRpZUgAEj0KCFdp",
-            "cmVNZXNoGDIgASgLMikuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVp",
-            "dC5XaXJlTWVzaEgAEjkKBlN0dWI5MBgzIAEoCzInLmF1Z21lbnRhLmFjb3Ju",
-            "LnYxLnBhcnRzLmNvbmR1aXQuU3R1YjkwSAASNQoES2ljaxg0IAEoCzIlLmF1",
-            "Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuS2lja0gAEj4KC1Vua25v",
-            "d25QYXJ0GDUgASgLMicudG9ydmFsaWEuZGFscmFyaW8udjEucGFydHMuVW5r",
-            "bm93blBhcnRIAEIGCgR0eXBlQh2qAhpUb3J2YWxpYS5EYWxyYXJpby5WMS5Q",
-            "YXJ0c2IGcHJvdG8z"));
+            "dml0RmFtaWx5TmFtZRgBIAEoCRIPCgdwYXJ0SWRzGAIgAygJIj4KC1Vua25v",
+            "d25QYXJ0Gi8KDkluc3RhbmNlUGFyYW1zEg0KBXdpZHRoGAEgASgBEg4KBmhl",
+            "aWdodBgCIAEoASLTGgoEUGFydBIXCg9SZXZpdEZhbWlseU5hbWUYASABKAkS",
+            "EQoJdXBjX2NvZGVzGAIgAygJEj4KDENvbmR1aXRTdGljaxgDIAEoCzImLmF1",
+            "Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuU3RpY2tIABI7CgdFbGJv",
+            "dzkwGAQgASgLMiguYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVpdC5F",
+            "bGJvdzkwSAASMQoCdGIYBSABKAsyIy5hdWdtZW50YS5hY29ybi52MS5wYXJ0",
+            "cy5jb25kdWl0LlRCSAASMQoCbGIYBiABKAsyIy5hdWdtZW50YS5hY29ybi52",
+            "MS5wYXJ0cy5jb25kdWl0LkxCSAASLwoBWBgHIAEoCzIiLmF1Z21lbnRhLmFj",
+            "b3JuLnYxLnBhcnRzLmNvbmR1aXQuWEgAEjsKB1JlZHVjZXIYCCABKAsyKC5h",
+            "dWdtZW50YS5hY29ybi52MS5wYXJ0cy5jb25kdWl0LlJlZHVjZXJIABI9CghD",
+            "b3VwbGluZxgJIAEoCzIpLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1",
+            "aXQuQ291cGxpbmdIABI7CgdFbGJvdzYwGAogASgLMiguYXVnbWVudGEuYWNv",
+            "cm4udjEucGFydHMuY29uZHVpdC5FbGJvdzYwSAASOwoHRWxib3c0NRgLIAEo",
+            "CzIoLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuRWxib3c0NUgA",
+            "EjsKB0VsYm93MzAYDCABKAsyKC5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5j",
+            "b25kdWl0LkVsYm93MzBIABI7CgdFbGJvdzE1GA0gASgLMiguYXVnbWVudGEu",
+            "YWNvcm4udjEucGFydHMuY29uZHVpdC5FbGJvdzE1SAASPQoIRWxib3dBbnkY",
+            "DiABKAsyKS5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jb25kdWl0LkVsYm93",
+            "QW55SAASLwoBQxgPIAEoCzIiLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNv",
+            "bmR1aXQuQ0gAEjEKAnRhGBAgASgLMiMuYXVnbWVudGEuYWNvcm4udjEucGFy",
+            "dHMuY29uZHVpdC5UQUgAEjsKB1B1bGxCb3gYESABKAsyKC5hdWdtZW50YS5h",
+            "Y29ybi52MS5wYXJ0cy5jb25kdWl0LlB1bGxCb3hIABIxCgJsbBgSIAEoCzIj",
+            "LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuTExIABIxCgJschgT",
+            "IAEoCzIjLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuTFJIABIv",
+            "CgFUGBQgASgLMiIuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVpdC5U",
+            "SAASOwoHU2VhbE9mZhgVIAEoCzIoLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRz",
+            "LmNvbmR1aXQuU2VhbE9mZkgAEjgKBFRyYXkYFiABKAsyKC5hdWdtZW50YS5h",
+            "Y29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlRyYXlIABJSChFCZW5kQW55SG9y",
+            "aXpvbnRhbBgXIAEoCzI1LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxl",
+            "X3RyYXkuQmVuZEFueUhvcml6b250YWxIABJOCg9CZW5kQW55VmVydGljYWwY",
+            "GCABKAsyMy5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LkJl",
+            "bmRBbnlWZXJ0aWNhbEgAEjwKBkJlbmQxNRgZIAEoCzIqLmF1Z21lbnRhLmFj",
+            "b3JuLnYxLnBhcnRzLmNhYmxlX3RyYXkuQmVuZDE1SAASPAoGQmVuZDMwGBog",
+            "ASgLMiouYXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVfdHJheS5CZW5k",
+            "MzBIABI8CgZCZW5kNDUYGyABKAsyKi5hdWdtZW50YS5hY29ybi52MS5wYXJ0",
+            "cy5jYWJsZV90cmF5LkJlbmQ0NUgAEjwKBkJlbmQ2MBgcIAEoCzIqLmF1Z21l",
+            "bnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3RyYXkuQmVuZDYwSAASPAoGQmVu",
+            "ZDkwGB0gASgLMiouYXVnbWVudGEuYWNvcm4udjEucGFydHMuY2FibGVfdHJh",
+            "eS5CZW5kOTBIABJGCg1UU3RyYWlnaHRUcmF5GB4gASgLMi0uYXVnbWVudGEu",
+            "YWNvcm4udjEucGFydHMuY2FibGVfdHJheS5UU3RyYWlnaHRIABJICg5URXhw",
+            "YW5zaW9uVHJheRgfIAEoCzIuLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNh",
+            "YmxlX3RyYXkuVEV4cGFuc2lvbkgAEkQKDFRSZWR1Y2VyVHJheRggIAEoCzIs",
+            "LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3RyYXkuVFJlZHVjZXJI",
+            "ABI2CgVYVHJheRghIAEoCzIlLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNh",
+            "YmxlX3RyYXkuWEgAElIKE1JlZHVjZXJTdHJhaWdodFRyYXkYIiABKAsyMy5h",
+            "dWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlJlZHVjZXJTdHJh",
+            "aWdodEgAEkoKD1JlZHVjZXJMZWZ0VHJheRgjIAEoCzIvLmF1Z21lbnRhLmFj",
+            "b3JuLnYxLnBhcnRzLmNhYmxlX3RyYXkuUmVkdWNlckxlZnRIABJMChBSZWR1",
+            "Y2VyUmlnaHRUcmF5GCQgASgLMjAuYXVnbWVudGEuYWNvcm4udjEucGFydHMu",
+            "Y2FibGVfdHJheS5SZWR1Y2VyUmlnaHRIABI8CgZPZmZzZXQYJSABKAsyKi5h",
+            "dWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5Lk9mZnNldEgAEkYK",
+            "C1NwbGljZVBsYXRlGCYgASgLMi8uYXVnbWVudGEuYWNvcm4udjEucGFydHMu",
+            "Y2FibGVfdHJheS5TcGxpY2VQbGF0ZUgAElYKE1NwbGljZVBsYXRlU3RlcERv",
+            "d24YJyABKAsyNy5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5",
+            "LlNwbGljZVBsYXRlU3RlcERvd25IABJYChRTcGxpY2VQbGF0ZUV4cGFuc2lv",
+            "bhgoIAEoCzI4LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3RyYXku",
+            "U3BsaWNlUGxhdGVFeHBhbnNpb25IABJUChJTcGxpY2VQbGF0ZVJlZHVjZXIY",
+            "KSABKAsyNi5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlNw",
+            "bGljZVBsYXRlUmVkdWNlckgAElwKFlNwbGljZVBsYXRlUmVkdWNlckxlZnQY",
+            "KiABKAsyOi5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlNw",
+            "bGljZVBsYXRlUmVkdWNlckxlZnRIABJeChdTcGxpY2VQbGF0ZVJlZHVjZXJS",
+            "aWdodBgrIAEoCzI7LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxlX3Ry",
+            "YXkuU3BsaWNlUGxhdGVSZWR1Y2VyUmlnaHRIABI2CgNDYXAYLCABKAsyJy5h",
+            "dWdtZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LkNhcEgAEkIKCVRy",
+            "YXlUb0JveBgtIAEoCzItLmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNhYmxl",
+            "X3RyYXkuVHJheVRvQm94SAASRgoLU3BsaWNlVG9Cb3gYLiABKAsyLy5hdWdt",
+            "ZW50YS5hY29ybi52MS5wYXJ0cy5jYWJsZV90cmF5LlNwbGljZVRvQm94SAAS",
+            "VgoTQ2FibGVTdXBwb3J0Rml0dGluZxgvIAEoCzI3LmF1Z21lbnRhLmFjb3Ju",
+            "LnYxLnBhcnRzLmNhYmxlX3RyYXkuQ2FibGVTdXBwb3J0Rml0dGluZ0gAEjcK",
+            "BVdlZGdlGDAgASgLMiYuYXVnbWVudGEuYWNvcm4udjEucGFydHMuY29uZHVp",
+            "dC5XZWRnZUgAEjsKB1dpcmVUaWUYMSABKAsyKC5hdWdtZW50YS5hY29ybi52",
+            "MS5wYXJ0cy5jb25kdWl0LldpcmVUaWVIABI9CghXaXJlTWVzaBgyIAEoCzIp",
+            "LmF1Z21lbnRhLmFjb3JuLnYxLnBhcnRzLmNvbmR1aXQuV2lyZU1lc2hIABI5",
+            "CgZTdHViOTAYMyABKAsyJy5hdWdtZW50YS5hY29ybi52MS5wYXJ0cy5jb25k",
+            "dWl0LlN0dWI5MEgAEjUKBEtpY2sYNCABKAsyJS5hdWdtZW50YS5hY29ybi52",
+            "MS5wYXJ0cy5jb25kdWl0LktpY2tIABI+CgtVbmtub3duUGFydBg1IAEoCzIn",
+            "LnRvcnZhbGlhLmRhbHJhcmlvLnYxLnBhcnRzLlVua25vd25QYXJ0SABCBgoE",
+            "dHlwZUIdqgIaVG9ydmFsaWEuRGFscmFyaW8uVjEuUGFydHNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Parts.CableTray.CableTrayReflection.Descriptor, global::Torvalia.Dalrario.V1.Parts.Conduit.ConduitReflection.Descriptor, global::Torvalia.Dalrario.V1.Parts.SpecsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.PartSpecErrors), global::Torvalia.Dalrario.V1.Parts.PartSpecErrors.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.PartSpec), global::Torvalia.Dalrario.V1.Parts.PartSpec.Parser, new[]{ "ConduitSpec", "CableTraySpec", "SpecErrors" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.PartFamily), global::Torvalia.Dalrario.V1.Parts.PartFamily.Parser, new[]{ "RevitFamilyName", "PartIds" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.UnknownPart), global::Torvalia.Dalrario.V1.Parts.UnknownPart.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.UnknownPart.Types.InstanceParams), global::Torvalia.Dalrario.V1.Parts.UnknownPart.Types.InstanceParams.Parser, null, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.UnknownPart), global::Torvalia.Dalrario.V1.Parts.UnknownPart.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.UnknownPart.Types.InstanceParams), global::Torvalia.Dalrario.V1.Parts.UnknownPart.Types.InstanceParams.Parser, new[]{ "Width", "Height" }, null, null, null, null)}),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Parts.Part), global::Torvalia.Dalrario.V1.Parts.Part.Parser, new[]{ "RevitFamilyName", "UpcCodes", "ConduitStick", "Elbow90", "Tb", "Lb", "X", "Reducer", "Coupling", "Elbow60", "Elbow45", "Elbow30", "Elbow15", "ElbowAny", "C", "Ta", "PullBox", "Ll", "Lr", "T", "SealOff", "Tray", "BendAnyHorizontal", "BendAnyVertical", "Bend15", "Bend30", "Bend45", "Bend60", "Bend90", "TStraightTray", "TExpansionTray", "TReducerTray", "XTray", "ReducerStraightTray", "ReducerLeftTray", "ReducerRightTray", "Offset", "SplicePlate", "SplicePlateStepDown", "SplicePlateExpansion", "SplicePlateReducer", "SplicePlateReducerLeft", "SplicePlateReducerRight", "Cap", "TrayToBox", "SpliceToBox", "CableSupportFitting", "Wedge", "WireTie", "WireMesh", "Stub90", "Kick", "UnknownPart" }, new[]{ "Type" }, null, null, null)
           }));
     }
@@ -467,6 +467,8 @@ namespace Torvalia.Dalrario.V1.Parts {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          width_ = other.width_;
+          height_ = other.height_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -474,6 +476,30 @@ namespace Torvalia.Dalrario.V1.Parts {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "width" field.</summary>
+        public const int WidthFieldNumber = 1;
+        private double width_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Width {
+          get { return width_; }
+          set {
+            width_ = value;
+          }
+        }
+
+        /// <summary>Field number for the "height" field.</summary>
+        public const int HeightFieldNumber = 2;
+        private double height_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Height {
+          get { return height_; }
+          set {
+            height_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -491,6 +517,8 @@ namespace Torvalia.Dalrario.V1.Parts {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Width, other.Width)) return false;
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Height, other.Height)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -498,6 +526,8 @@ namespace Torvalia.Dalrario.V1.Parts {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Width != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Width);
+          if (Height != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Height);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -516,6 +546,14 @@ namespace Torvalia.Dalrario.V1.Parts {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Width != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Width);
+          }
+          if (Height != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(Height);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -526,6 +564,14 @@ namespace Torvalia.Dalrario.V1.Parts {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Width != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Width);
+          }
+          if (Height != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(Height);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -536,6 +582,12 @@ namespace Torvalia.Dalrario.V1.Parts {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Width != 0D) {
+            size += 1 + 8;
+          }
+          if (Height != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -547,6 +599,12 @@ namespace Torvalia.Dalrario.V1.Parts {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Width != 0D) {
+            Width = other.Width;
+          }
+          if (other.Height != 0D) {
+            Height = other.Height;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -563,6 +621,14 @@ namespace Torvalia.Dalrario.V1.Parts {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Width = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                Height = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -578,6 +644,14 @@ namespace Torvalia.Dalrario.V1.Parts {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Width = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                Height = input.ReadDouble();
+                break;
+              }
             }
           }
         }

@@ -25,25 +25,2280 @@ namespace Torvalia.Dalrario.V1.RevitPlugin {
           string.Concat(
             "CjN0b3J2YWxpYS9kYWxyYXJpby92MS9yZXZpdHBsdWdpbi9yZXZpdF9wbHVn",
             "aW4ucHJvdG8SIHRvcnZhbGlhLmRhbHJhcmlvLnYxLnJldml0cGx1Z2luGi1h",
-            "dWdtZW50YS9hY29ybi92MS9kaWFnbm9zdGljL2RpYWdub3N0aWMucHJvdG8i",
-            "wAIKEFJldml0U3luY0RhdGFSZXMSEAoIem9uZV9pZHMYASADKAkSEQoJc3Bh",
-            "Y2VfaWRzGAIgAygJEhkKEW9mZl9heGlzX2FyZWFfaWRzGAMgAygJEg8KB3Rh",
-            "Z19pZHMYBCADKAkSIQoZZml4dHVyZV9wbGFjZW1lbnRfanNvbl9pZBgGIAEo",
-            "CRI9CgtkaWFnbm9zdGljcxgHIAMoCzIoLmF1Z21lbnRhLmFjb3JuLnYxLmRp",
-            "YWdub3N0aWMuRGlhZ25vc3RpYxIYChBsb2NrZWRfcm91dGVzX2lkGAggASgJ",
-            "EhsKE3Jldml0X3BsdWdpbl9zZW12ZXIYCSABKAkSGwoTZWxlY3RyaWNhbF9y",
-            "b29tX2lkcxgKIAMoCRIlCh1yb3V0aW5nX3Rocm91Z2hfZmxvb3JfZW5hYmxl",
-            "ZBgLIAEoCCI/Cg5VcGRhdGVUYWdJZFJlcRItCiVpbnRlcnRyYWtfY3JlYXRl",
-            "X25ld190YWdzX3Jlc19qc29uX2lkGAEgASgJQiOqAiBUb3J2YWxpYS5EYWxy",
-            "YXJpby5WMS5SZXZpdFBsdWdpbmIGcHJvdG8z"));
+            "dWdtZW50YS9hY29ybi92MS9kaWFnbm9zdGljL2RpYWdub3N0aWMucHJvdG8a",
+            "KWF1Z21lbnRhL2Fjb3JuL3YxL2dlb21ldHJ5L2dlb21ldHJ5LnByb3RvGiFh",
+            "dWdtZW50YS9sYXR0aWNlL2xhcmdlYXJyYXkucHJvdG8iwAIKEFJldml0U3lu",
+            "Y0RhdGFSZXMSEAoIem9uZV9pZHMYASADKAkSEQoJc3BhY2VfaWRzGAIgAygJ",
+            "EhkKEW9mZl9heGlzX2FyZWFfaWRzGAMgAygJEg8KB3RhZ19pZHMYBCADKAkS",
+            "IQoZZml4dHVyZV9wbGFjZW1lbnRfanNvbl9pZBgGIAEoCRI9CgtkaWFnbm9z",
+            "dGljcxgHIAMoCzIoLmF1Z21lbnRhLmFjb3JuLnYxLmRpYWdub3N0aWMuRGlh",
+            "Z25vc3RpYxIYChBsb2NrZWRfcm91dGVzX2lkGAggASgJEhsKE3Jldml0X3Bs",
+            "dWdpbl9zZW12ZXIYCSABKAkSGwoTZWxlY3RyaWNhbF9yb29tX2lkcxgKIAMo",
+            "CRIlCh1yb3V0aW5nX3Rocm91Z2hfZmxvb3JfZW5hYmxlZBgLIAEoCCI/Cg5V",
+            "cGRhdGVUYWdJZFJlcRItCiVpbnRlcnRyYWtfY3JlYXRlX25ld190YWdzX3Jl",
+            "c19qc29uX2lkGAEgASgJIi0KEFJldml0U3luY0RhdGFSZXESGQoRaW50ZXJ0",
+            "cmFrX3NpdGVfaWQYASABKAkidQoVUGFuZWxHZW9tZXRyeU5vdEZvdW5kEgwK",
+            "BG5hbWUYASABKAkSGAoQcmV2aXRfZWxlbWVudF9pZBgCIAEoCRI0Cghwb3Np",
+            "dGlvbhgDIAEoCzIiLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5LlBvaW50",
+            "MyKeAQoUVGFnTm9OYW1lT3JVdWlkUGFyYW0SFwoPdGFnX2ZhbWlseV9uYW1l",
+            "GAEgASgJEhgKEHJldml0X2VsZW1lbnRfaWQYAiABKAkSPwoKcGFyYW1fdHlw",
+            "ZRgDIAEoDjIrLnRvcnZhbGlhLmRhbHJhcmlvLnYxLnJldml0cGx1Z2luLlBh",
+            "cmFtVHlwZRISCgpwYXJhbV9uYW1lGAQgASgJItkBCidFbmRDb25uZWN0b3JP",
+            "ZlRhZ0ZhbWlseUluc3RhbmNlTm90Rm91bmQSLwoJaW5zdGFuY2VzGAEgASgL",
+            "MhwuYXVnbWVudGEubGF0dGljZS5MYXJnZUFycmF5Gn0KCEluc3RhbmNlEhwK",
+            "FGZhbWlseV9pbnN0YW5jZV9uYW1lGAEgASgJEhgKEHJldml0X2VsZW1lbnRf",
+            "aWQYAiABKAkSOQoJdXNlcl9kYXRhGAMgASgLMiYuYXVnbWVudGEuYWNvcm4u",
+            "djEuZGlhZ25vc3RpYy5Vc2VyRGF0YSK1AQodVGFnU3VyZmFjZUNvbm5lY3Rv",
+            "ck5vdEFsaWduZWQSDAoEbmFtZRgBIAEoCRIYChByZXZpdF9lbGVtZW50X2lk",
+            "GAIgASgJEjQKCHBvc2l0aW9uGAMgASgLMiIuYXVnbWVudGEuYWNvcm4udjEu",
+            "Z2VvbWV0cnkuUG9pbnQzEjYKCHJvdGF0aW9uGAQgASgLMiQuYXVnbWVudGEu",
+            "YWNvcm4udjEuZ2VvbWV0cnkuUm90YXRpb24ixQEKH1RhZ1N1cmZhY2VDb25u",
+            "ZWN0b3JOb3RFeHRyYWN0ZWQSLwoJaW5zdGFuY2VzGAEgASgLMhwuYXVnbWVu",
+            "dGEubGF0dGljZS5MYXJnZUFycmF5GnEKCEluc3RhbmNlEhAKCHRhZ19uYW1l",
+            "GAEgASgJEhgKEHJldml0X2VsZW1lbnRfaWQYAiABKAkSOQoJdXNlcl9kYXRh",
+            "GAMgASgLMiYuYXVnbWVudGEuYWNvcm4udjEuZGlhZ25vc3RpYy5Vc2VyRGF0",
+            "YSIoChdVbmtub3duUmV2aXRQbHVnaW5FcnJvchINCgVlcnJvchgBIAEoCSof",
+            "CglQYXJhbVR5cGUSCAoEVVVJRBAAEggKBE5BTUUQAUIjqgIgVG9ydmFsaWEu",
+            "RGFscmFyaW8uVjEuUmV2aXRQbHVnaW5iBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Diagnostic.DiagnosticReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, global::Torvalia.Lattice.LargearrayReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torvalia.Dalrario.V1.RevitPlugin.ParamType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.RevitSyncDataRes), global::Torvalia.Dalrario.V1.RevitPlugin.RevitSyncDataRes.Parser, new[]{ "ZoneIds", "SpaceIds", "OffAxisAreaIds", "TagIds", "FixturePlacementJsonId", "Diagnostics", "LockedRoutesId", "RevitPluginSemver", "ElectricalRoomIds", "RoutingThroughFloorEnabled" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.UpdateTagIdReq), global::Torvalia.Dalrario.V1.RevitPlugin.UpdateTagIdReq.Parser, new[]{ "IntertrakCreateNewTagsResJsonId" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.UpdateTagIdReq), global::Torvalia.Dalrario.V1.RevitPlugin.UpdateTagIdReq.Parser, new[]{ "IntertrakCreateNewTagsResJsonId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.RevitSyncDataReq), global::Torvalia.Dalrario.V1.RevitPlugin.RevitSyncDataReq.Parser, new[]{ "IntertrakSiteId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.PanelGeometryNotFound), global::Torvalia.Dalrario.V1.RevitPlugin.PanelGeometryNotFound.Parser, new[]{ "Name", "RevitElementId", "Position" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.TagNoNameOrUuidParam), global::Torvalia.Dalrario.V1.RevitPlugin.TagNoNameOrUuidParam.Parser, new[]{ "TagFamilyName", "RevitElementId", "ParamType", "ParamName" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.EndConnectorOfTagFamilyInstanceNotFound), global::Torvalia.Dalrario.V1.RevitPlugin.EndConnectorOfTagFamilyInstanceNotFound.Parser, new[]{ "Instances" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.EndConnectorOfTagFamilyInstanceNotFound.Types.Instance), global::Torvalia.Dalrario.V1.RevitPlugin.EndConnectorOfTagFamilyInstanceNotFound.Types.Instance.Parser, new[]{ "FamilyInstanceName", "RevitElementId", "UserData" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotAligned), global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotAligned.Parser, new[]{ "Name", "RevitElementId", "Position", "Rotation" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotExtracted), global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotExtracted.Parser, new[]{ "Instances" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotExtracted.Types.Instance), global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotExtracted.Types.Instance.Parser, new[]{ "TagName", "RevitElementId", "UserData" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.RevitPlugin.UnknownRevitPluginError), global::Torvalia.Dalrario.V1.RevitPlugin.UnknownRevitPluginError.Parser, new[]{ "Error" }, null, null, null, null)
           }));
     }
     #endregion
+
+  }
+
+  public sealed partial class RevitSyncDataReq : pb::IMessage<RevitSyncDataReq>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<RevitSyncDataReq> _parser = new pb::MessageParser<RevitSyncDataReq>(() => new RevitSyncDataReq());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<RevitSyncDataReq> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RevitSyncDataReq() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RevitSyncDataReq(RevitSyncDataReq other) : this() {
+      intertrakSiteId_ = other.intertrakSiteId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RevitSyncDataReq Clone() {
+      return new RevitSyncDataReq(this);
+    }
+
+    /// <summary>Field number for the "intertrak_site_id" field.</summary>
+    public const int IntertrakSiteIdFieldNumber = 1;
+    private string intertrakSiteId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string IntertrakSiteId {
+      get { return intertrakSiteId_; }
+      set {
+        intertrakSiteId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as RevitSyncDataReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(RevitSyncDataReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IntertrakSiteId != other.IntertrakSiteId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IntertrakSiteId.Length != 0) hash ^= IntertrakSiteId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (IntertrakSiteId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(IntertrakSiteId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IntertrakSiteId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(IntertrakSiteId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (IntertrakSiteId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(IntertrakSiteId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(RevitSyncDataReq other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IntertrakSiteId.Length != 0) {
+        IntertrakSiteId = other.IntertrakSiteId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            IntertrakSiteId = input.ReadString();
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            IntertrakSiteId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class PanelGeometryNotFound : pb::IMessage<PanelGeometryNotFound>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<PanelGeometryNotFound> _parser = new pb::MessageParser<PanelGeometryNotFound>(() => new PanelGeometryNotFound());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<PanelGeometryNotFound> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanelGeometryNotFound() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanelGeometryNotFound(PanelGeometryNotFound other) : this() {
+      name_ = other.name_;
+      revitElementId_ = other.revitElementId_;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanelGeometryNotFound Clone() {
+      return new PanelGeometryNotFound(this);
+    }
+
+    /// <summary>Field number for the "name" field.</summary>
+    public const int NameFieldNumber = 1;
+    private string name_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "revit_element_id" field.</summary>
+    public const int RevitElementIdFieldNumber = 2;
+    private string revitElementId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RevitElementId {
+      get { return revitElementId_; }
+      set {
+        revitElementId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "position" field.</summary>
+    public const int PositionFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 position_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Position {
+      get { return position_; }
+      set {
+        position_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PanelGeometryNotFound);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PanelGeometryNotFound other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Name != other.Name) return false;
+      if (RevitElementId != other.RevitElementId) return false;
+      if (!object.Equals(Position, other.Position)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (RevitElementId.Length != 0) hash ^= RevitElementId.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (Name.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Name);
+      }
+      if (RevitElementId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RevitElementId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Name.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Name);
+      }
+      if (RevitElementId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RevitElementId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Name.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (RevitElementId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(RevitElementId);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PanelGeometryNotFound other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Name.Length != 0) {
+        Name = other.Name;
+      }
+      if (other.RevitElementId.Length != 0) {
+        RevitElementId = other.RevitElementId;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Name = input.ReadString();
+            break;
+          }
+          case 18: {
+            RevitElementId = input.ReadString();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Name = input.ReadString();
+            break;
+          }
+          case 18: {
+            RevitElementId = input.ReadString();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class TagNoNameOrUuidParam : pb::IMessage<TagNoNameOrUuidParam>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<TagNoNameOrUuidParam> _parser = new pb::MessageParser<TagNoNameOrUuidParam>(() => new TagNoNameOrUuidParam());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<TagNoNameOrUuidParam> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagNoNameOrUuidParam() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagNoNameOrUuidParam(TagNoNameOrUuidParam other) : this() {
+      tagFamilyName_ = other.tagFamilyName_;
+      revitElementId_ = other.revitElementId_;
+      paramType_ = other.paramType_;
+      paramName_ = other.paramName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagNoNameOrUuidParam Clone() {
+      return new TagNoNameOrUuidParam(this);
+    }
+
+    /// <summary>Field number for the "tag_family_name" field.</summary>
+    public const int TagFamilyNameFieldNumber = 1;
+    private string tagFamilyName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string TagFamilyName {
+      get { return tagFamilyName_; }
+      set {
+        tagFamilyName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "revit_element_id" field.</summary>
+    public const int RevitElementIdFieldNumber = 2;
+    private string revitElementId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RevitElementId {
+      get { return revitElementId_; }
+      set {
+        revitElementId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "param_type" field.</summary>
+    public const int ParamTypeFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.RevitPlugin.ParamType paramType_ = global::Torvalia.Dalrario.V1.RevitPlugin.ParamType.Uuid;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.RevitPlugin.ParamType ParamType {
+      get { return paramType_; }
+      set {
+        paramType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "param_name" field.</summary>
+    public const int ParamNameFieldNumber = 4;
+    private string paramName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ParamName {
+      get { return paramName_; }
+      set {
+        paramName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as TagNoNameOrUuidParam);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(TagNoNameOrUuidParam other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (TagFamilyName != other.TagFamilyName) return false;
+      if (RevitElementId != other.RevitElementId) return false;
+      if (ParamType != other.ParamType) return false;
+      if (ParamName != other.ParamName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (TagFamilyName.Length != 0) hash ^= TagFamilyName.GetHashCode();
+      if (RevitElementId.Length != 0) hash ^= RevitElementId.GetHashCode();
+      if (ParamType != global::Torvalia.Dalrario.V1.RevitPlugin.ParamType.Uuid) hash ^= ParamType.GetHashCode();
+      if (ParamName.Length != 0) hash ^= ParamName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (TagFamilyName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(TagFamilyName);
+      }
+      if (RevitElementId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RevitElementId);
+      }
+      if (ParamType != global::Torvalia.Dalrario.V1.RevitPlugin.ParamType.Uuid) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) ParamType);
+      }
+      if (ParamName.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(ParamName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (TagFamilyName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(TagFamilyName);
+      }
+      if (RevitElementId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RevitElementId);
+      }
+      if (ParamType != global::Torvalia.Dalrario.V1.RevitPlugin.ParamType.Uuid) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) ParamType);
+      }
+      if (ParamName.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(ParamName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (TagFamilyName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TagFamilyName);
+      }
+      if (RevitElementId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(RevitElementId);
+      }
+      if (ParamType != global::Torvalia.Dalrario.V1.RevitPlugin.ParamType.Uuid) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ParamType);
+      }
+      if (ParamName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ParamName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(TagNoNameOrUuidParam other) {
+      if (other == null) {
+        return;
+      }
+      if (other.TagFamilyName.Length != 0) {
+        TagFamilyName = other.TagFamilyName;
+      }
+      if (other.RevitElementId.Length != 0) {
+        RevitElementId = other.RevitElementId;
+      }
+      if (other.ParamType != global::Torvalia.Dalrario.V1.RevitPlugin.ParamType.Uuid) {
+        ParamType = other.ParamType;
+      }
+      if (other.ParamName.Length != 0) {
+        ParamName = other.ParamName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            TagFamilyName = input.ReadString();
+            break;
+          }
+          case 18: {
+            RevitElementId = input.ReadString();
+            break;
+          }
+          case 24: {
+            ParamType = (global::Torvalia.Dalrario.V1.RevitPlugin.ParamType) input.ReadEnum();
+            break;
+          }
+          case 34: {
+            ParamName = input.ReadString();
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            TagFamilyName = input.ReadString();
+            break;
+          }
+          case 18: {
+            RevitElementId = input.ReadString();
+            break;
+          }
+          case 24: {
+            ParamType = (global::Torvalia.Dalrario.V1.RevitPlugin.ParamType) input.ReadEnum();
+            break;
+          }
+          case 34: {
+            ParamName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class EndConnectorOfTagFamilyInstanceNotFound : pb::IMessage<EndConnectorOfTagFamilyInstanceNotFound>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<EndConnectorOfTagFamilyInstanceNotFound> _parser = new pb::MessageParser<EndConnectorOfTagFamilyInstanceNotFound>(() => new EndConnectorOfTagFamilyInstanceNotFound());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<EndConnectorOfTagFamilyInstanceNotFound> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EndConnectorOfTagFamilyInstanceNotFound() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EndConnectorOfTagFamilyInstanceNotFound(EndConnectorOfTagFamilyInstanceNotFound other) : this() {
+      instances_ = other.instances_ != null ? other.instances_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EndConnectorOfTagFamilyInstanceNotFound Clone() {
+      return new EndConnectorOfTagFamilyInstanceNotFound(this);
+    }
+
+    /// <summary>Field number for the "instances" field.</summary>
+    public const int InstancesFieldNumber = 1;
+    private global::Torvalia.Lattice.LargeArray instances_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Lattice.LargeArray Instances {
+      get { return instances_; }
+      set {
+        instances_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as EndConnectorOfTagFamilyInstanceNotFound);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(EndConnectorOfTagFamilyInstanceNotFound other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Instances, other.Instances)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (instances_ != null) hash ^= Instances.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (instances_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Instances);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (instances_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Instances);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (instances_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Instances);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(EndConnectorOfTagFamilyInstanceNotFound other) {
+      if (other == null) {
+        return;
+      }
+      if (other.instances_ != null) {
+        if (instances_ == null) {
+          Instances = new global::Torvalia.Lattice.LargeArray();
+        }
+        Instances.MergeFrom(other.Instances);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (instances_ == null) {
+              Instances = new global::Torvalia.Lattice.LargeArray();
+            }
+            input.ReadMessage(Instances);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (instances_ == null) {
+              Instances = new global::Torvalia.Lattice.LargeArray();
+            }
+            input.ReadMessage(Instances);
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the EndConnectorOfTagFamilyInstanceNotFound message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static partial class Types {
+      public sealed partial class Instance : pb::IMessage<Instance>
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+          , pb::IBufferMessage
+      #endif
+      {
+        private static readonly pb::MessageParser<Instance> _parser = new pb::MessageParser<Instance>(() => new Instance());
+        private pb::UnknownFieldSet _unknownFields;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<Instance> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          get { return global::Torvalia.Dalrario.V1.RevitPlugin.EndConnectorOfTagFamilyInstanceNotFound.Descriptor.NestedTypes[0]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Instance() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Instance(Instance other) : this() {
+          familyInstanceName_ = other.familyInstanceName_;
+          revitElementId_ = other.revitElementId_;
+          userData_ = other.userData_ != null ? other.userData_.Clone() : null;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Instance Clone() {
+          return new Instance(this);
+        }
+
+        /// <summary>Field number for the "family_instance_name" field.</summary>
+        public const int FamilyInstanceNameFieldNumber = 1;
+        private string familyInstanceName_ = "";
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string FamilyInstanceName {
+          get { return familyInstanceName_; }
+          set {
+            familyInstanceName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        /// <summary>Field number for the "revit_element_id" field.</summary>
+        public const int RevitElementIdFieldNumber = 2;
+        private string revitElementId_ = "";
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string RevitElementId {
+          get { return revitElementId_; }
+          set {
+            revitElementId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        /// <summary>Field number for the "user_data" field.</summary>
+        public const int UserDataFieldNumber = 3;
+        private global::Torvalia.Dalrario.V1.Diagnostic.UserData userData_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public global::Torvalia.Dalrario.V1.Diagnostic.UserData UserData {
+          get { return userData_; }
+          set {
+            userData_ = value;
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as Instance);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(Instance other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (FamilyInstanceName != other.FamilyInstanceName) return false;
+          if (RevitElementId != other.RevitElementId) return false;
+          if (!object.Equals(UserData, other.UserData)) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (FamilyInstanceName.Length != 0) hash ^= FamilyInstanceName.GetHashCode();
+          if (RevitElementId.Length != 0) hash ^= RevitElementId.GetHashCode();
+          if (userData_ != null) hash ^= UserData.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+          output.WriteRawMessage(this);
+        #else
+          if (FamilyInstanceName.Length != 0) {
+            output.WriteRawTag(10);
+            output.WriteString(FamilyInstanceName);
+          }
+          if (RevitElementId.Length != 0) {
+            output.WriteRawTag(18);
+            output.WriteString(RevitElementId);
+          }
+          if (userData_ != null) {
+            output.WriteRawTag(26);
+            output.WriteMessage(UserData);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
+          }
+        #endif
+        }
+
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (FamilyInstanceName.Length != 0) {
+            output.WriteRawTag(10);
+            output.WriteString(FamilyInstanceName);
+          }
+          if (RevitElementId.Length != 0) {
+            output.WriteRawTag(18);
+            output.WriteString(RevitElementId);
+          }
+          if (userData_ != null) {
+            output.WriteRawTag(26);
+            output.WriteMessage(UserData);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+        #endif
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (FamilyInstanceName.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(FamilyInstanceName);
+          }
+          if (RevitElementId.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(RevitElementId);
+          }
+          if (userData_ != null) {
+            size += 1 + pb::CodedOutputStream.ComputeMessageSize(UserData);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(Instance other) {
+          if (other == null) {
+            return;
+          }
+          if (other.FamilyInstanceName.Length != 0) {
+            FamilyInstanceName = other.FamilyInstanceName;
+          }
+          if (other.RevitElementId.Length != 0) {
+            RevitElementId = other.RevitElementId;
+          }
+          if (other.userData_ != null) {
+            if (userData_ == null) {
+              UserData = new global::Torvalia.Dalrario.V1.Diagnostic.UserData();
+            }
+            UserData.MergeFrom(other.UserData);
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+          input.ReadRawMessage(this);
+        #else
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                FamilyInstanceName = input.ReadString();
+                break;
+              }
+              case 18: {
+                RevitElementId = input.ReadString();
+                break;
+              }
+              case 26: {
+                if (userData_ == null) {
+                  UserData = new global::Torvalia.Dalrario.V1.Diagnostic.UserData();
+                }
+                input.ReadMessage(UserData);
+                break;
+              }
+            }
+          }
+        #endif
+        }
+
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 10: {
+                FamilyInstanceName = input.ReadString();
+                break;
+              }
+              case 18: {
+                RevitElementId = input.ReadString();
+                break;
+              }
+              case 26: {
+                if (userData_ == null) {
+                  UserData = new global::Torvalia.Dalrario.V1.Diagnostic.UserData();
+                }
+                input.ReadMessage(UserData);
+                break;
+              }
+            }
+          }
+        }
+        #endif
+
+      }
+
+    }
+    #endregion
+
+  }
+
+  public sealed partial class TagSurfaceConnectorNotAligned : pb::IMessage<TagSurfaceConnectorNotAligned>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<TagSurfaceConnectorNotAligned> _parser = new pb::MessageParser<TagSurfaceConnectorNotAligned>(() => new TagSurfaceConnectorNotAligned());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<TagSurfaceConnectorNotAligned> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagSurfaceConnectorNotAligned() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagSurfaceConnectorNotAligned(TagSurfaceConnectorNotAligned other) : this() {
+      name_ = other.name_;
+      revitElementId_ = other.revitElementId_;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      rotation_ = other.rotation_ != null ? other.rotation_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagSurfaceConnectorNotAligned Clone() {
+      return new TagSurfaceConnectorNotAligned(this);
+    }
+
+    /// <summary>Field number for the "name" field.</summary>
+    public const int NameFieldNumber = 1;
+    private string name_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "revit_element_id" field.</summary>
+    public const int RevitElementIdFieldNumber = 2;
+    private string revitElementId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RevitElementId {
+      get { return revitElementId_; }
+      set {
+        revitElementId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "position" field.</summary>
+    public const int PositionFieldNumber = 3;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 position_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 Position {
+      get { return position_; }
+      set {
+        position_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "rotation" field.</summary>
+    public const int RotationFieldNumber = 4;
+    private global::Torvalia.Dalrario.V1.Geometry.Rotation rotation_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Rotation Rotation {
+      get { return rotation_; }
+      set {
+        rotation_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as TagSurfaceConnectorNotAligned);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(TagSurfaceConnectorNotAligned other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Name != other.Name) return false;
+      if (RevitElementId != other.RevitElementId) return false;
+      if (!object.Equals(Position, other.Position)) return false;
+      if (!object.Equals(Rotation, other.Rotation)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (RevitElementId.Length != 0) hash ^= RevitElementId.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (rotation_ != null) hash ^= Rotation.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (Name.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Name);
+      }
+      if (RevitElementId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RevitElementId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (rotation_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(Rotation);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Name.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Name);
+      }
+      if (RevitElementId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RevitElementId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (rotation_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(Rotation);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Name.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (RevitElementId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(RevitElementId);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (rotation_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Rotation);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(TagSurfaceConnectorNotAligned other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Name.Length != 0) {
+        Name = other.Name;
+      }
+      if (other.RevitElementId.Length != 0) {
+        RevitElementId = other.RevitElementId;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      if (other.rotation_ != null) {
+        if (rotation_ == null) {
+          Rotation = new global::Torvalia.Dalrario.V1.Geometry.Rotation();
+        }
+        Rotation.MergeFrom(other.Rotation);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Name = input.ReadString();
+            break;
+          }
+          case 18: {
+            RevitElementId = input.ReadString();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 34: {
+            if (rotation_ == null) {
+              Rotation = new global::Torvalia.Dalrario.V1.Geometry.Rotation();
+            }
+            input.ReadMessage(Rotation);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Name = input.ReadString();
+            break;
+          }
+          case 18: {
+            RevitElementId = input.ReadString();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 34: {
+            if (rotation_ == null) {
+              Rotation = new global::Torvalia.Dalrario.V1.Geometry.Rotation();
+            }
+            input.ReadMessage(Rotation);
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+  }
+
+  public sealed partial class TagSurfaceConnectorNotExtracted : pb::IMessage<TagSurfaceConnectorNotExtracted>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<TagSurfaceConnectorNotExtracted> _parser = new pb::MessageParser<TagSurfaceConnectorNotExtracted>(() => new TagSurfaceConnectorNotExtracted());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<TagSurfaceConnectorNotExtracted> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagSurfaceConnectorNotExtracted() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagSurfaceConnectorNotExtracted(TagSurfaceConnectorNotExtracted other) : this() {
+      instances_ = other.instances_ != null ? other.instances_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public TagSurfaceConnectorNotExtracted Clone() {
+      return new TagSurfaceConnectorNotExtracted(this);
+    }
+
+    /// <summary>Field number for the "instances" field.</summary>
+    public const int InstancesFieldNumber = 1;
+    private global::Torvalia.Lattice.LargeArray instances_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Lattice.LargeArray Instances {
+      get { return instances_; }
+      set {
+        instances_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as TagSurfaceConnectorNotExtracted);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(TagSurfaceConnectorNotExtracted other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Instances, other.Instances)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (instances_ != null) hash ^= Instances.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (instances_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Instances);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (instances_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Instances);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (instances_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Instances);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(TagSurfaceConnectorNotExtracted other) {
+      if (other == null) {
+        return;
+      }
+      if (other.instances_ != null) {
+        if (instances_ == null) {
+          Instances = new global::Torvalia.Lattice.LargeArray();
+        }
+        Instances.MergeFrom(other.Instances);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (instances_ == null) {
+              Instances = new global::Torvalia.Lattice.LargeArray();
+            }
+            input.ReadMessage(Instances);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (instances_ == null) {
+              Instances = new global::Torvalia.Lattice.LargeArray();
+            }
+            input.ReadMessage(Instances);
+            break;
+          }
+        }
+      }
+    }
+    #endif
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the TagSurfaceConnectorNotExtracted message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static partial class Types {
+      public sealed partial class Instance : pb::IMessage<Instance>
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+          , pb::IBufferMessage
+      #endif
+      {
+        private static readonly pb::MessageParser<Instance> _parser = new pb::MessageParser<Instance>(() => new Instance());
+        private pb::UnknownFieldSet _unknownFields;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<Instance> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          get { return global::Torvalia.Dalrario.V1.RevitPlugin.TagSurfaceConnectorNotExtracted.Descriptor.NestedTypes[0]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Instance() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Instance(Instance other) : this() {
+          tagName_ = other.tagName_;
+          revitElementId_ = other.revitElementId_;
+          userData_ = other.userData_ != null ? other.userData_.Clone() : null;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Instance Clone() {
+          return new Instance(this);
+        }
+
+        /// <summary>Field number for the "tag_name" field.</summary>
+        public const int TagNameFieldNumber = 1;
+        private string tagName_ = "";
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string TagName {
+          get { return tagName_; }
+          set {
+            tagName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        /// <summary>Field number for the "revit_element_id" field.</summary>
+        public const int RevitElementIdFieldNumber = 2;
+        private string revitElementId_ = "";
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string RevitElementId {
+          get { return revitElementId_; }
+          set {
+            revitElementId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        /// <summary>Field number for the "user_data" field.</summary>
+        public const int UserDataFieldNumber = 3;
+        private global::Torvalia.Dalrario.V1.Diagnostic.UserData userData_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public global::Torvalia.Dalrario.V1.Diagnostic.UserData UserData {
+          get { return userData_; }
+          set {
+            userData_ = value;
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as Instance);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(Instance other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (TagName != other.TagName) return false;
+          if (RevitElementId != other.RevitElementId) return false;
+          if (!object.Equals(UserData, other.UserData)) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (TagName.Length != 0) hash ^= TagName.GetHashCode();
+          if (RevitElementId.Length != 0) hash ^= RevitElementId.GetHashCode();
+          if (userData_ != null) hash ^= UserData.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+          output.WriteRawMessage(this);
+        #else
+          if (TagName.Length != 0) {
+            output.WriteRawTag(10);
+            output.WriteString(TagName);
+          }
+          if (RevitElementId.Length != 0) {
+            output.WriteRawTag(18);
+            output.WriteString(RevitElementId);
+          }
+          if (userData_ != null) {
+            output.WriteRawTag(26);
+            output.WriteMessage(UserData);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
+          }
+        #endif
+        }
+
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (TagName.Length != 0) {
+            output.WriteRawTag(10);
+            output.WriteString(TagName);
+          }
+          if (RevitElementId.Length != 0) {
+            output.WriteRawTag(18);
+            output.WriteString(RevitElementId);
+          }
+          if (userData_ != null) {
+            output.WriteRawTag(26);
+            output.WriteMessage(UserData);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+        #endif
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (TagName.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(TagName);
+          }
+          if (RevitElementId.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(RevitElementId);
+          }
+          if (userData_ != null) {
+            size += 1 + pb::CodedOutputStream.ComputeMessageSize(UserData);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(Instance other) {
+          if (other == null) {
+            return;
+          }
+          if (other.TagName.Length != 0) {
+            TagName = other.TagName;
+          }
+          if (other.RevitElementId.Length != 0) {
+            RevitElementId = other.RevitElementId;
+          }
+          if (other.userData_ != null) {
+            if (userData_ == null) {
+              UserData = new global::Torvalia.Dalrario.V1.Diagnostic.UserData();
+            }
+            UserData.MergeFrom(other.UserData);
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+          input.ReadRawMessage(this);
+        #else
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                TagName = input.ReadString();
+                break;
+              }
+              case 18: {
+                RevitElementId = input.ReadString();
+                break;
+              }
+              case 26: {
+                if (userData_ == null) {
+                  UserData = new global::Torvalia.Dalrario.V1.Diagnostic.UserData();
+                }
+                input.ReadMessage(UserData);
+                break;
+              }
+            }
+          }
+        #endif
+        }
+
+        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 10: {
+                TagName = input.ReadString();
+                break;
+              }
+              case 18: {
+                RevitElementId = input.ReadString();
+                break;
+              }
+              case 26: {
+                if (userData_ == null) {
+                  UserData = new global::Torvalia.Dalrario.V1.Diagnostic.UserData();
+                }
+                input.ReadMessage(UserData);
+                break;
+              }
+            }
+          }
+        }
+        #endif
+
+      }
+
+    }
+    #endregion
+
+  }
+
+  public sealed partial class UnknownRevitPluginError : pb::IMessage<UnknownRevitPluginError>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
+    private static readonly pb::MessageParser<UnknownRevitPluginError> _parser = new pb::MessageParser<UnknownRevitPluginError>(() => new UnknownRevitPluginError());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UnknownRevitPluginError> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torvalia.Dalrario.V1.RevitPlugin.RevitPluginReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UnknownRevitPluginError() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UnknownRevitPluginError(UnknownRevitPluginError other) : this() {
+      error_ = other.error_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UnknownRevitPluginError Clone() {
+      return new UnknownRevitPluginError(this);
+    }
+
+    /// <summary>Field number for the "error" field.</summary>
+    public const int ErrorFieldNumber = 1;
+    private string error_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Error {
+      get { return error_; }
+      set {
+        error_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as UnknownRevitPluginError);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(UnknownRevitPluginError other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Error != other.Error) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Error.Length != 0) hash ^= Error.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (Error.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Error);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Error.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Error);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Error.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Error);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(UnknownRevitPluginError other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Error.Length != 0) {
+        Error = other.Error;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Error = input.ReadString();
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Error = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+    #endif
 
   }
 

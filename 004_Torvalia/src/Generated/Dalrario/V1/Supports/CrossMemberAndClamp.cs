@@ -24,13 +24,14 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CjdhdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9jcm9zc19tZW1iZXJfYW5k",
-            "X2NsYW1wLnByb3RvEhphdWdtZW50YS5hY29ybi52MS5zdXBwb3J0cyIVChND",
-            "cm9zc01lbWJlckFuZENsYW1wQiCqAh1Ub3J2YWxpYS5EYWxyYXJpby5WMS5T",
-            "dXBwb3J0c2IGcHJvdG8z"));
+            "X2NsYW1wLnByb3RvEhphdWdtZW50YS5hY29ybi52MS5zdXBwb3J0cyJAChND",
+            "cm9zc01lbWJlckFuZENsYW1wEhcKD2Nyb3NzX21lbWJlcl9pZBgBIAEoCRIQ",
+            "CghjbGFtcF9pZBgCIAEoCUIgqgIdVG9ydmFsaWEuRGFscmFyaW8uVjEuU3Vw",
+            "cG9ydHNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.CrossMemberAndClamp), global::Torvalia.Dalrario.V1.Supports.CrossMemberAndClamp.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.CrossMemberAndClamp), global::Torvalia.Dalrario.V1.Supports.CrossMemberAndClamp.Parser, new[]{ "CrossMemberId", "ClampId" }, null, null, null, null)
           }));
     }
     #endregion
@@ -71,6 +72,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CrossMemberAndClamp(CrossMemberAndClamp other) : this() {
+      crossMemberId_ = other.crossMemberId_;
+      clampId_ = other.clampId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -78,6 +81,30 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CrossMemberAndClamp Clone() {
       return new CrossMemberAndClamp(this);
+    }
+
+    /// <summary>Field number for the "cross_member_id" field.</summary>
+    public const int CrossMemberIdFieldNumber = 1;
+    private string crossMemberId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CrossMemberId {
+      get { return crossMemberId_; }
+      set {
+        crossMemberId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "clamp_id" field.</summary>
+    public const int ClampIdFieldNumber = 2;
+    private string clampId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ClampId {
+      get { return clampId_; }
+      set {
+        clampId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -95,6 +122,8 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (CrossMemberId != other.CrossMemberId) return false;
+      if (ClampId != other.ClampId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -102,6 +131,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (CrossMemberId.Length != 0) hash ^= CrossMemberId.GetHashCode();
+      if (ClampId.Length != 0) hash ^= ClampId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -120,6 +151,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CrossMemberId);
+      }
+      if (ClampId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ClampId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -130,6 +169,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CrossMemberId);
+      }
+      if (ClampId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ClampId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -140,6 +187,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (CrossMemberId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CrossMemberId);
+      }
+      if (ClampId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ClampId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -151,6 +204,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(CrossMemberAndClamp other) {
       if (other == null) {
         return;
+      }
+      if (other.CrossMemberId.Length != 0) {
+        CrossMemberId = other.CrossMemberId;
+      }
+      if (other.ClampId.Length != 0) {
+        ClampId = other.ClampId;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -167,6 +226,14 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
+          case 18: {
+            ClampId = input.ReadString();
+            break;
+          }
         }
       }
     #endif
@@ -182,6 +249,14 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
+          case 18: {
+            ClampId = input.ReadString();
+            break;
+          }
         }
       }
     }

@@ -25,12 +25,13 @@ namespace Torvalia.Dalrario.V1.Supports {
           string.Concat(
             "CjthdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9mbG9hdGluZ19lcXVpcG1l",
             "bnRfc3VwcG9ydC5wcm90bxIaYXVnbWVudGEuYWNvcm4udjEuc3VwcG9ydHMi",
-            "GgoYRmxvYXRpbmdFcXVpcG1lbnRTdXBwb3J0QiCqAh1Ub3J2YWxpYS5EYWxy",
-            "YXJpby5WMS5TdXBwb3J0c2IGcHJvdG8z"));
+            "MwoYRmxvYXRpbmdFcXVpcG1lbnRTdXBwb3J0EhcKD2Nyb3NzX21lbWJlcl9p",
+            "ZBgBIAEoCUIgqgIdVG9ydmFsaWEuRGFscmFyaW8uVjEuU3VwcG9ydHNiBnBy",
+            "b3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloatingEquipmentSupport), global::Torvalia.Dalrario.V1.Supports.FloatingEquipmentSupport.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloatingEquipmentSupport), global::Torvalia.Dalrario.V1.Supports.FloatingEquipmentSupport.Parser, new[]{ "CrossMemberId" }, null, null, null, null)
           }));
     }
     #endregion
@@ -71,6 +72,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FloatingEquipmentSupport(FloatingEquipmentSupport other) : this() {
+      crossMemberId_ = other.crossMemberId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -78,6 +80,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FloatingEquipmentSupport Clone() {
       return new FloatingEquipmentSupport(this);
+    }
+
+    /// <summary>Field number for the "cross_member_id" field.</summary>
+    public const int CrossMemberIdFieldNumber = 1;
+    private string crossMemberId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CrossMemberId {
+      get { return crossMemberId_; }
+      set {
+        crossMemberId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -95,6 +109,7 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (CrossMemberId != other.CrossMemberId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -102,6 +117,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (CrossMemberId.Length != 0) hash ^= CrossMemberId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -120,6 +136,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CrossMemberId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -130,6 +150,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CrossMemberId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -140,6 +164,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (CrossMemberId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CrossMemberId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -151,6 +178,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(FloatingEquipmentSupport other) {
       if (other == null) {
         return;
+      }
+      if (other.CrossMemberId.Length != 0) {
+        CrossMemberId = other.CrossMemberId;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -167,6 +197,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
         }
       }
     #endif
@@ -182,6 +216,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
         }
       }
     }

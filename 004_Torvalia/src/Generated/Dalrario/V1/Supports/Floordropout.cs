@@ -24,12 +24,13 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Ci1hdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9mbG9vcmRyb3BvdXQucHJv",
-            "dG8SGmF1Z21lbnRhLmFjb3JuLnYxLnN1cHBvcnRzIg4KDEZsb29yRHJvcG91",
-            "dEIgqgIdVG9ydmFsaWEuRGFscmFyaW8uVjEuU3VwcG9ydHNiBnByb3RvMw=="));
+            "dG8SGmF1Z21lbnRhLmFjb3JuLnYxLnN1cHBvcnRzIi0KDEZsb29yRHJvcG91",
+            "dBIdChVmbG9vcl9wZW5ldHJhdGlvbl9pZHMYASADKAlCIKoCHVRvcnZhbGlh",
+            "LkRhbHJhcmlvLlYxLlN1cHBvcnRzYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloorDropout), global::Torvalia.Dalrario.V1.Supports.FloorDropout.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloorDropout), global::Torvalia.Dalrario.V1.Supports.FloorDropout.Parser, new[]{ "FloorPenetrationIds" }, null, null, null, null)
           }));
     }
     #endregion
@@ -70,6 +71,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FloorDropout(FloorDropout other) : this() {
+      floorPenetrationIds_ = other.floorPenetrationIds_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -77,6 +79,17 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FloorDropout Clone() {
       return new FloorDropout(this);
+    }
+
+    /// <summary>Field number for the "floor_penetration_ids" field.</summary>
+    public const int FloorPenetrationIdsFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _repeated_floorPenetrationIds_codec
+        = pb::FieldCodec.ForString(10);
+    private readonly pbc::RepeatedField<string> floorPenetrationIds_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> FloorPenetrationIds {
+      get { return floorPenetrationIds_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -94,6 +107,7 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if(!floorPenetrationIds_.Equals(other.floorPenetrationIds_)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -101,6 +115,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      hash ^= floorPenetrationIds_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -119,6 +134,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      floorPenetrationIds_.WriteTo(output, _repeated_floorPenetrationIds_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -129,6 +145,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      floorPenetrationIds_.WriteTo(ref output, _repeated_floorPenetrationIds_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -139,6 +156,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      size += floorPenetrationIds_.CalculateSize(_repeated_floorPenetrationIds_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -151,6 +169,7 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (other == null) {
         return;
       }
+      floorPenetrationIds_.Add(other.floorPenetrationIds_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -166,6 +185,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            floorPenetrationIds_.AddEntriesFrom(input, _repeated_floorPenetrationIds_codec);
+            break;
+          }
         }
       }
     #endif
@@ -181,6 +204,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            floorPenetrationIds_.AddEntriesFrom(ref input, _repeated_floorPenetrationIds_codec);
+            break;
+          }
         }
       }
     }

@@ -24,13 +24,13 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CjRhdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9tdWx0aV90aWVyX3N0YW5k",
-            "b2ZmLnByb3RvEhphdWdtZW50YS5hY29ybi52MS5zdXBwb3J0cyITChFNdWx0",
-            "aVRpZXJTdGFuZG9mZkIgqgIdVG9ydmFsaWEuRGFscmFyaW8uVjEuU3VwcG9y",
-            "dHNiBnByb3RvMw=="));
+            "b2ZmLnByb3RvEhphdWdtZW50YS5hY29ybi52MS5zdXBwb3J0cyIsChFNdWx0",
+            "aVRpZXJTdGFuZG9mZhIXCg9jcm9zc19tZW1iZXJfaWQYASABKAlCIKoCHVRv",
+            "cnZhbGlhLkRhbHJhcmlvLlYxLlN1cHBvcnRzYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.MultiTierStandoff), global::Torvalia.Dalrario.V1.Supports.MultiTierStandoff.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.MultiTierStandoff), global::Torvalia.Dalrario.V1.Supports.MultiTierStandoff.Parser, new[]{ "CrossMemberId" }, null, null, null, null)
           }));
     }
     #endregion
@@ -71,6 +71,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public MultiTierStandoff(MultiTierStandoff other) : this() {
+      crossMemberId_ = other.crossMemberId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -78,6 +79,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public MultiTierStandoff Clone() {
       return new MultiTierStandoff(this);
+    }
+
+    /// <summary>Field number for the "cross_member_id" field.</summary>
+    public const int CrossMemberIdFieldNumber = 1;
+    private string crossMemberId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CrossMemberId {
+      get { return crossMemberId_; }
+      set {
+        crossMemberId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -95,6 +108,7 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (CrossMemberId != other.CrossMemberId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -102,6 +116,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (CrossMemberId.Length != 0) hash ^= CrossMemberId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -120,6 +135,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CrossMemberId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -130,6 +149,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CrossMemberId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -140,6 +163,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (CrossMemberId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CrossMemberId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -151,6 +177,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(MultiTierStandoff other) {
       if (other == null) {
         return;
+      }
+      if (other.CrossMemberId.Length != 0) {
+        CrossMemberId = other.CrossMemberId;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -167,6 +196,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
         }
       }
     #endif
@@ -182,6 +215,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
         }
       }
     }

@@ -24,32 +24,58 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CjJhdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9zaGFyZWRfY29tcG9uZW50",
-            "cy5wcm90bxIaYXVnbWVudGEuYWNvcm4udjEuc3VwcG9ydHMiCAoGQW5jaG9y",
-            "IgsKCUJhc2VQbGF0ZSIbCgdCcmFja2V0GhAKDkluc3RhbmNlUGFyYW1zIgcK",
-            "BUNsYW1wIh8KC0Nyb3NzTWVtYmVyGhAKDkluc3RhbmNlUGFyYW1zIiQKEEZs",
-            "b29yUGVuZXRyYXRpb24aEAoOSW5zdGFuY2VQYXJhbXMiHAoISGFyZHdhcmUa",
-            "EAoOSW5zdGFuY2VQYXJhbXMiBgoESG9sZSIaCgZNYXJrZXIaEAoOSW5zdGFu",
-            "Y2VQYXJhbXMiFwoDUm9kGhAKDkluc3RhbmNlUGFyYW1zIh4KClNoZWV0TWV0",
-            "YWwaEAoOSW5zdGFuY2VQYXJhbXMiGQoFU3RyYXAaEAoOSW5zdGFuY2VQYXJh",
-            "bXMiIwoPVmVydGljYWxTdXBwb3J0GhAKDkluc3RhbmNlUGFyYW1zIhgKBFdl",
-            "bGQaEAoOSW5zdGFuY2VQYXJhbXNCIKoCHVRvcnZhbGlhLkRhbHJhcmlvLlYx",
-            "LlN1cHBvcnRzYgZwcm90bzM="));
+            "cy5wcm90bxIaYXVnbWVudGEuYWNvcm4udjEuc3VwcG9ydHMaKGF1Z21lbnRh",
+            "L2Fjb3JuL3YxL2VsZWN0cmljYWwvdHlwZXMucHJvdG8aKWF1Z21lbnRhL2Fj",
+            "b3JuL3YxL2dlb21ldHJ5L2dlb21ldHJ5LnByb3RvIngKBkFuY2hvchIyCgRt",
+            "ZXNoGAEgASgLMiQuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnkuTWVzaFZp",
+            "ZXcSOgoOcm9kX2Nvbm5lY3Rpb24YAiABKAsyIi5hdWdtZW50YS5hY29ybi52",
+            "MS5nZW9tZXRyeS5Qb2ludDMiUgoJQmFzZVBsYXRlEjIKBG1lc2gYASABKAsy",
+            "JC5hdWdtZW50YS5hY29ybi52MS5nZW9tZXRyeS5NZXNoVmlldxIRCgl0aGlj",
+            "a25lc3MYAiABKAIihgEKB0JyYWNrZXQSMgoEbWVzaBgBIAEoCzIkLmF1Z21l",
+            "bnRhLmFjb3JuLnYxLmdlb21ldHJ5Lk1lc2hWaWV3Eg4KBmhlaWdodBgCIAEo",
+            "AhIVCg1ob2xlX2xvY2F0aW9uGAMgASgCGiAKDkluc3RhbmNlUGFyYW1zEg4K",
+            "Bmxlbmd0aBgBIAEoASJpCgVDbGFtcBIyCgRtZXNoGAEgASgLMiQuYXVnbWVu",
+            "dGEuYWNvcm4udjEuZ2VvbWV0cnkuTWVzaFZpZXcSFQoNYm9sdF9kaWFtZXRl",
+            "chgCIAEoAhIVCg1ib2x0X2Rpc3RhbmNlGAMgASgCIqEBCgtDcm9zc01lbWJl",
+            "chIyCgRtZXNoGAEgASgLMiQuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0cnku",
+            "TWVzaFZpZXcSFAoMY3Jvc3NfaGVpZ2h0GAIgASgCEhMKC2Nyb3NzX3dpZHRo",
+            "GAMgASgCEhEKCXRoaWNrbmVzcxgEIAEoAhogCg5JbnN0YW5jZVBhcmFtcxIO",
+            "CgZsZW5ndGgYASABKAEiTAoQRmxvb3JQZW5ldHJhdGlvbhISCgppbm5lcl9k",
+            "aWFtGAEgASgCEhIKCm91dGVyX2RpYW0YAiABKAIaEAoOSW5zdGFuY2VQYXJh",
+            "bXMigQEKCEhhcmR3YXJlEjIKBG1lc2gYASABKAsyJC5hdWdtZW50YS5hY29y",
+            "bi52MS5nZW9tZXRyeS5NZXNoVmlldxIZChFjcm9zc192ZXJ0X29mZnNldBgC",
+            "IAEoAhomCg5JbnN0YW5jZVBhcmFtcxIUCgxoYXJkd2FyZV9nYXAYASABKAEi",
+            "agoESG9sZRI1CgRzaXplGAEgASgOMicuYXVnbWVudGEuYWNvcm4udjEuZWxl",
+            "Y3RyaWNhbC5UcmFkZVNpemUSGAoQY29uZHVpdF9vdXRfZGlhbRgCIAEoAhIR",
+            "Cglob2xlX2RpYW0YAyABKAIiOQoGTWFya2VyGi8KDkluc3RhbmNlUGFyYW1z",
+            "Eg0KBXdpZHRoGAEgASgBEg4KBmhlaWdodBgCIAEoASJbCgNSb2QSMgoEbWVz",
+            "aBgBIAEoCzIkLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5Lk1lc2hWaWV3",
+            "GiAKDkluc3RhbmNlUGFyYW1zEg4KBmxlbmd0aBgBIAEoASKYAQoKU2hlZXRN",
+            "ZXRhbBIyCgRtZXNoGAEgASgLMiQuYXVnbWVudGEuYWNvcm4udjEuZ2VvbWV0",
+            "cnkuTWVzaFZpZXcSEQoJdGFiX3dpZHRoGAIgASgCEhEKCXRoaWNrbmVzcxgD",
+            "IAEoAhowCg5JbnN0YW5jZVBhcmFtcxIOCgZoZWlnaHQYASABKAESDgoGbGVu",
+            "Z3RoGAIgASgBIhkKBVN0cmFwGhAKDkluc3RhbmNlUGFyYW1zIokBCg9WZXJ0",
+            "aWNhbFN1cHBvcnQSMgoEbWVzaBgBIAEoCzIkLmF1Z21lbnRhLmFjb3JuLnYx",
+            "Lmdlb21ldHJ5Lk1lc2hWaWV3Eg8KB3hfd2lkdGgYAiABKAISDwoHeV93aWR0",
+            "aBgDIAEoAhogCg5JbnN0YW5jZVBhcmFtcxIOCgZsZW5ndGgYASABKAEiGAoE",
+            "V2VsZBoQCg5JbnN0YW5jZVBhcmFtc0IgqgIdVG9ydmFsaWEuRGFscmFyaW8u",
+            "VjEuU3VwcG9ydHNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
+          new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Electrical.TypesReflection.Descriptor, global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Anchor), global::Torvalia.Dalrario.V1.Supports.Anchor.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.BasePlate), global::Torvalia.Dalrario.V1.Supports.BasePlate.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Bracket), global::Torvalia.Dalrario.V1.Supports.Bracket.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Bracket.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Bracket.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Clamp), global::Torvalia.Dalrario.V1.Supports.Clamp.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.CrossMember), global::Torvalia.Dalrario.V1.Supports.CrossMember.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.CrossMember.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.CrossMember.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloorPenetration), global::Torvalia.Dalrario.V1.Supports.FloorPenetration.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloorPenetration.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.FloorPenetration.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Hardware), global::Torvalia.Dalrario.V1.Supports.Hardware.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Hardware.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Hardware.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Hole), global::Torvalia.Dalrario.V1.Supports.Hole.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Marker), global::Torvalia.Dalrario.V1.Supports.Marker.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Marker.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Marker.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Rod), global::Torvalia.Dalrario.V1.Supports.Rod.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Rod.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Rod.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.SheetMetal), global::Torvalia.Dalrario.V1.Supports.SheetMetal.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.SheetMetal.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.SheetMetal.Types.InstanceParams.Parser, null, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Anchor), global::Torvalia.Dalrario.V1.Supports.Anchor.Parser, new[]{ "Mesh", "RodConnection" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.BasePlate), global::Torvalia.Dalrario.V1.Supports.BasePlate.Parser, new[]{ "Mesh", "Thickness" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Bracket), global::Torvalia.Dalrario.V1.Supports.Bracket.Parser, new[]{ "Mesh", "Height", "HoleLocation" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Bracket.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Bracket.Types.InstanceParams.Parser, new[]{ "Length" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Clamp), global::Torvalia.Dalrario.V1.Supports.Clamp.Parser, new[]{ "Mesh", "BoltDiameter", "BoltDistance" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.CrossMember), global::Torvalia.Dalrario.V1.Supports.CrossMember.Parser, new[]{ "Mesh", "CrossHeight", "CrossWidth", "Thickness" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.CrossMember.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.CrossMember.Types.InstanceParams.Parser, new[]{ "Length" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloorPenetration), global::Torvalia.Dalrario.V1.Supports.FloorPenetration.Parser, new[]{ "InnerDiam", "OuterDiam" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.FloorPenetration.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.FloorPenetration.Types.InstanceParams.Parser, null, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Hardware), global::Torvalia.Dalrario.V1.Supports.Hardware.Parser, new[]{ "Mesh", "CrossVertOffset" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Hardware.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Hardware.Types.InstanceParams.Parser, new[]{ "HardwareGap" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Hole), global::Torvalia.Dalrario.V1.Supports.Hole.Parser, new[]{ "Size", "ConduitOutDiam", "HoleDiam" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Marker), global::Torvalia.Dalrario.V1.Supports.Marker.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Marker.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Marker.Types.InstanceParams.Parser, new[]{ "Width", "Height" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Rod), global::Torvalia.Dalrario.V1.Supports.Rod.Parser, new[]{ "Mesh" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Rod.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Rod.Types.InstanceParams.Parser, new[]{ "Length" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.SheetMetal), global::Torvalia.Dalrario.V1.Supports.SheetMetal.Parser, new[]{ "Mesh", "TabWidth", "Thickness" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.SheetMetal.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.SheetMetal.Types.InstanceParams.Parser, new[]{ "Height", "Length" }, null, null, null, null)}),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Strap), global::Torvalia.Dalrario.V1.Supports.Strap.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Strap.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Strap.Types.InstanceParams.Parser, null, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.VerticalSupport), global::Torvalia.Dalrario.V1.Supports.VerticalSupport.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.VerticalSupport.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.VerticalSupport.Types.InstanceParams.Parser, null, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.VerticalSupport), global::Torvalia.Dalrario.V1.Supports.VerticalSupport.Parser, new[]{ "Mesh", "XWidth", "YWidth" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.VerticalSupport.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.VerticalSupport.Types.InstanceParams.Parser, new[]{ "Length" }, null, null, null, null)}),
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Weld), global::Torvalia.Dalrario.V1.Supports.Weld.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Weld.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Weld.Types.InstanceParams.Parser, null, null, null, null, null)})
           }));
     }
@@ -91,6 +117,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Anchor(Anchor other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      rodConnection_ = other.rodConnection_ != null ? other.rodConnection_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -98,6 +126,30 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Anchor Clone() {
       return new Anchor(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "rod_connection" field.</summary>
+    public const int RodConnectionFieldNumber = 2;
+    private global::Torvalia.Dalrario.V1.Geometry.Point3 rodConnection_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.Point3 RodConnection {
+      get { return rodConnection_; }
+      set {
+        rodConnection_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -115,6 +167,8 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!object.Equals(RodConnection, other.RodConnection)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -122,6 +176,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (rodConnection_ != null) hash ^= RodConnection.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -140,6 +196,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (rodConnection_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(RodConnection);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -150,6 +214,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (rodConnection_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(RodConnection);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -160,6 +232,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (rodConnection_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(RodConnection);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -171,6 +249,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Anchor other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.rodConnection_ != null) {
+        if (rodConnection_ == null) {
+          RodConnection = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+        }
+        RodConnection.MergeFrom(other.RodConnection);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -187,6 +277,20 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 18: {
+            if (rodConnection_ == null) {
+              RodConnection = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(RodConnection);
+            break;
+          }
         }
       }
     #endif
@@ -202,6 +306,20 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 18: {
+            if (rodConnection_ == null) {
+              RodConnection = new global::Torvalia.Dalrario.V1.Geometry.Point3();
+            }
+            input.ReadMessage(RodConnection);
+            break;
+          }
         }
       }
     }
@@ -243,6 +361,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BasePlate(BasePlate other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      thickness_ = other.thickness_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -250,6 +370,30 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BasePlate Clone() {
       return new BasePlate(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "thickness" field.</summary>
+    public const int ThicknessFieldNumber = 2;
+    private float thickness_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Thickness {
+      get { return thickness_; }
+      set {
+        thickness_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -267,6 +411,8 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Thickness, other.Thickness)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -274,6 +420,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (Thickness != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Thickness);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -292,6 +440,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -302,6 +458,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -312,6 +476,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (Thickness != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -323,6 +493,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(BasePlate other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.Thickness != 0F) {
+        Thickness = other.Thickness;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -339,6 +518,17 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -354,6 +544,17 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -395,6 +596,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Bracket(Bracket other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      height_ = other.height_;
+      holeLocation_ = other.holeLocation_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -402,6 +606,42 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Bracket Clone() {
       return new Bracket(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "height" field.</summary>
+    public const int HeightFieldNumber = 2;
+    private float height_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Height {
+      get { return height_; }
+      set {
+        height_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "hole_location" field.</summary>
+    public const int HoleLocationFieldNumber = 3;
+    private float holeLocation_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float HoleLocation {
+      get { return holeLocation_; }
+      set {
+        holeLocation_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -419,6 +659,9 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Height, other.Height)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(HoleLocation, other.HoleLocation)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -426,6 +669,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (Height != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Height);
+      if (HoleLocation != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(HoleLocation);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -444,6 +690,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (Height != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Height);
+      }
+      if (HoleLocation != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(HoleLocation);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -454,6 +712,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (Height != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Height);
+      }
+      if (HoleLocation != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(HoleLocation);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -464,6 +734,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (Height != 0F) {
+        size += 1 + 4;
+      }
+      if (HoleLocation != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -475,6 +754,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Bracket other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.Height != 0F) {
+        Height = other.Height;
+      }
+      if (other.HoleLocation != 0F) {
+        HoleLocation = other.HoleLocation;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -491,6 +782,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            Height = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            HoleLocation = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -506,6 +812,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            Height = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            HoleLocation = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -550,6 +871,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          length_ = other.length_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -557,6 +879,18 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "length" field.</summary>
+        public const int LengthFieldNumber = 1;
+        private double length_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Length {
+          get { return length_; }
+          set {
+            length_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -574,6 +908,7 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Length, other.Length)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -581,6 +916,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Length != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Length);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -599,6 +935,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -609,6 +949,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -619,6 +963,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Length != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -630,6 +977,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Length != 0D) {
+            Length = other.Length;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -646,6 +996,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -661,6 +1015,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         }
@@ -707,6 +1065,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Clamp(Clamp other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      boltDiameter_ = other.boltDiameter_;
+      boltDistance_ = other.boltDistance_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -714,6 +1075,42 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Clamp Clone() {
       return new Clamp(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "bolt_diameter" field.</summary>
+    public const int BoltDiameterFieldNumber = 2;
+    private float boltDiameter_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float BoltDiameter {
+      get { return boltDiameter_; }
+      set {
+        boltDiameter_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "bolt_distance" field.</summary>
+    public const int BoltDistanceFieldNumber = 3;
+    private float boltDistance_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float BoltDistance {
+      get { return boltDistance_; }
+      set {
+        boltDistance_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -731,6 +1128,9 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(BoltDiameter, other.BoltDiameter)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(BoltDistance, other.BoltDistance)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -738,6 +1138,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (BoltDiameter != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BoltDiameter);
+      if (BoltDistance != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BoltDistance);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -756,6 +1159,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (BoltDiameter != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(BoltDiameter);
+      }
+      if (BoltDistance != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(BoltDistance);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -766,6 +1181,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (BoltDiameter != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(BoltDiameter);
+      }
+      if (BoltDistance != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(BoltDistance);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -776,6 +1203,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (BoltDiameter != 0F) {
+        size += 1 + 4;
+      }
+      if (BoltDistance != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -787,6 +1223,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Clamp other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.BoltDiameter != 0F) {
+        BoltDiameter = other.BoltDiameter;
+      }
+      if (other.BoltDistance != 0F) {
+        BoltDistance = other.BoltDistance;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -803,6 +1251,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            BoltDiameter = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            BoltDistance = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -818,6 +1281,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            BoltDiameter = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            BoltDistance = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -859,6 +1337,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CrossMember(CrossMember other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      crossHeight_ = other.crossHeight_;
+      crossWidth_ = other.crossWidth_;
+      thickness_ = other.thickness_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -866,6 +1348,54 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CrossMember Clone() {
       return new CrossMember(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "cross_height" field.</summary>
+    public const int CrossHeightFieldNumber = 2;
+    private float crossHeight_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float CrossHeight {
+      get { return crossHeight_; }
+      set {
+        crossHeight_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "cross_width" field.</summary>
+    public const int CrossWidthFieldNumber = 3;
+    private float crossWidth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float CrossWidth {
+      get { return crossWidth_; }
+      set {
+        crossWidth_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "thickness" field.</summary>
+    public const int ThicknessFieldNumber = 4;
+    private float thickness_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Thickness {
+      get { return thickness_; }
+      set {
+        thickness_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -883,6 +1413,10 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(CrossHeight, other.CrossHeight)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(CrossWidth, other.CrossWidth)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Thickness, other.Thickness)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -890,6 +1424,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (CrossHeight != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CrossHeight);
+      if (CrossWidth != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CrossWidth);
+      if (Thickness != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Thickness);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -908,6 +1446,22 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (CrossHeight != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(CrossHeight);
+      }
+      if (CrossWidth != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(CrossWidth);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(37);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -918,6 +1472,22 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (CrossHeight != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(CrossHeight);
+      }
+      if (CrossWidth != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(CrossWidth);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(37);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -928,6 +1498,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (CrossHeight != 0F) {
+        size += 1 + 4;
+      }
+      if (CrossWidth != 0F) {
+        size += 1 + 4;
+      }
+      if (Thickness != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -939,6 +1521,21 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(CrossMember other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.CrossHeight != 0F) {
+        CrossHeight = other.CrossHeight;
+      }
+      if (other.CrossWidth != 0F) {
+        CrossWidth = other.CrossWidth;
+      }
+      if (other.Thickness != 0F) {
+        Thickness = other.Thickness;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -955,6 +1552,25 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            CrossHeight = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            CrossWidth = input.ReadFloat();
+            break;
+          }
+          case 37: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -970,6 +1586,25 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            CrossHeight = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            CrossWidth = input.ReadFloat();
+            break;
+          }
+          case 37: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -1014,6 +1649,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          length_ = other.length_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -1021,6 +1657,18 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "length" field.</summary>
+        public const int LengthFieldNumber = 1;
+        private double length_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Length {
+          get { return length_; }
+          set {
+            length_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1038,6 +1686,7 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Length, other.Length)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -1045,6 +1694,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Length != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Length);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1063,6 +1713,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -1073,6 +1727,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -1083,6 +1741,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Length != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -1094,6 +1755,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Length != 0D) {
+            Length = other.Length;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -1110,6 +1774,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -1125,6 +1793,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         }
@@ -1171,6 +1843,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FloorPenetration(FloorPenetration other) : this() {
+      innerDiam_ = other.innerDiam_;
+      outerDiam_ = other.outerDiam_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1178,6 +1852,30 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FloorPenetration Clone() {
       return new FloorPenetration(this);
+    }
+
+    /// <summary>Field number for the "inner_diam" field.</summary>
+    public const int InnerDiamFieldNumber = 1;
+    private float innerDiam_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float InnerDiam {
+      get { return innerDiam_; }
+      set {
+        innerDiam_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "outer_diam" field.</summary>
+    public const int OuterDiamFieldNumber = 2;
+    private float outerDiam_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float OuterDiam {
+      get { return outerDiam_; }
+      set {
+        outerDiam_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1195,6 +1893,8 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(InnerDiam, other.InnerDiam)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(OuterDiam, other.OuterDiam)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1202,6 +1902,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (InnerDiam != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(InnerDiam);
+      if (OuterDiam != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(OuterDiam);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1220,6 +1922,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (InnerDiam != 0F) {
+        output.WriteRawTag(13);
+        output.WriteFloat(InnerDiam);
+      }
+      if (OuterDiam != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(OuterDiam);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1230,6 +1940,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (InnerDiam != 0F) {
+        output.WriteRawTag(13);
+        output.WriteFloat(InnerDiam);
+      }
+      if (OuterDiam != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(OuterDiam);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1240,6 +1958,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (InnerDiam != 0F) {
+        size += 1 + 4;
+      }
+      if (OuterDiam != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1251,6 +1975,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(FloorPenetration other) {
       if (other == null) {
         return;
+      }
+      if (other.InnerDiam != 0F) {
+        InnerDiam = other.InnerDiam;
+      }
+      if (other.OuterDiam != 0F) {
+        OuterDiam = other.OuterDiam;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1267,6 +1997,14 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 13: {
+            InnerDiam = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            OuterDiam = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -1282,6 +2020,14 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 13: {
+            InnerDiam = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            OuterDiam = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -1483,6 +2229,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Hardware(Hardware other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      crossVertOffset_ = other.crossVertOffset_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1490,6 +2238,30 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Hardware Clone() {
       return new Hardware(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "cross_vert_offset" field.</summary>
+    public const int CrossVertOffsetFieldNumber = 2;
+    private float crossVertOffset_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float CrossVertOffset {
+      get { return crossVertOffset_; }
+      set {
+        crossVertOffset_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1507,6 +2279,8 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(CrossVertOffset, other.CrossVertOffset)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1514,6 +2288,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (CrossVertOffset != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CrossVertOffset);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1532,6 +2308,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (CrossVertOffset != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(CrossVertOffset);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1542,6 +2326,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (CrossVertOffset != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(CrossVertOffset);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1552,6 +2344,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (CrossVertOffset != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1563,6 +2361,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Hardware other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.CrossVertOffset != 0F) {
+        CrossVertOffset = other.CrossVertOffset;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1579,6 +2386,17 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            CrossVertOffset = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -1594,6 +2412,17 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            CrossVertOffset = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -1638,6 +2467,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          hardwareGap_ = other.hardwareGap_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -1645,6 +2475,18 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "hardware_gap" field.</summary>
+        public const int HardwareGapFieldNumber = 1;
+        private double hardwareGap_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double HardwareGap {
+          get { return hardwareGap_; }
+          set {
+            hardwareGap_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1662,6 +2504,7 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(HardwareGap, other.HardwareGap)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -1669,6 +2512,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (HardwareGap != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(HardwareGap);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1687,6 +2531,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (HardwareGap != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(HardwareGap);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -1697,6 +2545,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (HardwareGap != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(HardwareGap);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -1707,6 +2559,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (HardwareGap != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -1718,6 +2573,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.HardwareGap != 0D) {
+            HardwareGap = other.HardwareGap;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -1734,6 +2592,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                HardwareGap = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -1749,6 +2611,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                HardwareGap = input.ReadDouble();
+                break;
+              }
             }
           }
         }
@@ -1795,6 +2661,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Hole(Hole other) : this() {
+      size_ = other.size_;
+      conduitOutDiam_ = other.conduitOutDiam_;
+      holeDiam_ = other.holeDiam_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -1802,6 +2671,42 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Hole Clone() {
       return new Hole(this);
+    }
+
+    /// <summary>Field number for the "size" field.</summary>
+    public const int SizeFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Electrical.TradeSize size_ = global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Electrical.TradeSize Size {
+      get { return size_; }
+      set {
+        size_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "conduit_out_diam" field.</summary>
+    public const int ConduitOutDiamFieldNumber = 2;
+    private float conduitOutDiam_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float ConduitOutDiam {
+      get { return conduitOutDiam_; }
+      set {
+        conduitOutDiam_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "hole_diam" field.</summary>
+    public const int HoleDiamFieldNumber = 3;
+    private float holeDiam_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float HoleDiam {
+      get { return holeDiam_; }
+      set {
+        holeDiam_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1819,6 +2724,9 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Size != other.Size) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(ConduitOutDiam, other.ConduitOutDiam)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(HoleDiam, other.HoleDiam)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -1826,6 +2734,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) hash ^= Size.GetHashCode();
+      if (ConduitOutDiam != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(ConduitOutDiam);
+      if (HoleDiam != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(HoleDiam);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1844,6 +2755,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Size);
+      }
+      if (ConduitOutDiam != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(ConduitOutDiam);
+      }
+      if (HoleDiam != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(HoleDiam);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -1854,6 +2777,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Size);
+      }
+      if (ConduitOutDiam != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(ConduitOutDiam);
+      }
+      if (HoleDiam != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(HoleDiam);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -1864,6 +2799,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Size);
+      }
+      if (ConduitOutDiam != 0F) {
+        size += 1 + 4;
+      }
+      if (HoleDiam != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -1875,6 +2819,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Hole other) {
       if (other == null) {
         return;
+      }
+      if (other.Size != global::Torvalia.Dalrario.V1.Electrical.TradeSize.UnknownConduitsize) {
+        Size = other.Size;
+      }
+      if (other.ConduitOutDiam != 0F) {
+        ConduitOutDiam = other.ConduitOutDiam;
+      }
+      if (other.HoleDiam != 0F) {
+        HoleDiam = other.HoleDiam;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -1891,6 +2844,18 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 8: {
+            Size = (global::Torvalia.Dalrario.V1.Electrical.TradeSize) input.ReadEnum();
+            break;
+          }
+          case 21: {
+            ConduitOutDiam = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            HoleDiam = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -1906,6 +2871,18 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            Size = (global::Torvalia.Dalrario.V1.Electrical.TradeSize) input.ReadEnum();
+            break;
+          }
+          case 21: {
+            ConduitOutDiam = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            HoleDiam = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -2102,6 +3079,8 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          width_ = other.width_;
+          height_ = other.height_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -2109,6 +3088,30 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "width" field.</summary>
+        public const int WidthFieldNumber = 1;
+        private double width_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Width {
+          get { return width_; }
+          set {
+            width_ = value;
+          }
+        }
+
+        /// <summary>Field number for the "height" field.</summary>
+        public const int HeightFieldNumber = 2;
+        private double height_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Height {
+          get { return height_; }
+          set {
+            height_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -2126,6 +3129,8 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Width, other.Width)) return false;
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Height, other.Height)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -2133,6 +3138,8 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Width != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Width);
+          if (Height != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Height);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -2151,6 +3158,14 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Width != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Width);
+          }
+          if (Height != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(Height);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -2161,6 +3176,14 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Width != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Width);
+          }
+          if (Height != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(Height);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -2171,6 +3194,12 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Width != 0D) {
+            size += 1 + 8;
+          }
+          if (Height != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -2182,6 +3211,12 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Width != 0D) {
+            Width = other.Width;
+          }
+          if (other.Height != 0D) {
+            Height = other.Height;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -2198,6 +3233,14 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Width = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                Height = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -2213,6 +3256,14 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Width = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                Height = input.ReadDouble();
+                break;
+              }
             }
           }
         }
@@ -2259,6 +3310,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Rod(Rod other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -2266,6 +3318,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Rod Clone() {
       return new Rod(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -2283,6 +3347,7 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -2290,6 +3355,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -2308,6 +3374,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -2318,6 +3388,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -2328,6 +3402,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -2339,6 +3416,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Rod other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -2355,6 +3438,13 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
         }
       }
     #endif
@@ -2370,6 +3460,13 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
         }
       }
     }
@@ -2414,6 +3511,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          length_ = other.length_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -2421,6 +3519,18 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "length" field.</summary>
+        public const int LengthFieldNumber = 1;
+        private double length_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Length {
+          get { return length_; }
+          set {
+            length_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -2438,6 +3548,7 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Length, other.Length)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -2445,6 +3556,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Length != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Length);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -2463,6 +3575,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -2473,6 +3589,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -2483,6 +3603,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Length != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -2494,6 +3617,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Length != 0D) {
+            Length = other.Length;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -2510,6 +3636,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -2525,6 +3655,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         }
@@ -2571,6 +3705,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SheetMetal(SheetMetal other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      tabWidth_ = other.tabWidth_;
+      thickness_ = other.thickness_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -2578,6 +3715,42 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SheetMetal Clone() {
       return new SheetMetal(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "tab_width" field.</summary>
+    public const int TabWidthFieldNumber = 2;
+    private float tabWidth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float TabWidth {
+      get { return tabWidth_; }
+      set {
+        tabWidth_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "thickness" field.</summary>
+    public const int ThicknessFieldNumber = 3;
+    private float thickness_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Thickness {
+      get { return thickness_; }
+      set {
+        thickness_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -2595,6 +3768,9 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(TabWidth, other.TabWidth)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Thickness, other.Thickness)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -2602,6 +3778,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (TabWidth != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(TabWidth);
+      if (Thickness != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Thickness);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -2620,6 +3799,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (TabWidth != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(TabWidth);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -2630,6 +3821,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (TabWidth != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(TabWidth);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -2640,6 +3843,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (TabWidth != 0F) {
+        size += 1 + 4;
+      }
+      if (Thickness != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -2651,6 +3863,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(SheetMetal other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.TabWidth != 0F) {
+        TabWidth = other.TabWidth;
+      }
+      if (other.Thickness != 0F) {
+        Thickness = other.Thickness;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -2667,6 +3891,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            TabWidth = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -2682,6 +3921,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            TabWidth = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -2726,6 +3980,8 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          height_ = other.height_;
+          length_ = other.length_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -2733,6 +3989,30 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "height" field.</summary>
+        public const int HeightFieldNumber = 1;
+        private double height_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Height {
+          get { return height_; }
+          set {
+            height_ = value;
+          }
+        }
+
+        /// <summary>Field number for the "length" field.</summary>
+        public const int LengthFieldNumber = 2;
+        private double length_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Length {
+          get { return length_; }
+          set {
+            length_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -2750,6 +4030,8 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Height, other.Height)) return false;
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Length, other.Length)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -2757,6 +4039,8 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Height != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Height);
+          if (Length != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Length);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -2775,6 +4059,14 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Height != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Height);
+          }
+          if (Length != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -2785,6 +4077,14 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Height != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Height);
+          }
+          if (Length != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -2795,6 +4095,12 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Height != 0D) {
+            size += 1 + 8;
+          }
+          if (Length != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -2806,6 +4112,12 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Height != 0D) {
+            Height = other.Height;
+          }
+          if (other.Length != 0D) {
+            Length = other.Length;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -2822,6 +4134,14 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Height = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -2837,6 +4157,14 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Height = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         }
@@ -3195,6 +4523,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public VerticalSupport(VerticalSupport other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      xWidth_ = other.xWidth_;
+      yWidth_ = other.yWidth_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -3202,6 +4533,42 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public VerticalSupport Clone() {
       return new VerticalSupport(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "x_width" field.</summary>
+    public const int XWidthFieldNumber = 2;
+    private float xWidth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float XWidth {
+      get { return xWidth_; }
+      set {
+        xWidth_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y_width" field.</summary>
+    public const int YWidthFieldNumber = 3;
+    private float yWidth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float YWidth {
+      get { return yWidth_; }
+      set {
+        yWidth_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -3219,6 +4586,9 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(XWidth, other.XWidth)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(YWidth, other.YWidth)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -3226,6 +4596,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (XWidth != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(XWidth);
+      if (YWidth != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(YWidth);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -3244,6 +4617,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (XWidth != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(XWidth);
+      }
+      if (YWidth != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(YWidth);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -3254,6 +4639,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (XWidth != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(XWidth);
+      }
+      if (YWidth != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(YWidth);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -3264,6 +4661,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (XWidth != 0F) {
+        size += 1 + 4;
+      }
+      if (YWidth != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -3275,6 +4681,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(VerticalSupport other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.XWidth != 0F) {
+        XWidth = other.XWidth;
+      }
+      if (other.YWidth != 0F) {
+        YWidth = other.YWidth;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -3291,6 +4709,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            XWidth = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            YWidth = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -3306,6 +4739,21 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            XWidth = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            YWidth = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -3350,6 +4798,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          length_ = other.length_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -3357,6 +4806,18 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "length" field.</summary>
+        public const int LengthFieldNumber = 1;
+        private double length_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double Length {
+          get { return length_; }
+          set {
+            length_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -3374,6 +4835,7 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Length, other.Length)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -3381,6 +4843,7 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (Length != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Length);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -3399,6 +4862,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -3409,6 +4876,10 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (Length != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(Length);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -3419,6 +4890,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (Length != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -3430,6 +4904,9 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.Length != 0D) {
+            Length = other.Length;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -3446,6 +4923,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -3461,6 +4942,10 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                Length = input.ReadDouble();
+                break;
+              }
             }
           }
         }

@@ -24,12 +24,14 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CiphdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9zaWx2ZXJtYW4ucHJvdG8S",
-            "GmF1Z21lbnRhLmFjb3JuLnYxLnN1cHBvcnRzIgsKCVNpbHZlcm1hbkIgqgId",
-            "VG9ydmFsaWEuRGFscmFyaW8uVjEuU3VwcG9ydHNiBnByb3RvMw=="));
+            "GmF1Z21lbnRhLmFjb3JuLnYxLnN1cHBvcnRzIm0KCVNpbHZlcm1hbhIRCglh",
+            "bmNob3JfaWQYASABKAkSDgoGcm9kX2lkGAIgASgJEhMKC2hhcmR3YXJlX2lk",
+            "GAMgASgJEhYKDnNoZWV0X21ldGFsX2lkGAQgASgJEhAKCGhvbGVfaWRzGAUg",
+            "AygJQiCqAh1Ub3J2YWxpYS5EYWxyYXJpby5WMS5TdXBwb3J0c2IGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Silverman), global::Torvalia.Dalrario.V1.Supports.Silverman.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Silverman), global::Torvalia.Dalrario.V1.Supports.Silverman.Parser, new[]{ "AnchorId", "RodId", "HardwareId", "SheetMetalId", "HoleIds" }, null, null, null, null)
           }));
     }
     #endregion
@@ -70,6 +72,11 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Silverman(Silverman other) : this() {
+      anchorId_ = other.anchorId_;
+      rodId_ = other.rodId_;
+      hardwareId_ = other.hardwareId_;
+      sheetMetalId_ = other.sheetMetalId_;
+      holeIds_ = other.holeIds_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -77,6 +84,65 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Silverman Clone() {
       return new Silverman(this);
+    }
+
+    /// <summary>Field number for the "anchor_id" field.</summary>
+    public const int AnchorIdFieldNumber = 1;
+    private string anchorId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string AnchorId {
+      get { return anchorId_; }
+      set {
+        anchorId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "rod_id" field.</summary>
+    public const int RodIdFieldNumber = 2;
+    private string rodId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RodId {
+      get { return rodId_; }
+      set {
+        rodId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "hardware_id" field.</summary>
+    public const int HardwareIdFieldNumber = 3;
+    private string hardwareId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string HardwareId {
+      get { return hardwareId_; }
+      set {
+        hardwareId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "sheet_metal_id" field.</summary>
+    public const int SheetMetalIdFieldNumber = 4;
+    private string sheetMetalId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SheetMetalId {
+      get { return sheetMetalId_; }
+      set {
+        sheetMetalId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "hole_ids" field.</summary>
+    public const int HoleIdsFieldNumber = 5;
+    private static readonly pb::FieldCodec<string> _repeated_holeIds_codec
+        = pb::FieldCodec.ForString(42);
+    private readonly pbc::RepeatedField<string> holeIds_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> HoleIds {
+      get { return holeIds_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -94,6 +160,11 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (AnchorId != other.AnchorId) return false;
+      if (RodId != other.RodId) return false;
+      if (HardwareId != other.HardwareId) return false;
+      if (SheetMetalId != other.SheetMetalId) return false;
+      if(!holeIds_.Equals(other.holeIds_)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -101,6 +172,11 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (AnchorId.Length != 0) hash ^= AnchorId.GetHashCode();
+      if (RodId.Length != 0) hash ^= RodId.GetHashCode();
+      if (HardwareId.Length != 0) hash ^= HardwareId.GetHashCode();
+      if (SheetMetalId.Length != 0) hash ^= SheetMetalId.GetHashCode();
+      hash ^= holeIds_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -119,6 +195,23 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (AnchorId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AnchorId);
+      }
+      if (RodId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RodId);
+      }
+      if (HardwareId.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(HardwareId);
+      }
+      if (SheetMetalId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(SheetMetalId);
+      }
+      holeIds_.WriteTo(output, _repeated_holeIds_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -129,6 +222,23 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AnchorId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AnchorId);
+      }
+      if (RodId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RodId);
+      }
+      if (HardwareId.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(HardwareId);
+      }
+      if (SheetMetalId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(SheetMetalId);
+      }
+      holeIds_.WriteTo(ref output, _repeated_holeIds_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -139,6 +249,19 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (AnchorId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AnchorId);
+      }
+      if (RodId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(RodId);
+      }
+      if (HardwareId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(HardwareId);
+      }
+      if (SheetMetalId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(SheetMetalId);
+      }
+      size += holeIds_.CalculateSize(_repeated_holeIds_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -151,6 +274,19 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (other == null) {
         return;
       }
+      if (other.AnchorId.Length != 0) {
+        AnchorId = other.AnchorId;
+      }
+      if (other.RodId.Length != 0) {
+        RodId = other.RodId;
+      }
+      if (other.HardwareId.Length != 0) {
+        HardwareId = other.HardwareId;
+      }
+      if (other.SheetMetalId.Length != 0) {
+        SheetMetalId = other.SheetMetalId;
+      }
+      holeIds_.Add(other.holeIds_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -166,6 +302,26 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            AnchorId = input.ReadString();
+            break;
+          }
+          case 18: {
+            RodId = input.ReadString();
+            break;
+          }
+          case 26: {
+            HardwareId = input.ReadString();
+            break;
+          }
+          case 34: {
+            SheetMetalId = input.ReadString();
+            break;
+          }
+          case 42: {
+            holeIds_.AddEntriesFrom(input, _repeated_holeIds_codec);
+            break;
+          }
         }
       }
     #endif
@@ -181,6 +337,26 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            AnchorId = input.ReadString();
+            break;
+          }
+          case 18: {
+            RodId = input.ReadString();
+            break;
+          }
+          case 26: {
+            HardwareId = input.ReadString();
+            break;
+          }
+          case 34: {
+            SheetMetalId = input.ReadString();
+            break;
+          }
+          case 42: {
+            holeIds_.AddEntriesFrom(ref input, _repeated_holeIds_codec);
+            break;
+          }
         }
       }
     }

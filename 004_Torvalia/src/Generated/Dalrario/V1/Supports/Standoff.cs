@@ -24,12 +24,13 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CilhdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy9zdGFuZG9mZi5wcm90bxIa",
-            "YXVnbWVudGEuYWNvcm4udjEuc3VwcG9ydHMiCgoIU3RhbmRvZmZCIKoCHVRv",
-            "cnZhbGlhLkRhbHJhcmlvLlYxLlN1cHBvcnRzYgZwcm90bzM="));
+            "YXVnbWVudGEuYWNvcm4udjEuc3VwcG9ydHMiHgoIU3RhbmRvZmYSEgoKYnJh",
+            "Y2tldF9pZBgBIAEoCUIgqgIdVG9ydmFsaWEuRGFscmFyaW8uVjEuU3VwcG9y",
+            "dHNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Standoff), global::Torvalia.Dalrario.V1.Supports.Standoff.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Standoff), global::Torvalia.Dalrario.V1.Supports.Standoff.Parser, new[]{ "BracketId" }, null, null, null, null)
           }));
     }
     #endregion
@@ -70,6 +71,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Standoff(Standoff other) : this() {
+      bracketId_ = other.bracketId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -77,6 +79,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Standoff Clone() {
       return new Standoff(this);
+    }
+
+    /// <summary>Field number for the "bracket_id" field.</summary>
+    public const int BracketIdFieldNumber = 1;
+    private string bracketId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string BracketId {
+      get { return bracketId_; }
+      set {
+        bracketId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -94,6 +108,7 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (BracketId != other.BracketId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -101,6 +116,7 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (BracketId.Length != 0) hash ^= BracketId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -119,6 +135,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (BracketId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(BracketId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -129,6 +149,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (BracketId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(BracketId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -139,6 +163,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (BracketId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BracketId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -150,6 +177,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Standoff other) {
       if (other == null) {
         return;
+      }
+      if (other.BracketId.Length != 0) {
+        BracketId = other.BracketId;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -166,6 +196,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            BracketId = input.ReadString();
+            break;
+          }
         }
       }
     #endif
@@ -181,6 +215,10 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            BracketId = input.ReadString();
+            break;
+          }
         }
       }
     }

@@ -24,12 +24,14 @@ namespace Torvalia.Dalrario.V1.Supports {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CihhdWdtZW50YS9hY29ybi92MS9zdXBwb3J0cy90cmFwZXplLnByb3RvEhph",
-            "dWdtZW50YS5hY29ybi52MS5zdXBwb3J0cyIJCgdUcmFwZXplQiCqAh1Ub3J2",
-            "YWxpYS5EYWxyYXJpby5WMS5TdXBwb3J0c2IGcHJvdG8z"));
+            "dWdtZW50YS5hY29ybi52MS5zdXBwb3J0cyJaCgdUcmFwZXplEhEKCWFuY2hv",
+            "cl9pZBgBIAEoCRIOCgZyb2RfaWQYAiABKAkSFwoPY3Jvc3NfbWVtYmVyX2lk",
+            "GAMgASgJEhMKC2hhcmR3YXJlX2lkGAQgASgJQiCqAh1Ub3J2YWxpYS5EYWxy",
+            "YXJpby5WMS5TdXBwb3J0c2IGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Trapeze), global::Torvalia.Dalrario.V1.Supports.Trapeze.Parser, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Trapeze), global::Torvalia.Dalrario.V1.Supports.Trapeze.Parser, new[]{ "AnchorId", "RodId", "CrossMemberId", "HardwareId" }, null, null, null, null)
           }));
     }
     #endregion
@@ -70,6 +72,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Trapeze(Trapeze other) : this() {
+      anchorId_ = other.anchorId_;
+      rodId_ = other.rodId_;
+      crossMemberId_ = other.crossMemberId_;
+      hardwareId_ = other.hardwareId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -77,6 +83,54 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public Trapeze Clone() {
       return new Trapeze(this);
+    }
+
+    /// <summary>Field number for the "anchor_id" field.</summary>
+    public const int AnchorIdFieldNumber = 1;
+    private string anchorId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string AnchorId {
+      get { return anchorId_; }
+      set {
+        anchorId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "rod_id" field.</summary>
+    public const int RodIdFieldNumber = 2;
+    private string rodId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RodId {
+      get { return rodId_; }
+      set {
+        rodId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "cross_member_id" field.</summary>
+    public const int CrossMemberIdFieldNumber = 3;
+    private string crossMemberId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CrossMemberId {
+      get { return crossMemberId_; }
+      set {
+        crossMemberId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "hardware_id" field.</summary>
+    public const int HardwareIdFieldNumber = 4;
+    private string hardwareId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string HardwareId {
+      get { return hardwareId_; }
+      set {
+        hardwareId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -94,6 +148,10 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (AnchorId != other.AnchorId) return false;
+      if (RodId != other.RodId) return false;
+      if (CrossMemberId != other.CrossMemberId) return false;
+      if (HardwareId != other.HardwareId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -101,6 +159,10 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (AnchorId.Length != 0) hash ^= AnchorId.GetHashCode();
+      if (RodId.Length != 0) hash ^= RodId.GetHashCode();
+      if (CrossMemberId.Length != 0) hash ^= CrossMemberId.GetHashCode();
+      if (HardwareId.Length != 0) hash ^= HardwareId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -119,6 +181,22 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (AnchorId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AnchorId);
+      }
+      if (RodId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RodId);
+      }
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(CrossMemberId);
+      }
+      if (HardwareId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(HardwareId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -129,6 +207,22 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AnchorId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AnchorId);
+      }
+      if (RodId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(RodId);
+      }
+      if (CrossMemberId.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(CrossMemberId);
+      }
+      if (HardwareId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(HardwareId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -139,6 +233,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (AnchorId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AnchorId);
+      }
+      if (RodId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(RodId);
+      }
+      if (CrossMemberId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CrossMemberId);
+      }
+      if (HardwareId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(HardwareId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -150,6 +256,18 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(Trapeze other) {
       if (other == null) {
         return;
+      }
+      if (other.AnchorId.Length != 0) {
+        AnchorId = other.AnchorId;
+      }
+      if (other.RodId.Length != 0) {
+        RodId = other.RodId;
+      }
+      if (other.CrossMemberId.Length != 0) {
+        CrossMemberId = other.CrossMemberId;
+      }
+      if (other.HardwareId.Length != 0) {
+        HardwareId = other.HardwareId;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -166,6 +284,22 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            AnchorId = input.ReadString();
+            break;
+          }
+          case 18: {
+            RodId = input.ReadString();
+            break;
+          }
+          case 26: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
+          case 34: {
+            HardwareId = input.ReadString();
+            break;
+          }
         }
       }
     #endif
@@ -181,6 +315,22 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            AnchorId = input.ReadString();
+            break;
+          }
+          case 18: {
+            RodId = input.ReadString();
+            break;
+          }
+          case 26: {
+            CrossMemberId = input.ReadString();
+            break;
+          }
+          case 34: {
+            HardwareId = input.ReadString();
+            break;
+          }
         }
       }
     }

@@ -28,15 +28,19 @@ namespace Torvalia.Dalrario.V1.Supports {
             "djEvZ2VvbWV0cnkvZ2VvbWV0cnkucHJvdG8ifgoIQmxvY2tvdXQSMgoEbWVz",
             "aBgBIAEoCzIkLmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5Lk1lc2hWaWV3",
             "Gj4KDkluc3RhbmNlUGFyYW1zEg0KBWRlcHRoGAEgASgCEg4KBmxlbmd0aBgC",
-            "IAEoAhINCgV3aWR0aBgDIAEoAiILCglXYWxsUGxhdGUiIgoOV2FsbFBsYXRl",
-            "U2hlZXQaEAoOSW5zdGFuY2VQYXJhbXNCIKoCHVRvcnZhbGlhLkRhbHJhcmlv",
-            "LlYxLlN1cHBvcnRzYgZwcm90bzM="));
+            "IAEoAhINCgV3aWR0aBgDIAEoAiJPCglXYWxsUGxhdGUSGwoTd2FsbF9wbGF0",
+            "ZV9zaGVldF9pZBgBIAEoCRITCgtibG9ja291dF9pZBgCIAEoCRIQCghob2xl",
+            "X2lkcxgDIAMoCSKbAQoOV2FsbFBsYXRlU2hlZXQSMgoEbWVzaBgBIAEoCzIk",
+            "LmF1Z21lbnRhLmFjb3JuLnYxLmdlb21ldHJ5Lk1lc2hWaWV3EhEKCXRoaWNr",
+            "bmVzcxgCIAEoAhpCCg5JbnN0YW5jZVBhcmFtcxIXCg9ibG9ja291dF9oZWln",
+            "aHQYASABKAESFwoPYmxvY2tvdXRfbGVuZ3RoGAIgASgBQiCqAh1Ub3J2YWxp",
+            "YS5EYWxyYXJpby5WMS5TdXBwb3J0c2IGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Torvalia.Dalrario.V1.Geometry.GeometryReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Blockout), global::Torvalia.Dalrario.V1.Supports.Blockout.Parser, new[]{ "Mesh" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.Blockout.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.Blockout.Types.InstanceParams.Parser, new[]{ "Depth", "Length", "Width" }, null, null, null, null)}),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.WallPlate), global::Torvalia.Dalrario.V1.Supports.WallPlate.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.WallPlateSheet), global::Torvalia.Dalrario.V1.Supports.WallPlateSheet.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.WallPlateSheet.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.WallPlateSheet.Types.InstanceParams.Parser, null, null, null, null, null)})
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.WallPlate), global::Torvalia.Dalrario.V1.Supports.WallPlate.Parser, new[]{ "WallPlateSheetId", "BlockoutId", "HoleIds" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.WallPlateSheet), global::Torvalia.Dalrario.V1.Supports.WallPlateSheet.Parser, new[]{ "Mesh", "Thickness" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Torvalia.Dalrario.V1.Supports.WallPlateSheet.Types.InstanceParams), global::Torvalia.Dalrario.V1.Supports.WallPlateSheet.Types.InstanceParams.Parser, new[]{ "BlockoutHeight", "BlockoutLength" }, null, null, null, null)})
           }));
     }
     #endregion
@@ -77,6 +81,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WallPlate(WallPlate other) : this() {
+      wallPlateSheetId_ = other.wallPlateSheetId_;
+      blockoutId_ = other.blockoutId_;
+      holeIds_ = other.holeIds_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -84,6 +91,41 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WallPlate Clone() {
       return new WallPlate(this);
+    }
+
+    /// <summary>Field number for the "wall_plate_sheet_id" field.</summary>
+    public const int WallPlateSheetIdFieldNumber = 1;
+    private string wallPlateSheetId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string WallPlateSheetId {
+      get { return wallPlateSheetId_; }
+      set {
+        wallPlateSheetId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "blockout_id" field.</summary>
+    public const int BlockoutIdFieldNumber = 2;
+    private string blockoutId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string BlockoutId {
+      get { return blockoutId_; }
+      set {
+        blockoutId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "hole_ids" field.</summary>
+    public const int HoleIdsFieldNumber = 3;
+    private static readonly pb::FieldCodec<string> _repeated_holeIds_codec
+        = pb::FieldCodec.ForString(26);
+    private readonly pbc::RepeatedField<string> holeIds_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> HoleIds {
+      get { return holeIds_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -101,6 +143,9 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (WallPlateSheetId != other.WallPlateSheetId) return false;
+      if (BlockoutId != other.BlockoutId) return false;
+      if(!holeIds_.Equals(other.holeIds_)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -108,6 +153,9 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (WallPlateSheetId.Length != 0) hash ^= WallPlateSheetId.GetHashCode();
+      if (BlockoutId.Length != 0) hash ^= BlockoutId.GetHashCode();
+      hash ^= holeIds_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -126,6 +174,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (WallPlateSheetId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(WallPlateSheetId);
+      }
+      if (BlockoutId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(BlockoutId);
+      }
+      holeIds_.WriteTo(output, _repeated_holeIds_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -136,6 +193,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (WallPlateSheetId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(WallPlateSheetId);
+      }
+      if (BlockoutId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(BlockoutId);
+      }
+      holeIds_.WriteTo(ref output, _repeated_holeIds_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -146,6 +212,13 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (WallPlateSheetId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(WallPlateSheetId);
+      }
+      if (BlockoutId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BlockoutId);
+      }
+      size += holeIds_.CalculateSize(_repeated_holeIds_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -158,6 +231,13 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (other == null) {
         return;
       }
+      if (other.WallPlateSheetId.Length != 0) {
+        WallPlateSheetId = other.WallPlateSheetId;
+      }
+      if (other.BlockoutId.Length != 0) {
+        BlockoutId = other.BlockoutId;
+      }
+      holeIds_.Add(other.holeIds_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -173,6 +253,18 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            WallPlateSheetId = input.ReadString();
+            break;
+          }
+          case 18: {
+            BlockoutId = input.ReadString();
+            break;
+          }
+          case 26: {
+            holeIds_.AddEntriesFrom(input, _repeated_holeIds_codec);
+            break;
+          }
         }
       }
     #endif
@@ -188,6 +280,18 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            WallPlateSheetId = input.ReadString();
+            break;
+          }
+          case 18: {
+            BlockoutId = input.ReadString();
+            break;
+          }
+          case 26: {
+            holeIds_.AddEntriesFrom(ref input, _repeated_holeIds_codec);
+            break;
+          }
         }
       }
     }
@@ -229,6 +333,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WallPlateSheet(WallPlateSheet other) : this() {
+      mesh_ = other.mesh_ != null ? other.mesh_.Clone() : null;
+      thickness_ = other.thickness_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -236,6 +342,30 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WallPlateSheet Clone() {
       return new WallPlateSheet(this);
+    }
+
+    /// <summary>Field number for the "mesh" field.</summary>
+    public const int MeshFieldNumber = 1;
+    private global::Torvalia.Dalrario.V1.Geometry.MeshView mesh_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Torvalia.Dalrario.V1.Geometry.MeshView Mesh {
+      get { return mesh_; }
+      set {
+        mesh_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "thickness" field.</summary>
+    public const int ThicknessFieldNumber = 2;
+    private float thickness_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Thickness {
+      get { return thickness_; }
+      set {
+        thickness_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -253,6 +383,8 @@ namespace Torvalia.Dalrario.V1.Supports {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(Mesh, other.Mesh)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Thickness, other.Thickness)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -260,6 +392,8 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (mesh_ != null) hash ^= Mesh.GetHashCode();
+      if (Thickness != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Thickness);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -278,6 +412,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -288,6 +430,14 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (mesh_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Mesh);
+      }
+      if (Thickness != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Thickness);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -298,6 +448,12 @@ namespace Torvalia.Dalrario.V1.Supports {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (mesh_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Mesh);
+      }
+      if (Thickness != 0F) {
+        size += 1 + 4;
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -309,6 +465,15 @@ namespace Torvalia.Dalrario.V1.Supports {
     public void MergeFrom(WallPlateSheet other) {
       if (other == null) {
         return;
+      }
+      if (other.mesh_ != null) {
+        if (mesh_ == null) {
+          Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+        }
+        Mesh.MergeFrom(other.Mesh);
+      }
+      if (other.Thickness != 0F) {
+        Thickness = other.Thickness;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -325,6 +490,17 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     #endif
@@ -340,6 +516,17 @@ namespace Torvalia.Dalrario.V1.Supports {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (mesh_ == null) {
+              Mesh = new global::Torvalia.Dalrario.V1.Geometry.MeshView();
+            }
+            input.ReadMessage(Mesh);
+            break;
+          }
+          case 21: {
+            Thickness = input.ReadFloat();
+            break;
+          }
         }
       }
     }
@@ -384,6 +571,8 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams(InstanceParams other) : this() {
+          blockoutHeight_ = other.blockoutHeight_;
+          blockoutLength_ = other.blockoutLength_;
           _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -391,6 +580,30 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public InstanceParams Clone() {
           return new InstanceParams(this);
+        }
+
+        /// <summary>Field number for the "blockout_height" field.</summary>
+        public const int BlockoutHeightFieldNumber = 1;
+        private double blockoutHeight_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double BlockoutHeight {
+          get { return blockoutHeight_; }
+          set {
+            blockoutHeight_ = value;
+          }
+        }
+
+        /// <summary>Field number for the "blockout_length" field.</summary>
+        public const int BlockoutLengthFieldNumber = 2;
+        private double blockoutLength_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double BlockoutLength {
+          get { return blockoutLength_; }
+          set {
+            blockoutLength_ = value;
+          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -408,6 +621,8 @@ namespace Torvalia.Dalrario.V1.Supports {
           if (ReferenceEquals(other, this)) {
             return true;
           }
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(BlockoutHeight, other.BlockoutHeight)) return false;
+          if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(BlockoutLength, other.BlockoutLength)) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -415,6 +630,8 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
+          if (BlockoutHeight != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(BlockoutHeight);
+          if (BlockoutLength != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(BlockoutLength);
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -433,6 +650,14 @@ namespace Torvalia.Dalrario.V1.Supports {
         #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           output.WriteRawMessage(this);
         #else
+          if (BlockoutHeight != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(BlockoutHeight);
+          }
+          if (BlockoutLength != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(BlockoutLength);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -443,6 +668,14 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (BlockoutHeight != 0D) {
+            output.WriteRawTag(9);
+            output.WriteDouble(BlockoutHeight);
+          }
+          if (BlockoutLength != 0D) {
+            output.WriteRawTag(17);
+            output.WriteDouble(BlockoutLength);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -453,6 +686,12 @@ namespace Torvalia.Dalrario.V1.Supports {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public int CalculateSize() {
           int size = 0;
+          if (BlockoutHeight != 0D) {
+            size += 1 + 8;
+          }
+          if (BlockoutLength != 0D) {
+            size += 1 + 8;
+          }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
           }
@@ -464,6 +703,12 @@ namespace Torvalia.Dalrario.V1.Supports {
         public void MergeFrom(InstanceParams other) {
           if (other == null) {
             return;
+          }
+          if (other.BlockoutHeight != 0D) {
+            BlockoutHeight = other.BlockoutHeight;
+          }
+          if (other.BlockoutLength != 0D) {
+            BlockoutLength = other.BlockoutLength;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -480,6 +725,14 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                 break;
+              case 9: {
+                BlockoutHeight = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                BlockoutLength = input.ReadDouble();
+                break;
+              }
             }
           }
         #endif
@@ -495,6 +748,14 @@ namespace Torvalia.Dalrario.V1.Supports {
               default:
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
                 break;
+              case 9: {
+                BlockoutHeight = input.ReadDouble();
+                break;
+              }
+              case 17: {
+                BlockoutLength = input.ReadDouble();
+                break;
+              }
             }
           }
         }
