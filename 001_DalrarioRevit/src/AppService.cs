@@ -45,7 +45,7 @@ namespace Dalrario.Revit
         /// <param name="rootId">requested Lattice ID of the proto we want to reference as a global object.</param>
         /// <param name="domainType">The type of global reference we are requesting. Default returns a complete reference deeply tracking all dependencies.</param>
         /// <returns>Returns a CreateGlobalDomainRes.</returns>
-        public CreateGlobalDomainRes CreateGlobalDomain(string rootId, GlobalDomainType domainType = GlobalDomainType.Deep)
+        public CreateGlobalDomainRes CreateGlobalDomain(string rootId, GlobalDomainType domainType = GlobalDomainType.GlobalDomainSystem)
         {
             var request = new CreateGlobalDomainReq { DomainType = domainType, RootId = rootId };
 

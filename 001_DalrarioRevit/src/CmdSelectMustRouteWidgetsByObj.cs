@@ -56,7 +56,7 @@ namespace Dalrario.Revit
                 List<string> rvtWidgets = new List<string>();
                 // A zone without a "Widgets" parameter is treated as an outdated family and the
                 // command stops.
-                if (RevitUtil.GetParameterValue(mrz, "Widgets", out var rvtWidgetsStr))
+                if (RevitUtil.GetParameterValue(mrz, "Widgets", out string rvtWidgetsStr))
                 {
                     // An empty parameter must not be split, or the list would start with one empty
                     // entry.
@@ -78,7 +78,7 @@ namespace Dalrario.Revit
                     var widget = doc.GetElement(sWidget) as FamilyInstance;
                     // Marks already in the list are skipped, so the stored list holds no
                     // duplicates; picking one already stored widget leaves the value unchanged.
-                    if (RevitUtil.GetParameterValue(widget, "Mark", out var wMark) && !rvtWidgets.Contains(wMark))
+                    if (RevitUtil.GetParameterValue(widget, "Mark", out string wMark) && !rvtWidgets.Contains(wMark))
                     {
                         rvtWidgets.Add(wMark);
                     }

@@ -11,13 +11,12 @@ using Torvalia.Dalrario.V1.Parts;
 using Torvalia.Dalrario.V1.Generate;
 using Torvalia.Dalrario.V1.Schedules;
 using Google.Protobuf;
-using RacewayWorkflowDataAccess;
 using Serilog;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using Tray = Torvalia.Dalrario.V1.Parts.Tray;
+using Tray = Torvalia.Dalrario.V1.Parts.CableTray.Tray;
 using Part = Torvalia.Dalrario.V1.Parts.Part;
 
 using Application = Autodesk.Revit.ApplicationServices.Application;
@@ -25,7 +24,6 @@ using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.UI.Selection;
 using System.Linq;
 using Autodesk.Revit.UI.Events;
-using ProtobufUtil;
 
 namespace Dalrario.Revit;
 

@@ -64,19 +64,19 @@ namespace Dalrario.Revit
             ERoomBlockOut.Types.Wall wall;
             if (distLeft < distBot && distLeft < distRight && distLeft < distTop)
             {
-                wall = ERoomBlockOut.Types.Wall.Left;
+                wall = ERoomBlockOut.Types.Wall.West;
             }
             else if (distBot < distLeft && distBot < distRight && distBot < distTop) 
             {
-                wall = ERoomBlockOut.Types.Wall.Bot;
+                wall = ERoomBlockOut.Types.Wall.South;
             }
             else if (distRight < distLeft && distRight < distBot && distRight < distTop)
             {
-                wall = ERoomBlockOut.Types.Wall.Right;
+                wall = ERoomBlockOut.Types.Wall.East;
             }
             else
             {
-                wall = ERoomBlockOut.Types.Wall.Top;
+                wall = ERoomBlockOut.Types.Wall.North;
             }
             return wall;
         }
@@ -207,11 +207,11 @@ namespace Dalrario.Revit
                     if (tagName == null)
                         tagName = String.Empty;
 
-                    var sourceKind = Torvalia.Dalrario.V1.Imprt.CurrentSource.Types.SourceKind.Device;
+                    var sourceKind = Torvalia.Dalrario.V1.Imprt.CurrentSource.Types.SourceKind.Plc;
                     // A member whose name contains "motor" in any letter case is a Motor; every
                     // other member is a Device.
                     if (rackMemb.Name.ToLower().Contains("motor"))
-                        sourceKind = Torvalia.Dalrario.V1.Imprt.CurrentSource.Types.SourceKind.Motor;
+                        sourceKind = Torvalia.Dalrario.V1.Imprt.CurrentSource.Types.SourceKind.Mcu;
 
                     var sourcePb = new Torvalia.Dalrario.V1.Imprt.CurrentSource
                     {

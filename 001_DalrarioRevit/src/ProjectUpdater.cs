@@ -332,7 +332,7 @@ namespace Dalrario.Revit
 
             // The lattice file id is returned only when the JSON file exists; otherwise an empty
             // string goes into FixturePlacementJsonId.
-            if (File.Exists(filename))
+            if (System.IO.File.Exists(filename))
             {
                 // Upload the json file to the lattice and get the URI
                 var uploadRes = lattice.UploadFile(filename);

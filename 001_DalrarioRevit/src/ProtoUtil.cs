@@ -633,7 +633,7 @@ namespace Dalrario.Revit
         /// <summary>
         /// From a normal vector, get the faceType of a bim zone.
         /// </summary>
-        public static Torvalia.Dalrario.V1.Bim.Zone.Types.FaceType NormalToFaceEnum(XYZ normal)
+        public static Torvalia.Dalrario.V1.Bim.Zone.Types.FaceType NormalToFaceEnum(this XYZ normal)
         {
             // Checks run in a fixed order, and the first axis with a positive dot product wins. A
             // diagonal normal such as (1,1,0) therefore gives Max, not North. Only a zero vector
@@ -758,7 +758,7 @@ namespace Dalrario.Revit
             if (globalDomains.Count() == 0)
             {
                 //Create and write the global object
-                var global = new Global();
+                var global = new Torvalia.Dalrario.V1.Library.Global();
                 // Only the field for the given type is set, and the other fields of the global
                 // object are left as they are. GlobalType.SpecLibrary matches no branch.
                 if (type == GlobalType.Parts)
@@ -781,7 +781,7 @@ namespace Dalrario.Revit
                 }
                 var globalId = lattice.WriteObject(global);
                 //Create the global domain with the global object as its root.
-                appService.CreateGlobalDomain(globalId, GlobalDomainType.GlobalTypeParts);
+                appService.CreateGlobalDomain(globalId, GlobalDomainType.GlobalDomainSystem);
                 return globalId;
             }
             else
@@ -828,19 +828,19 @@ namespace Dalrario.Revit
             // the longer one.
             if (areaString.Contains("class 3") || areaString.Contains("class iii"))
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Class3;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Iii;
             }
             else if (areaString.Contains("class 2") || areaString.Contains("class ii"))
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Class2;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Ii;
             }
             else if (areaString.Contains("class 1") || areaString.Contains("class i"))
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Class1;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.I;
             }
             else
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Noclass;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaClass.Unknown;
             }
         }
 
@@ -855,15 +855,15 @@ namespace Dalrario.Revit
             // match Div 1. The forms with and without a dot are both accepted.
             if (areaString.Contains("div 2") || areaString.Contains("div ii") || areaString.Contains("div. 2") || areaString.Contains("div. ii"))
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaDiv.Nemadiv2;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaDiv._2;
             }
             else if (areaString.Contains("div 1") || areaString.Contains("div i") || areaString.Contains("div. 1") || areaString.Contains("div. i"))
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaDiv.Nemadiv1;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaDiv._1;
             }
             else
             {
-                return Torvalia.Dalrario.V1.Bim.NemaAreaDiv.Nonemadiv;
+                return Torvalia.Dalrario.V1.Bim.NemaAreaDiv.Unknown;
             }
         }
 
@@ -928,7 +928,7 @@ namespace Dalrario.Revit
             }
             else
             {
-                return TradeSize.Unknowntradesize;
+                return TradeSize.UnknownConduitsize;
             }
         }
 
@@ -950,7 +950,7 @@ namespace Dalrario.Revit
             }
             else
             {
-                return Torvalia.Dalrario.V1.Parts.Conduit.ConnectorType.None;
+                return Torvalia.Dalrario.V1.Parts.Conduit.ConnectorType.UnknownConnectortype;
             }
         }
 
@@ -1061,7 +1061,7 @@ namespace Dalrario.Revit
             }
             else
             {
-                return Torvalia.Dalrario.V1.Parts.CableTray.TraySize.Unknowntraysize;
+                return Torvalia.Dalrario.V1.Parts.CableTray.TraySize.UnknownTraySize;
             }
         }
 
@@ -1108,7 +1108,7 @@ namespace Dalrario.Revit
             }
             else
             {
-                return Torvalia.Dalrario.V1.Parts.CableTray.BendRadius.Unknownbendradius;
+                return Torvalia.Dalrario.V1.Parts.CableTray.BendRadius.UnknownBendRadius;
             }
         }
 
@@ -1136,19 +1136,19 @@ namespace Dalrario.Revit
             }
             else if (materialName.Contains("PCV_Sched80"))
             {
-                return ConduitType.PcvSched80;
+                return ConduitType.PvcSched80;
             }
             else if (materialName.Contains("PCV_Sched40"))
             {
-                return ConduitType.PcvSched40;
+                return ConduitType.PvcSched40;
             }
             else if (materialName.Contains("PCV_EB"))
             {
-                return ConduitType.PcvEb;
+                return ConduitType.PvcEb;
             }
             else if (materialName.Contains("PCV_DB"))
             {
-                return ConduitType.PcvDb;
+                return ConduitType.PvcDb;
             }
             else if (materialName.Contains("ENT"))
             {
@@ -1156,7 +1156,7 @@ namespace Dalrario.Revit
             }
             else
             {
-                return ConduitType.Unknownconduittype;
+                return ConduitType.UnknownConduittype;
             }
         }
 

@@ -13,7 +13,6 @@ using static Dalrario.Revit.src.Utils.SearchUtils;
 using Debug = System.Diagnostics.Debug;
 using Torvalia.Dalrario.V1.Supports;
 
-using Direction = Torvalia.Dalrario.V1.Direction;
 using Dalrario.Revit.Families;
 
 namespace Dalrario.Revit
@@ -598,18 +597,18 @@ namespace Dalrario.Revit
             }
         }
 
-        public static List<Solid> GetSolidsFromGeometryElement(GeometryElement geoElement, bool useSymbolLocalTransform = false)
+        public static List<Solid> GetSolidsFromGeometryElement(this GeometryElement geoElement, bool useSymbolLocalTransform = false)
         {
             List<Solid> solids = new List<Solid>();
             AddSolidsFromGeometryElement(geoElement, ref solids, useSymbolLocalTransform);
             return solids;
         }
 
-        private static void AddMeshesFromGeometryElement(GeometryElement geomElem, ref List<Mesh> meshes, bool useSymbolLocalTransform = false)
+        private static void AddMeshesFromGeometryElement(GeometryElement geomElem, ref List<Autodesk.Revit.DB.Mesh> meshes, bool useSymbolLocalTransform = false)
         {
             foreach (GeometryObject obj in geomElem)
             {
-                var mesh = obj as Mesh;
+                var mesh = obj as Autodesk.Revit.DB.Mesh;
                 if (null != mesh)
                 {
                     meshes.Add(mesh);
@@ -626,9 +625,9 @@ namespace Dalrario.Revit
             }
         }
 
-        public static List<Mesh> GetMeshFromGeometryElement(GeometryElement geoElement)
+        public static List<Autodesk.Revit.DB.Mesh> GetMeshFromGeometryElement(GeometryElement geoElement)
         {
-            List<Mesh> meshes = new List<Mesh>();
+            List<Autodesk.Revit.DB.Mesh> meshes = new List<Autodesk.Revit.DB.Mesh>();
             AddMeshesFromGeometryElement(geoElement, ref meshes);
             return meshes;
         }
@@ -1299,7 +1298,7 @@ namespace Dalrario.Revit
 
         /// <summary>
         /// The order decides overlaps. "pipes" is matched before "pipe" + "accessories", and
-        /// structural columns become Column before the general "column" check gives Pillar. Names
+        /// structural columns become StructuralColumns before the general "column" check gives Columns. Names
         /// come from the localized category, so non-English names map to Generic.
         /// </summary>
         public static Torvalia.Dalrario.V1.Bim.CategoryName GetElementCategoryEnum(Element element)
@@ -1307,35 +1306,35 @@ namespace Dalrario.Revit
             string catName = element.Category.Name.ToLower();
             if (catName.Contains("floors"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Floor;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Floors;
             }
             else if (catName.Contains("walls"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Wall;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Walls;
             }
             else if (catName.Contains("roofs"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Roof;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Roofs;
             }
             else if (catName.Contains("ceilings"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Ceiling;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Ceilings;
             }
             else if (catName.Contains("pipes"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Pipe;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Pipes;
             }
             else if (catName.Contains("railings"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Railing;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Railings;
             }
             else if (catName.Contains("doors"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Door;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Doors;
             }
             else if (catName.Contains("beams"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Beam;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Beams;
             }
             else if (catName.Contains("pipe") && catName.Contains("accessories"))
             {
@@ -1345,27 +1344,27 @@ namespace Dalrario.Revit
                 {
                     return Torvalia.Dalrario.V1.Bim.CategoryName.Blockout;
                 }
-                return Torvalia.Dalrario.V1.Bim.CategoryName.PipeAccessory;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.PipeAccessories;
             }
             else if (catName.Contains("structural"))
             {
                 if (catName.Contains("framing"))
                 {
-                    return Torvalia.Dalrario.V1.Bim.CategoryName.Framing;
+                    return Torvalia.Dalrario.V1.Bim.CategoryName.StructuralFraming;
                 }
                 else if (catName.Contains("columns"))
                 {
-                    return Torvalia.Dalrario.V1.Bim.CategoryName.Column;
+                    return Torvalia.Dalrario.V1.Bim.CategoryName.StructuralColumns;
                 }
                 return Torvalia.Dalrario.V1.Bim.CategoryName.Structural;
             }
             else if (catName.Contains("column"))
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Pillar;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.Columns;
             }
             else
             {
-                return Torvalia.Dalrario.V1.Bim.CategoryName.Generic;
+                return Torvalia.Dalrario.V1.Bim.CategoryName.GenericCategory;
             }
         }
 
@@ -1402,7 +1401,7 @@ namespace Dalrario.Revit
             }
             else if (materialName.Contains("precast concrete"))
             {
-                return Torvalia.Dalrario.V1.Bim.MaterialName.Precastconcrete;
+                return Torvalia.Dalrario.V1.Bim.MaterialName.PrecastConcrete;
             }
             else if (materialName.Contains("concrete"))
             {
@@ -1418,7 +1417,7 @@ namespace Dalrario.Revit
             }
             else if (materialName.Contains("generic"))
             {
-                return Torvalia.Dalrario.V1.Bim.MaterialName.Generic;
+                return Torvalia.Dalrario.V1.Bim.MaterialName.GenericMaterial;
             }
             else if (materialName.Contains("other"))
             {
@@ -1426,7 +1425,7 @@ namespace Dalrario.Revit
             }
             else
             {
-                return Torvalia.Dalrario.V1.Bim.MaterialName.Unknown;
+                return Torvalia.Dalrario.V1.Bim.MaterialName.UnknownMaterialName;
             }
         }
 

@@ -3,7 +3,6 @@ using Autodesk.Revit.DB;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using v2c;
 
 namespace Dalrario.Revit
 {

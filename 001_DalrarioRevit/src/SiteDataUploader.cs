@@ -3,7 +3,6 @@ using Serilog;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using v2c;
 
 namespace Dalrario.Revit
 {

@@ -97,7 +97,7 @@ namespace Dalrario.Revit
         }
         else
         {
-          RevitUtil.GetParameterValue(space, "Area Classification", out var areaClassification);
+          RevitUtil.GetParameterValue(space, "Area Classification", out string areaClassification);
 
           // A missing classification becomes empty so the lowercase calls below never see null.
           areaClassification ??= string.Empty;

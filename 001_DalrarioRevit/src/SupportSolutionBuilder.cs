@@ -204,7 +204,7 @@ namespace Dalrario.Revit
             var componentInstanceIds = new List<string>(id2component.Keys);
 
             int componentIndex = 0;
-            bool isMarker = supportInstance.Support.TypeCase == Support.TypeOneofCase.Marker;
+            bool isMarker = supportInstance.Support.TypeCase == Support.TypeOneofCase.Unknown;
 
             Element elem = null;
             HashSet<string> missingFamilies = new HashSet<string>();

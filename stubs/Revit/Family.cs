@@ -77,14 +77,19 @@ namespace Autodesk.Revit.DB
         public static FamilySizeTableManager GetFamilySizeTableManager(Document doc, ElementId familyId) =>
             doc.GetElement(familyId) is Family f ? new FamilySizeTableManager(f) : null;
         public IList<string> GetAllSizeTableNames() => family.SizeTables.Keys.ToList();
-        public FamilySizeTable GetSizeTable(string name) => family.SizeTables.TryGetValue(name, out var t) ? new FamilySizeTable(t) : null;
+        public FamilySizeTable GetSizeTable(string name) => family.SizeTables.TryGetValue(name, out var t) ? new FamilySizeTable(t, family.SizeTableColumns.TryGetValue(name, out var c) ? c : new List<string>()) : null;
     }
+
+    public class FamilySizeTableColumn { public string Name { get; internal set; } }
 
     public class FamilySizeTable
     {
         readonly List<List<string>> rows;
-        internal FamilySizeTable(List<List<string>> r) { rows = r; }
+        readonly List<string> columns;
+        internal FamilySizeTable(List<List<string>> r, List<string> c) { rows = r; columns = c; }
         public int NumberOfRows => rows.Count;
+        public int NumberOfColumns => columns.Count;
+        public FamilySizeTableColumn GetColumnHeader(int index) => new FamilySizeTableColumn { Name = columns[index] };
         public string AsValueString(int row, int column) => rows[row][column];
     }
 }

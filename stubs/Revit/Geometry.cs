@@ -159,6 +159,13 @@ namespace Autodesk.Revit.DB
             return new BoundingBoxUV { Min = new UV(uv.Min(x => x.U), uv.Min(x => x.V)), Max = new UV(uv.Max(x => x.U), uv.Max(x => x.V)) };
         }
         public XYZ Evaluate(UV uv) { var f = (PlanarFace)this; return f.Origin + f.XVector * uv.U + f.YVector * uv.V; }
+        /// <summary>Fan triangulation of the (convex) planar polygon.</summary>
+        public Mesh Triangulate()
+        {
+            var m = new Mesh { Points = Points.ToList() };
+            for (int i = 1; i + 1 < Points.Count; i++) m.Triangles.Add(new MeshTriangle { Owner = m, Indices = new[] { 0u, (uint)i, (uint)(i + 1) } });
+            return m;
+        }
         public EdgeArrayArray EdgeLoops
         {
             get
@@ -187,8 +194,8 @@ namespace Autodesk.Revit.DB
         public IList<XYZ> Tessellate() => curve.Tessellate();
     }
 
-    public class EdgeArray : List<Edge> { public int Size => Count; }
-    public class EdgeArrayArray : List<EdgeArray> { public int Size => Count; }
+    public class EdgeArray : List<Edge> { public int Size => Count; public Edge get_Item(int index) => this[index]; }
+    public class EdgeArrayArray : List<EdgeArray> { public int Size => Count; public EdgeArray get_Item(int index) => this[index]; }
     public class FaceArray : List<Face> { public int Size => Count; }
 
     public class Solid : GeometryObject
@@ -206,8 +213,22 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    /// <summary>Revit's triangle mesh; the model file gives none, so no element carries one.</summary>
-    public class Mesh : GeometryObject { }
+    /// <summary>Revit's triangle mesh; the model file gives none, so no element carries one (Face.Triangulate makes them).</summary>
+    public class Mesh : GeometryObject
+    {
+        internal List<XYZ> Points = new List<XYZ>();
+        internal List<MeshTriangle> Triangles = new List<MeshTriangle>();
+        public IList<XYZ> Vertices => Points;
+        public int NumTriangles => Triangles.Count;
+        public MeshTriangle get_Triangle(int i) => Triangles[i];
+    }
+    public class MeshTriangle
+    {
+        internal uint[] Indices;
+        public uint get_Index(int i) => Indices[i];
+        public XYZ get_Vertex(int i) => Owner.Points[(int)Indices[i]];
+        internal Mesh Owner;
+    }
 
     public class GeometryInstance : GeometryObject
     {

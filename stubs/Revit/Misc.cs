@@ -54,7 +54,14 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    public class GenericForm : Element { }
+    public class GenericForm : Element
+    {
+        public bool IsSolid { get; set; } = true;
+        public GeomCombinationSet Combinations { get; } = new GeomCombinationSet();
+        public FamilyElementVisibility GetVisibility() => new FamilyElementVisibility();
+    }
+    public class GeomCombinationSet : List<GeomCombination> { public bool IsEmpty => Count == 0; }
+    public class FamilyElementVisibility { public bool IsShownInFine { get; set; } = true; }
     public class GeomCombination : Element { }
     public class AssemblyInstance : Element
     {

@@ -5,7 +5,7 @@
 //     "host": 5, "level": 2, "elevation": 0.0 (Level), "point": [x,y,z], "rotation": 0.0,
 //     "line": [[x,y,z],[x,y,z]], "box": [[min],[max]], "faces": [[[x,y,z],...], ...] (planar polygons;
 //     a box without faces gives its 6 faces -X,+X,-Y,+Y,-Z,+Z), "params": {"Name": "text" | 1 | 1.5 | {"id": 3}},
-//     "sizeTables": {"T": [["a", "b"], ...]} (Family),
+//     "sizeTables": {"T": [["a", "b"], ...]}, "sizeTableColumns": {"T": ["A", "B"]} (Family: rows and column headers),
 //     "instanceParams": {...} (FamilySymbol: parameters each new instance gets), "readOnly": ["Name"],
 //     "points": [[x,y,z], ...] (PointCloudInstance), "members": [ids] (AssemblyInstance), "path": "x.json" (RevitLinkType), "entities": {"<schema guid>": {"name": "...", "fields": {"F": {"type": "System.Double", "array": true, "value": [...]}}}}}],
 //  "paints": [{"element": 20, "face": 1, "material": 3}],
@@ -48,6 +48,7 @@ namespace Autodesk.Revit.DB
                 if (e is RevitLinkType rl) rl.Path = (string)j["path"];
                 if (e is PointCloudInstance pc) pc.Points = j["points"]?.Select(P).ToList() ?? pc.Points;
                 if (e is Family fam) foreach (var t in (j["sizeTables"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>()) fam.SizeTables[t.Name] = t.Value.ToObject<List<List<string>>>();
+                if (e is Family famc) foreach (var t in (j["sizeTableColumns"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>()) famc.SizeTableColumns[t.Name] = t.Value.ToObject<List<string>>();
                 if (e is FamilySymbol s) s.FamilyId = new ElementId((int)j["family"]);
                 if (j["line"] != null) e.Location = new LocationCurve { Curve = Line.CreateBound(P(j["line"][0]), P(j["line"][1])) };
                 if (j["point"] != null) e.Location = new LocationPoint { Point = P(j["point"]), Rotation = (double?)j["rotation"] ?? 0 };
@@ -145,6 +146,7 @@ namespace Autodesk.Revit.DB
                 if (e.LevelId != ElementId.InvalidElementId) j["level"] = e.LevelId.IntegerValue;
                 if (e is Level l) j["elevation"] = l.Elevation;
                 if (e is Family fam && fam.SizeTables.Count > 0) j["sizeTables"] = JObject.FromObject(fam.SizeTables);
+                if (e is Family famc && famc.SizeTableColumns.Count > 0) j["sizeTableColumns"] = JObject.FromObject(famc.SizeTableColumns);
                 if (e is FamilySymbol s) { j["family"] = s.FamilyId.IntegerValue; j["instanceParams"] = WriteParams(s.InstanceParams); }
                 if (e is FamilyInstance fi) j["symbol"] = fi.SymbolId.IntegerValue;
                 if (e is AssemblyInstance ai) j["members"] = new JArray(ai.Members.Select(x => x.IntegerValue));

@@ -44,6 +44,13 @@ static class Program
             Class = (string)a.Element("FullClassName"),
             Id = Guid.TryParse((string)a.Element("AddInId") ?? (string)a.Element("ClientId"), out var g) ? g : Guid.Empty,
         }).ToList();
+        // An add-in's own dependencies are found beside it, whatever version it asks for.
+        AppDomain.CurrentDomain.AssemblyResolve += (_, e) =>
+        {
+            var file = entries.Select(x => Path.Combine(Path.GetDirectoryName(x.Assembly), new AssemblyName(e.Name).Name + ".dll")).FirstOrDefault(File.Exists);
+            return file == null ? null : Assembly.LoadFrom(file);
+        };
+
         var started = new List<(IExternalApplication App, UIControlledApplication Ui)>();
         foreach (var e in entries.Where(x => x.Type == "Application"))
         {
@@ -63,7 +70,7 @@ static class Program
         {
             var name = pos[2];
             var type = entries.Select(e => e.Assembly).Distinct().Where(File.Exists).SelectMany(p => Types(Assembly.LoadFrom(p)))
-                .FirstOrDefault(t => typeof(IExternalCommand).IsAssignableFrom(t) && (t.FullName == name || t.Name == name));
+                .FirstOrDefault(t => (t.FullName == name || t.Name == name) && typeof(IExternalCommand).IsAssignableFrom(t));
             if (type == null) { Console.WriteLine($"[host] no command {name}"); rc = 3; }
             else
             {
@@ -79,14 +86,15 @@ static class Program
             }
         }
 
-        // Revit's API context: external events and idling run here, while forms are open (up to --wait seconds).
+        // Revit's API context: external events and idling run here for --wait seconds (windows such as
+        // the add-in's hidden IPC window receive their messages meanwhile), or while forms are open.
         var end = DateTime.Now.AddSeconds(wait);
         do
         {
             try { uiApp.Pump(); } catch (Exception ex) { Console.WriteLine($"[host] external event threw: {Inner(ex)}"); }
-            if (System.Windows.Forms.Application.OpenForms.Count > 0) System.Windows.Forms.Application.DoEvents();
+            System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(20);
-        } while (DateTime.Now < end && (System.Windows.Forms.Application.OpenForms.Count > 0 || Autodesk.Revit.UI.ExternalEvent.Pending));
+        } while (DateTime.Now < end);
         try { uiApp.Pump(); } catch (Exception ex) { Console.WriteLine($"[host] external event threw: {Inner(ex)}"); }
 
         foreach (var (a, ui) in started)

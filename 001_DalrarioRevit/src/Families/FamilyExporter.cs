@@ -9,7 +9,6 @@ using Autodesk.Revit.ApplicationServices;
 using Torvalia.Dalrario.V1.Parts;
 using Torvalia.Dalrario.V1.Electrical;
 using Torvalia.Dalrario.V1.Geometry;
-using Torvalia.Dalrario.V1.Math;
 using Torvalia.Dalrario.V1.Bim;
 using Dalrario.Revit.src.Utils;
 using Dalrario.Revit.src.Utils.Benchmarking;
@@ -438,7 +437,7 @@ namespace Dalrario.Revit.Families
             {
                 transactionGroup.Start("Handle Part with Type Catalog");
                 // A copy of the family is loaded so the open family document is not altered.
-                Family family = SearchUtils.GetOrLoadFamily(tempProjectDoc, familyDoc.Title, makeCopy: true);
+                Family family = SearchUtils.GetOrLoadFamily(tempProjectDoc, familyDoc.Title, startTransaction: true);
                 ISet<ElementId> familySymbolIds = family.GetFamilySymbolIds();
                 foreach (ElementId elem in familySymbolIds)
                 {
@@ -543,11 +542,11 @@ namespace Dalrario.Revit.Families
                 // nominal_diameter = (nominal_radius * 2).
                 // The Trade size is something like '3/4' but they do not share a common unit.
                 double nominalRadius = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Nom Radius", out nominalRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Nom Radius", out nominalRadius);
                 // Trade size is looked up from twice the nominal radius, so a radius of 0.375
                 // gives 0.75; a missing parameter leaves 0 and the lookup gives Unknown.
                 TradeSize tradeSize = ProtoUtil.GetTradeSizeFromDouble(2.0 * nominalRadius);
-                if (tradeSize == TradeSize.Unknown)
+                if (tradeSize == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -557,19 +556,19 @@ namespace Dalrario.Revit.Families
                 ElementId conduitMaterialParamId = ElementId.InvalidElementId;
                 // The material parameter holds an element id, which is resolved to a material name
                 // before being mapped to a conduit type.
-                bool result = RevitUtil.GetFamilyParameterValue<ElementId>(familyDoc, "TORNEVAN_C_Material", out conduitMaterialParamId);
+                bool result = RevitUtil.GetFamilyParameterValue(familyDoc, "TORNEVAN_C_Material", out conduitMaterialParamId);
                 string conduitMaterialStr = RevitUtil.GetMaterialFromParamElementId(familyDoc, conduitMaterialParamId);
                 ConduitType conduitType = ProtoUtil.GetConduitType(conduitMaterialStr);
 
                 // stock length
                 double lenght;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Length", out lenght);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Length", out lenght);
 
                 // conduit diameters
                 double conduitDiameter = 0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Fitting Inside Dia1", out conduitDiameter);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Fitting Inside Dia1", out conduitDiameter);
                 double conduitODiameter = 0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Fitting Outside Dia1", out conduitODiameter);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Fitting Outside Dia1", out conduitODiameter);
 
                 Torvalia.Dalrario.V1.Parts.Conduit.Stick stick = new Torvalia.Dalrario.V1.Parts.Conduit.Stick()
                 {
@@ -586,9 +585,9 @@ namespace Dalrario.Revit.Families
                 // nominal_diameter = (nominal_radius * 2).
                 // The trade size is something like '3/4' but they do not share a common unit.
                 double nominalRadius = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Nom Radius1", out nominalRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Nom Radius1", out nominalRadius);
                 TradeSize tradeSize = ProtoUtil.GetTradeSizeFromDouble(2.0 * nominalRadius);
-                if (tradeSize == TradeSize.Unknown)
+                if (tradeSize == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -605,9 +604,9 @@ namespace Dalrario.Revit.Families
                 // nominal_diameter = (nominal_radius * 2).
                 // The trade size is something like '3/4' but they do not share a common unit.
                 double nominalRadius = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Nom Radius1", out nominalRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Nom Radius1", out nominalRadius);
                 TradeSize tradeSize = ProtoUtil.GetTradeSizeFromDouble(2.0 * nominalRadius);
-                if (tradeSize == TradeSize.Unknown)
+                if (tradeSize == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -636,7 +635,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (coupling.Size == TradeSize.Unknown)
+                if (coupling.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -657,22 +656,22 @@ namespace Dalrario.Revit.Families
                 double bendRadius = 0.0;
                 // Bend Radius is tried first and Center Radius used only when the first gives zero
                 // or less.
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Bend Radius", out bendRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Bend Radius", out bendRadius);
                 if (bendRadius <= 0.0)
                 {
-                    RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Center Radius", out bendRadius);
+                    RevitUtil.GetFamilyParameterValue(familyDoc, "Center Radius", out bendRadius);
                 }
 
                 double conduitLength = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Conduit Length", out conduitLength);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Conduit Length", out conduitLength);
                 // Conduit Length falls back to Ext1 in the same way.
                 if (conduitLength <= 0.0)
                 {
-                    RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Ext1", out conduitLength);
+                    RevitUtil.GetFamilyParameterValue(familyDoc, "Ext1", out conduitLength);
                 }
 
                 double conduitDiameter = 0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Fitting Outside Dia1", out conduitDiameter);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Fitting Outside Dia1", out conduitDiameter);
 
                 if (familyType == Parts.FamilyType.Elbow15)
                 {
@@ -684,7 +683,7 @@ namespace Dalrario.Revit.Families
                         OuterDiameter = (float)conduitDiameter,
                         Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                     };
-                    if (elbow15.Size == TradeSize.Unknown)
+                    if (elbow15.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -702,7 +701,7 @@ namespace Dalrario.Revit.Families
                         OuterDiameter = (float)conduitDiameter,
                         Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                     };
-                    if (elbow30.Size == TradeSize.Unknown)
+                    if (elbow30.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -720,7 +719,7 @@ namespace Dalrario.Revit.Families
                         OuterDiameter = (float)conduitDiameter,
                         Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                     };
-                    if (elbow45.Size == TradeSize.Unknown)
+                    if (elbow45.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -738,7 +737,7 @@ namespace Dalrario.Revit.Families
                         OuterDiameter = (float)conduitDiameter,
                         Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                     };
-                    if (elbow60.Size == TradeSize.Unknown)
+                    if (elbow60.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -756,7 +755,7 @@ namespace Dalrario.Revit.Families
                         OuterDiameter = (float)conduitDiameter,
                         Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                     };
-                    if (elbow90.Size == TradeSize.Unknown)
+                    if (elbow90.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -775,7 +774,7 @@ namespace Dalrario.Revit.Families
                         LinearLength = (float)conduitLength,
                         OuterDiameter = (float)conduitDiameter
                     };
-                    if (elbowAny.Size == TradeSize.Unknown)
+                    if (elbowAny.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -787,16 +786,16 @@ namespace Dalrario.Revit.Families
                 familyType == Parts.FamilyType.Kick)
             {
                 double bendRadius = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Bend Radius", out bendRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Bend Radius", out bendRadius);
 
                 double conduitLength = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "TORNEVAN_E_Conduit_Length", out conduitLength);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "TORNEVAN_E_Conduit_Length", out conduitLength);
 
                 double conduitDiameter = 0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "TORNEVAN_E_Conduit_Outside_Diameter", out conduitDiameter);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "TORNEVAN_E_Conduit_Outside_Diameter", out conduitDiameter);
 
                 double minConduitStubLength = 0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "TORNEVAN_E_Min_Stub_Conduit_Length", out minConduitStubLength);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "TORNEVAN_E_Min_Stub_Conduit_Length", out minConduitStubLength);
 
 
                 // Stub90 and Kick parts are stored without a mesh or connectors.
@@ -810,7 +809,7 @@ namespace Dalrario.Revit.Families
                         BendRadius = (float)bendRadius,
                         OuterDiameter = (float)conduitDiameter
                     };
-                    if (stub.Size == TradeSize.Unknown)
+                    if (stub.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -827,7 +826,7 @@ namespace Dalrario.Revit.Families
                         BendRadius = (float)bendRadius,
                         OuterDiameter = (float)conduitDiameter
                     };
-                    if (kick.Size == TradeSize.Unknown)
+                    if (kick.Size == TradeSize.UnknownConduitsize)
                     {
                         FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                         return null;
@@ -843,7 +842,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -859,7 +858,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -875,7 +874,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -891,7 +890,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -907,7 +906,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -923,7 +922,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -939,7 +938,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -957,13 +956,13 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Connector1Size == TradeSize.Unknown)
+                if (part.Connector1Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
                 }
                 // Both end sizes must be known; either one being Unknown drops the part.
-                if (part.Connector2Size == TradeSize.Unknown)
+                if (part.Connector2Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -979,7 +978,7 @@ namespace Dalrario.Revit.Families
                     BoundingBox = meshBoundingBox,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -991,7 +990,7 @@ namespace Dalrario.Revit.Families
             {
                 int conn1Male;
                 // The Male1 integer is mapped to the type of the first connector.
-                RevitUtil.GetFamilyParameterValue<int>(familyDoc, "Male1", out conn1Male);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Male1", out conn1Male);
                 Torvalia.Dalrario.V1.Parts.Conduit.SealOff part = new Torvalia.Dalrario.V1.Parts.Conduit.SealOff()
                 {
                     Size = ProtoUtil.GetTradeSizeFromRevitConnector(revitConnectors[0]),
@@ -999,7 +998,7 @@ namespace Dalrario.Revit.Families
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh),
                     FirstConnectorType = ProtoUtil.IntToConnectorType(conn1Male)
                 };
-                if (part.Size == TradeSize.Unknown)
+                if (part.Size == TradeSize.UnknownConduitsize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown trade size");
                     return null;
@@ -1010,27 +1009,27 @@ namespace Dalrario.Revit.Families
             else if (familyType == Parts.FamilyType.TrayStraight)
             {
                 double width = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width", out width);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width", out width);
                 TraySize traySize = ProtoUtil.GetTraySizeFromDouble(width);
                 // Width must map to a known tray size, while height is stored even if it maps to
                 // Unknown.
-                if (traySize == TraySize.Unknown)
+                if (traySize == TraySize.UnknownTraySize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown tray size.");
                     return null;
                 }
 
                 double height = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height", out height);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height", out height);
                 TraySize trayHeight = ProtoUtil.GetTraySizeFromDouble(height);
 
                 // lenght
                 double lenght;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Length", out lenght);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Length", out lenght);
 
                 // Loading Depth
                 double loadingDepth = 0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Actual Loading Depth", out loadingDepth);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Actual Loading Depth", out loadingDepth);
 
                 Torvalia.Dalrario.V1.Parts.CableTray.Tray tray = new Torvalia.Dalrario.V1.Parts.CableTray.Tray()
                 {
@@ -1064,29 +1063,29 @@ namespace Dalrario.Revit.Families
                 double bendRadius = 0.0;
                 // Radius is read first and Bend Radius used only when the first gives zero or
                 // less.
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Radius", out bendRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Radius", out bendRadius);
                 if (bendRadius <= 0.0)
                 {
-                    RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Bend Radius", out bendRadius);
+                    RevitUtil.GetFamilyParameterValue(familyDoc, "Bend Radius", out bendRadius);
                 }
                 Torvalia.Dalrario.V1.Parts.CableTray.BendRadius bendeRadiusEnum = ProtoUtil.GetBendRadiusFromDouble(bendRadius);
 
                 double width = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width", out width);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width", out width);
                 TraySize traySize = ProtoUtil.GetTraySizeFromDouble(width);
-                if (traySize == TraySize.Unknown)
+                if (traySize == TraySize.UnknownTraySize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown tray size.");
                     return null;
                 }
 
                 double height = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height", out height);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height", out height);
                 TraySize trayHeight = ProtoUtil.GetTraySizeFromDouble(height);
 
                 // Planar is the default and stays for the types not listed below: VbAny, HbAny,
                 // the offset plates and Csf.
-                Torvalia.Dalrario.V1.Parts.CableTray.BendType type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.Planar;
+                Torvalia.Dalrario.V1.Parts.CableTray.BendType type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.Horizontal;
                 if (familyType == Revit.Parts.FamilyType.Hb30 ||
                     familyType == Revit.Parts.FamilyType.Hb45 ||
                     familyType == Revit.Parts.FamilyType.Hb60 ||
@@ -1099,14 +1098,14 @@ namespace Dalrario.Revit.Families
                          familyType == Revit.Parts.FamilyType.Vi60 ||
                          familyType == Revit.Parts.FamilyType.Vi90)
                 {
-                    type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.InwardVertical;
+                    type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.VerticalInside;
                 }
                 else if (familyType == Revit.Parts.FamilyType.Vo30 ||
                          familyType == Revit.Parts.FamilyType.Vo45 ||
                          familyType == Revit.Parts.FamilyType.Vo60 ||
                          familyType == Revit.Parts.FamilyType.Vo90)
                 {
-                    type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.OutwardVertical;
+                    type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.VerticalOutside;
                 }
 
                 if (familyType == Revit.Parts.FamilyType.Hb30 ||
@@ -1216,30 +1215,30 @@ namespace Dalrario.Revit.Families
                      familyType == Revit.Parts.FamilyType.Hx)
             {
                 double bendRadius = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Radius", out bendRadius);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Radius", out bendRadius);
                 if (bendRadius <= 0.0)
                 {
-                    RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Bend Radius", out bendRadius);
+                    RevitUtil.GetFamilyParameterValue(familyDoc, "Bend Radius", out bendRadius);
                 }
                 Torvalia.Dalrario.V1.Parts.CableTray.BendRadius bendeRadiusEnum = ProtoUtil.GetBendRadiusFromDouble(bendRadius);
 
                 double width1 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width1", out width1);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width1", out width1);
                 TraySize traySize1 = ProtoUtil.GetTraySizeFromDouble(width1);
 
                 double width2 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width2", out width2);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width2", out width2);
                 TraySize traySize2 = ProtoUtil.GetTraySizeFromDouble(width2);
 
                 // Both widths must map to known tray sizes; the height is not checked.
-                if (traySize1 == TraySize.Unknown || traySize2 == TraySize.Unknown)
+                if (traySize1 == TraySize.UnknownTraySize || traySize2 == TraySize.UnknownTraySize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown tray size.");
                     return null;
                 }
 
                 double height = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height1", out height);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height1", out height);
                 TraySize trayHeight = ProtoUtil.GetTraySizeFromDouble(height);
 
                 if (familyType == Revit.Parts.FamilyType.Ht)
@@ -1300,21 +1299,21 @@ namespace Dalrario.Revit.Families
                      familyType == Revit.Parts.FamilyType.ReducerRh)
             {
                 double width1 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width1", out width1);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width1", out width1);
                 TraySize traySize1 = ProtoUtil.GetTraySizeFromDouble(width1);
 
                 double width2 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width2", out width2);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width2", out width2);
                 TraySize traySize2 = ProtoUtil.GetTraySizeFromDouble(width2);
 
-                if (traySize1 == TraySize.Unknown || traySize2 == TraySize.Unknown)
+                if (traySize1 == TraySize.UnknownTraySize || traySize2 == TraySize.UnknownTraySize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown tray size.");
                     return null;
                 }
 
                 double height = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height1", out height);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height1", out height);
                 TraySize trayHeight = ProtoUtil.GetTraySizeFromDouble(height);
 
                 if (familyType == Revit.Parts.FamilyType.ReducerS)
@@ -1362,26 +1361,26 @@ namespace Dalrario.Revit.Families
                      familyType == Revit.Parts.FamilyType.ReducerRhSplicePlate)
             {
                 double width1 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width1", out width1);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width1", out width1);
                 TraySize traySize1 = ProtoUtil.GetTraySizeFromDouble(width1);
 
                 double width2 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width2", out width2);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width2", out width2);
                 TraySize traySize2 = ProtoUtil.GetTraySizeFromDouble(width2);
 
                 // Both widths must be known; either height may map to Unknown.
-                if (traySize1 == TraySize.Unknown || traySize2 == TraySize.Unknown)
+                if (traySize1 == TraySize.UnknownTraySize || traySize2 == TraySize.UnknownTraySize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown tray size.");
                     return null;
                 }
 
                 double height1 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height1", out height1);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height1", out height1);
                 TraySize trayHeight1 = ProtoUtil.GetTraySizeFromDouble(height1);
 
                 double height2 = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height2", out height2);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height2", out height2);
                 TraySize trayHeight2 = ProtoUtil.GetTraySizeFromDouble(height2);
 
                 if (familyType == Revit.Parts.FamilyType.SplicePlate)
@@ -1468,16 +1467,16 @@ namespace Dalrario.Revit.Families
                      familyType == Revit.Parts.FamilyType.TrayBoxConn)
             {
                 double width = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Width", out width);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Width", out width);
                 TraySize traySize = ProtoUtil.GetTraySizeFromDouble(width);
-                if (traySize == TraySize.Unknown)
+                if (traySize == TraySize.UnknownTraySize)
                 {
                     FamilyLogManager.PushLog(LogType.WARNING, familyDoc.Title, "Unknown tray size.");
                     return null;
                 }
 
                 double height = 0.0;
-                RevitUtil.GetFamilyParameterValue<double>(familyDoc, "Tray Height", out height);
+                RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height", out height);
                 TraySize trayHeight = ProtoUtil.GetTraySizeFromDouble(height);
 
                 if (familyType == Revit.Parts.FamilyType.Cap)

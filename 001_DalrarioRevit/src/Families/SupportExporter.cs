@@ -1128,7 +1128,7 @@ namespace Dalrario.Revit.src.Families
 			bool retVal = true;
 
 			// Attachment Type
-			AttachmentType attType = AttachmentType.AttachType1;
+			AttachmentType attType = AttachmentType.UnknownAttachmentType;
 			string attValue = string.Empty;
 			retVal = FamilyUtils.GetParameterValue(familyDoc, familyType, "Attachment Type", out attValue);
 			if (retVal)
@@ -1202,7 +1202,7 @@ namespace Dalrario.Revit.src.Families
 			}
 
 			// Segment Direction
-			SegmentDirection segDir = SegmentDirection.SegDir1;
+			SegmentDirection segDir = SegmentDirection.UnknownSegmentDirection;
 			string segValue = string.Empty;
 			retVal = FamilyUtils.GetParameterValue(familyDoc, familyType, "Segment Direction", out segValue);
 			if (retVal)
@@ -1218,7 +1218,7 @@ namespace Dalrario.Revit.src.Families
 			}
 
 			// Normal Direction
-			NormalDirection normDir = NormalDirection.NormDir1;
+			NormalDirection normDir = NormalDirection.UnkownNormalDirection;
 			string normValue = string.Empty;
 			retVal = FamilyUtils.GetParameterValue(familyDoc, familyType, "Normal Direction", out normValue);
 			if (retVal)

@@ -159,7 +159,7 @@ namespace Dalrario.Revit.src.IPC
 
                 if(message.GetProjectInfo != null)
                 {
-                    ProjectInfo projectInfo = _callbackHandler.GetProjectInfo(document);
+                    IPC_common.ProjectInfo projectInfo = _callbackHandler.GetProjectInfo(document);
                     reply.ProjectInfo = projectInfo;
                 }
 
@@ -209,7 +209,7 @@ namespace Dalrario.Revit.src.IPC
         // a "UserCredentials" with user (as email) and information (format under discussion)
         public string GetUserCredentials()
         {
-            Guid g = Guid.NewGuid();
+            System.Guid g = System.Guid.NewGuid();
             string caller_id = g.ToString();
 
             IPCMessage callbackMessage = new IPCMessage
@@ -250,7 +250,7 @@ namespace Dalrario.Revit.src.IPC
 
         public string ReloadPartSpecList()
         {
-            Guid g = Guid.NewGuid();
+            System.Guid g = System.Guid.NewGuid();
             string caller_id = g.ToString();
 
             IPCMessage callbackMessage = new IPCMessage

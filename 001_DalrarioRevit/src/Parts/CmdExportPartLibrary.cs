@@ -38,7 +38,7 @@ namespace Dalrario.Revit.Parts
 
             // The exporter opens only when the configured folder exists; otherwise the user sees
             // the missing path.
-            if (Directory.Exists(root))
+            if (System.IO.Directory.Exists(root))
             {
                 // Set before the exporter is built so the window sees the configured folder.
                 ServiceFacade.RootFolder = root;

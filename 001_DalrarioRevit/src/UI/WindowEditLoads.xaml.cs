@@ -46,7 +46,7 @@ namespace Dalrario.Revit.src.UI
             {
                 // The title shows the zone's "Zone ID" parameter; id is used whether or not the
                 // lookup succeeded.
-                RevitUtil.GetParameterValue(RvtMrz, "Zone ID", out var id);
+                RevitUtil.GetParameterValue(RvtMrz, "Zone ID", out string id);
                 Title = "MRZ " + id;
             }
             else
@@ -156,7 +156,7 @@ namespace Dalrario.Revit.src.UI
                             pv = "TORNEVAN_E_Fixture_ID";
                     }
                     
-                    if (RevitUtil.GetParameterValue(famWdgt, pv, out var tag) && !ContainLoad(tag))
+                    if (RevitUtil.GetParameterValue(famWdgt, pv, out string tag) && !ContainLoad(tag))
                     {
                         // New marks the load as added in this session, and NotRemove keeps it
                         // checked.

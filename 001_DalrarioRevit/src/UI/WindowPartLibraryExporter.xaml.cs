@@ -3,7 +3,6 @@ using Dalrario.Revit.Parts;
 using Dalrario.Revit.src.Utils;
 using Dalrario.Revit.src.Utils.Benchmarking;
 using Dalrario.Revit.src.Utils.IO;
-using IPC;
 using OxyPlot;
 using OxyPlot.Axes;
 using OxyPlot.Series;

@@ -20,7 +20,7 @@ class RoutingZoneUpdater : IUpdater
 		// updater.
 		_mUpdaterId = new UpdaterId(
 		  _mAddinId,
-		  new Guid("4A060DCE-1C70-4DCD-9419-D05B6C0BC766")
+		  new System.Guid("4A060DCE-1C70-4DCD-9419-D05B6C0BC766")
 		  );
 	}
 

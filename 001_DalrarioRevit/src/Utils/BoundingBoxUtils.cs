@@ -122,7 +122,7 @@ namespace Dalrario.Revit.src.Utils
         /// </summary>
         public static bool BoundingBoxXyzContainsElement(
             BoundingBoxXYZ bb,
-            Torvalia.Dalrario.V1.Bim.Mesh mesh)
+            global::Mesh mesh)
         {
             // Verts is a flat list read as x,y,z triples. A mesh with no verts, or with a null
             // list, returns false.
@@ -143,7 +143,7 @@ namespace Dalrario.Revit.src.Utils
         /// <summary>
         /// Check if all the points of the mesh are inside the bounding box
         /// </summary>
-        public static bool BoundingBoxXyzContainsElementInside(BoundingBoxXYZ bb, Torvalia.Dalrario.V1.Bim.Mesh mesh)
+        public static bool BoundingBoxXyzContainsElementInside(BoundingBoxXYZ bb, global::Mesh mesh)
         {
             // A vacuous result: a mesh with no verts, or with a null list, counts as fully inside
             // and returns true.

@@ -20,7 +20,7 @@ namespace Dalrario.Revit.src.Utils
         /// When tr is null, a new transaction is created here. A transaction passed in by the
         /// caller must not already be started, because Start is called on it here.
         /// </summary>
-        public static void ActivateSymbolBeforeUsing(FamilySymbol familySymbol, Transaction tr = null)
+        public static void ActivateSymbolBeforeUsing(this FamilySymbol familySymbol, Transaction tr = null)
         {
 
             if (familySymbol == null)

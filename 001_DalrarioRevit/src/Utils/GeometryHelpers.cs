@@ -30,7 +30,7 @@ namespace Dalrario.Revit.src.Utils
             return materials;
         }
 
-        public static REV.DB.XYZ GetFaceCenter(REV.DB.Face face)
+        public static REV.DB.XYZ GetFaceCenter(this REV.DB.Face face)
         {
             var bbFace = face.GetBoundingBox();
             // This is the midpoint of the face's UV bounds. On a non-rectangular or trimmed face,

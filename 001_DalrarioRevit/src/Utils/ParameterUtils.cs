@@ -24,7 +24,7 @@ namespace Dalrario.Revit.src.Utils
             return returnValue;
         }
 
-        public static bool GetParameterValue(Element element, string paramName, bool searchType, out string value)
+        public static bool GetParameterValue(this Element element, string paramName, bool searchType, out string value)
         {
             Parameter param = GetParameter(element, paramName, searchType);
             if (param != null)

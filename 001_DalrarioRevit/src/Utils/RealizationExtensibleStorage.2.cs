@@ -9,7 +9,7 @@ namespace Dalrario.Revit.src.Utils
 	/// Stores the solution id on the project information element and an "Dalrario generated" flag on
 	/// elements this add-in creates.
 	/// </summary>
-	public static class RealizationExtensibleStorage
+	public static partial class RealizationExtensibleStorage
     {
         /// <summary>
         /// The schema name for the pathway realization properties.

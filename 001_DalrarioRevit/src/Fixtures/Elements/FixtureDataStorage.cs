@@ -62,7 +62,7 @@ namespace Dalrario.Revit.src.Fixtures.Elements
             }
 
             // Create schema
-            var builder = new SchemaBuilder(Guid.NewGuid());
+            var builder = new SchemaBuilder(System.Guid.NewGuid());
             builder.SetSchemaName(DEVICE_SCHEMA_NAME);
             builder.SetReadAccessLevel(AccessLevel.Public);
             builder.SetWriteAccessLevel(AccessLevel.Public);

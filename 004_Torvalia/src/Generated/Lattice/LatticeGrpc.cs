@@ -303,6 +303,138 @@ namespace Torvalia.Lattice {
       get { return global::Torvalia.Lattice.LatticeReflection.Descriptor.Services[0]; }
     }
 
+    /// <summary>Base class for server-side implementations of Lattice</summary>
+    [grpc::BindServiceMethod(typeof(Lattice), "BindService")]
+    public abstract partial class LatticeBase
+    {
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.CreateDomainRes> CreateDomain(global::Torvalia.Lattice.CreateDomainReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.FlushStatusRes> FlushStatus(global::Torvalia.Lattice.FlushStatusReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.GetDomainRes> GetDomain(global::Torvalia.Lattice.GetDomainReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.GetDescriptorsRes> GetDescriptors(global::Torvalia.Lattice.GetDescriptorsReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.UpdateDomainRes> UpdateDomain(global::Torvalia.Lattice.UpdateDomainReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.DeleteDomainRes> DeleteDomain(global::Torvalia.Lattice.DeleteDomainReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.ListDomainsRes> ListDomains(global::Torvalia.Lattice.ListDomainsReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.GetFileRes> GetFile(global::Torvalia.Lattice.GetFileReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.PutFile1Res> PutFile1(global::Torvalia.Lattice.PutFile1Req request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.PutFile2Res> PutFile2(global::Torvalia.Lattice.PutFile2Req request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.WriteObjectsRes> WriteObjects(global::Torvalia.Lattice.WriteObjectsReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.ReadObjectsRes> ReadObjects(global::Torvalia.Lattice.ReadObjectsReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task WriteObjectsStream(grpc::IAsyncStreamReader<global::Torvalia.Lattice.WriteObjectsStreamReq> requestStream, grpc::IServerStreamWriter<global::Torvalia.Lattice.WriteObjectsStreamRes> responseStream, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task ReadObjectsStream(grpc::IAsyncStreamReader<global::Torvalia.Lattice.ReadObjectsStreamReq> requestStream, grpc::IServerStreamWriter<global::Torvalia.Lattice.ReadObjectsStreamRes> responseStream, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.UploadFileRes> UploadFile(grpc::IAsyncStreamReader<global::Torvalia.Lattice.UploadFileReq> requestStream, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task DownloadFile(global::Torvalia.Lattice.DownloadFileReq request, grpc::IServerStreamWriter<global::Torvalia.Lattice.DownloadFileRes> responseStream, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.ReadReferencesRes> ReadReferences(global::Torvalia.Lattice.ReadReferencesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.PutLocalFile1Res> PutLocalFile1(global::Torvalia.Lattice.PutLocalFile1Req request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.PutLocalFile2Res> PutLocalFile2(global::Torvalia.Lattice.PutLocalFile2Req request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.GetLocalFileRes> GetLocalFile(global::Torvalia.Lattice.GetLocalFileReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Torvalia.Lattice.ListTagValuesRes> ListTagValues(global::Torvalia.Lattice.ListTagValuesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+    }
+
     /// <summary>Client for Lattice</summary>
     public partial class LatticeClient : grpc::ClientBase<LatticeClient>
     {
@@ -716,6 +848,65 @@ namespace Torvalia.Lattice {
       {
         return new LatticeClient(configuration);
       }
+    }
+
+    /// <summary>Creates service definition that can be registered with a server</summary>
+    /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    public static grpc::ServerServiceDefinition BindService(LatticeBase serviceImpl)
+    {
+      return grpc::ServerServiceDefinition.CreateBuilder()
+          .AddMethod(__Method_CreateDomain, serviceImpl.CreateDomain)
+          .AddMethod(__Method_FlushStatus, serviceImpl.FlushStatus)
+          .AddMethod(__Method_GetDomain, serviceImpl.GetDomain)
+          .AddMethod(__Method_GetDescriptors, serviceImpl.GetDescriptors)
+          .AddMethod(__Method_UpdateDomain, serviceImpl.UpdateDomain)
+          .AddMethod(__Method_DeleteDomain, serviceImpl.DeleteDomain)
+          .AddMethod(__Method_ListDomains, serviceImpl.ListDomains)
+          .AddMethod(__Method_GetFile, serviceImpl.GetFile)
+          .AddMethod(__Method_PutFile1, serviceImpl.PutFile1)
+          .AddMethod(__Method_PutFile2, serviceImpl.PutFile2)
+          .AddMethod(__Method_WriteObjects, serviceImpl.WriteObjects)
+          .AddMethod(__Method_ReadObjects, serviceImpl.ReadObjects)
+          .AddMethod(__Method_WriteObjectsStream, serviceImpl.WriteObjectsStream)
+          .AddMethod(__Method_ReadObjectsStream, serviceImpl.ReadObjectsStream)
+          .AddMethod(__Method_UploadFile, serviceImpl.UploadFile)
+          .AddMethod(__Method_DownloadFile, serviceImpl.DownloadFile)
+          .AddMethod(__Method_ReadReferences, serviceImpl.ReadReferences)
+          .AddMethod(__Method_PutLocalFile1, serviceImpl.PutLocalFile1)
+          .AddMethod(__Method_PutLocalFile2, serviceImpl.PutLocalFile2)
+          .AddMethod(__Method_GetLocalFile, serviceImpl.GetLocalFile)
+          .AddMethod(__Method_ListTagValues, serviceImpl.ListTagValues).Build();
+    }
+
+    /// <summary>Register service method with a service binder with or without implementation. Useful when customizing the service binding logic.
+    /// Note: this method is part of an experimental API that can change or be removed without any prior notice.</summary>
+    /// <param name="serviceBinder">Service methods will be bound by calling <c>AddMethod</c> on this object.</param>
+    /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    public static void BindService(grpc::ServiceBinderBase serviceBinder, LatticeBase serviceImpl)
+    {
+      serviceBinder.AddMethod(__Method_CreateDomain, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.CreateDomainReq, global::Torvalia.Lattice.CreateDomainRes>(serviceImpl.CreateDomain));
+      serviceBinder.AddMethod(__Method_FlushStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.FlushStatusReq, global::Torvalia.Lattice.FlushStatusRes>(serviceImpl.FlushStatus));
+      serviceBinder.AddMethod(__Method_GetDomain, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.GetDomainReq, global::Torvalia.Lattice.GetDomainRes>(serviceImpl.GetDomain));
+      serviceBinder.AddMethod(__Method_GetDescriptors, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.GetDescriptorsReq, global::Torvalia.Lattice.GetDescriptorsRes>(serviceImpl.GetDescriptors));
+      serviceBinder.AddMethod(__Method_UpdateDomain, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.UpdateDomainReq, global::Torvalia.Lattice.UpdateDomainRes>(serviceImpl.UpdateDomain));
+      serviceBinder.AddMethod(__Method_DeleteDomain, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.DeleteDomainReq, global::Torvalia.Lattice.DeleteDomainRes>(serviceImpl.DeleteDomain));
+      serviceBinder.AddMethod(__Method_ListDomains, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.ListDomainsReq, global::Torvalia.Lattice.ListDomainsRes>(serviceImpl.ListDomains));
+      serviceBinder.AddMethod(__Method_GetFile, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.GetFileReq, global::Torvalia.Lattice.GetFileRes>(serviceImpl.GetFile));
+      serviceBinder.AddMethod(__Method_PutFile1, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.PutFile1Req, global::Torvalia.Lattice.PutFile1Res>(serviceImpl.PutFile1));
+      serviceBinder.AddMethod(__Method_PutFile2, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.PutFile2Req, global::Torvalia.Lattice.PutFile2Res>(serviceImpl.PutFile2));
+      serviceBinder.AddMethod(__Method_WriteObjects, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.WriteObjectsReq, global::Torvalia.Lattice.WriteObjectsRes>(serviceImpl.WriteObjects));
+      serviceBinder.AddMethod(__Method_ReadObjects, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.ReadObjectsReq, global::Torvalia.Lattice.ReadObjectsRes>(serviceImpl.ReadObjects));
+      serviceBinder.AddMethod(__Method_WriteObjectsStream, serviceImpl == null ? null : new grpc::DuplexStreamingServerMethod<global::Torvalia.Lattice.WriteObjectsStreamReq, global::Torvalia.Lattice.WriteObjectsStreamRes>(serviceImpl.WriteObjectsStream));
+      serviceBinder.AddMethod(__Method_ReadObjectsStream, serviceImpl == null ? null : new grpc::DuplexStreamingServerMethod<global::Torvalia.Lattice.ReadObjectsStreamReq, global::Torvalia.Lattice.ReadObjectsStreamRes>(serviceImpl.ReadObjectsStream));
+      serviceBinder.AddMethod(__Method_UploadFile, serviceImpl == null ? null : new grpc::ClientStreamingServerMethod<global::Torvalia.Lattice.UploadFileReq, global::Torvalia.Lattice.UploadFileRes>(serviceImpl.UploadFile));
+      serviceBinder.AddMethod(__Method_DownloadFile, serviceImpl == null ? null : new grpc::ServerStreamingServerMethod<global::Torvalia.Lattice.DownloadFileReq, global::Torvalia.Lattice.DownloadFileRes>(serviceImpl.DownloadFile));
+      serviceBinder.AddMethod(__Method_ReadReferences, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.ReadReferencesReq, global::Torvalia.Lattice.ReadReferencesRes>(serviceImpl.ReadReferences));
+      serviceBinder.AddMethod(__Method_PutLocalFile1, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.PutLocalFile1Req, global::Torvalia.Lattice.PutLocalFile1Res>(serviceImpl.PutLocalFile1));
+      serviceBinder.AddMethod(__Method_PutLocalFile2, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.PutLocalFile2Req, global::Torvalia.Lattice.PutLocalFile2Res>(serviceImpl.PutLocalFile2));
+      serviceBinder.AddMethod(__Method_GetLocalFile, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.GetLocalFileReq, global::Torvalia.Lattice.GetLocalFileRes>(serviceImpl.GetLocalFile));
+      serviceBinder.AddMethod(__Method_ListTagValues, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Torvalia.Lattice.ListTagValuesReq, global::Torvalia.Lattice.ListTagValuesRes>(serviceImpl.ListTagValues));
     }
 
   }
