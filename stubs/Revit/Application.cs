@@ -93,6 +93,8 @@ namespace Autodesk.Revit.Creation
             fi.Name = s.Name;
             fi.FaceList.AddRange(s.FaceList.Select(f => f.CopyFor(fi)));
             foreach (var p in s.InstanceParams) fi.AddParameter(p.Definition.Name, p.StorageType, p.Raw);
+            if (s.ConnectorPoints.Count > 0) fi.MEPModel = new MEPModel { ConnectorManager = new ConnectorManager { Owner = fi } };
+            fi.MEPModel?.ConnectorManager.List.AddRange(s.ConnectorPoints.Select((p, i) => new Connector(fi, i + 1, p)));
             return doc.Add(fi);
         }
 

@@ -130,7 +130,10 @@ namespace Autodesk.Revit.UI
     {
         internal RibbonItem(RibbonItemData d) { Name = d.Name; ItemText = d.Text; ToolTip = d.ToolTip; LongDescription = d.LongDescription; }
         public string Name { get; }
-        public string ItemText { get; set; }
+        internal Autodesk.Windows.RibbonItem Ad;
+        string text;
+        /// <summary>The ribbon's own item (Autodesk.Windows) shows this text.</summary>
+        public string ItemText { get => text; set { text = value; if (Ad != null) Ad.Text = value; } }
         public string ToolTip { get; set; }
         public string LongDescription { get; set; }
         public object ToolTipImage { get; set; }
@@ -166,7 +169,8 @@ namespace Autodesk.Revit.UI
         {
             RibbonItem i = d is SplitButtonData s ? new SplitButton(s) : d is PulldownButtonData p ? new PulldownButton(p) : (RibbonItem)new PushButton((PushButtonData)d);
             Items.Add(i);
-            Ad.Source.Items.Add(new Autodesk.Windows.RibbonItem { Text = d.Text });
+            i.Ad = new Autodesk.Windows.RibbonItem { Text = i.ItemText };
+            Ad.Source.Items.Add(i.Ad);
             return i;
         }
     }

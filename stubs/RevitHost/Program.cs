@@ -62,7 +62,7 @@ static class Program
                 started.Add((a, ui));
                 Console.WriteLine($"[host] {e.Class}.OnStartup: {a.OnStartup(ui)}");
             }
-            catch (Exception ex) { Console.WriteLine($"[host] add-in {e.Class} failed to start: {Inner(ex)}"); }
+            catch (Exception ex) { Console.WriteLine($"[host] add-in {e.Class} failed to start: {Inner(ex)}"); Console.WriteLine(ex); }
         }
 
         int rc = 0;

@@ -9,6 +9,7 @@
 #include <dlfcn.h>
 #include <dirent.h>
 #include <errno.h>
+#include <fcntl.h>
 #include <poll.h>
 #include <pthread.h>
 #include <stdint.h>
@@ -34,7 +35,7 @@ static void *(*p_open)(void *, const char *), *(*p_image)(void *);
 static void *(*p_class)(void *, const char *, const char *), *(*p_method)(void *, const char *, int);
 static void *(*p_invoke)(void *, void *, void **, void **), *(*p_unbox)(void *);
 static void (*p_icall)(const char *, const void *);
-static void *m_find, *m_deliver, *m_post, *m_foreground, *loaded_in, *last_domain;
+static void *m_find, *m_deliver, *m_post, *m_foreground, *loaded_in;
 static char helper_path[4096];
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
@@ -75,12 +76,12 @@ static int mono_api(void) {
 }
 
 /* Loads User32Helper.dll (beside this library) into the calling thread's AppDomain (xunit runs tests
- * in a domain of their own; a program has only the root domain). 0 without Mono or the helper. */
+ * in a domain of their own, reached in-process only; the listener serves the root domain, where a
+ * program's windows are). 0 without Mono or the helper. */
 static int helper(void) {
     void *domain = mono_api() ? p_domain_get() : NULL;
     if (!domain) return 0;
     pthread_mutex_lock(&lock);
-    last_domain = domain;
     if (loaded_in != domain) {
         void *assembly = p_open(domain, helper_path);
         void *cls = assembly ? p_class(p_image(assembly), "User32Stub", "Bridge") : NULL;
@@ -154,7 +155,7 @@ static void *listen_loop(void *arg) {
         int64_t hwnd = it->rq.hwnd;
         void *args[] = {&hwnd};
         if (ok && mono_api() && p_root_domain()) {
-            void *thread = p_attach(last_domain ? last_domain : p_root_domain());
+            void *thread = p_attach(p_root_domain()); /* a program's windows live there */
             ok = helper() && call(m_find, args) != 0;
             if (ok) {
                 pthread_mutex_lock(&lock);
@@ -162,7 +163,7 @@ static void *listen_loop(void *arg) {
                 while (*tail) tail = &(*tail)->next;
                 *tail = it;
                 pthread_mutex_unlock(&lock);
-                if (write(wake[1], "", 1) < 0) { /* a full pipe already wakes the sender */ }
+                if (write(wake[1], "", 1) < 0) { /* a full pipe wakes the sender already */ }
                 call(m_post, args);
             }
             p_detach(thread);
@@ -197,7 +198,7 @@ __attribute__((constructor)) static void start(void) {
     if (snprintf(addr.sun_path, sizeof addr.sun_path, "%s", sock_path) >= (int)sizeof addr.sun_path) return;
     int server = socket(AF_UNIX, SOCK_STREAM | SOCK_CLOEXEC, 0);
     unlink(sock_path);
-    if (pipe(wake) || bind(server, (struct sockaddr *)&addr, sizeof addr) || listen(server, 16)) return;
+    if (pipe2(wake, O_NONBLOCK | O_CLOEXEC) || bind(server, (struct sockaddr *)&addr, sizeof addr) || listen(server, 16)) return;
     atexit(remove_socket);
     pthread_t thread;
     pthread_create(&thread, NULL, listen_loop, (void *)(intptr_t)server);

@@ -19,7 +19,7 @@ namespace DalrarioRevit.Tests
     public class StartTests : IClassFixture<StartTests.Host>, IDisposable
     {
         /// <summary>The browser program's side: introduces itself with HWND, records the replies.</summary>
-        private class BrowserWindow : AbstractIPCForm
+        public class BrowserWindow : AbstractIPCForm
         {
             public readonly BlockingCollection<IPCMessage> Received = new BlockingCollection<IPCMessage>();
 
