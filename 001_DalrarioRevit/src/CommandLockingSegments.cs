@@ -320,6 +320,9 @@ class CmdLockingBetweenSegments : IExternalCommand
 						transaction.Start("Lock segments");
 						foreach (var ae in betweenElements)
 						{
+							// The conduits between come as null entries (not family instances): they
+							// are locked below, through the segment ids of the fittings.
+							if (ae == null) continue;
 							PartExtensibleStorage.SetLockedStatus(ae, schema, true);
 
 							// add to the right lock system path segment

@@ -335,9 +335,10 @@ namespace Dalrario.Revit
             // one or none painted the new faces are painted without asking.
             if (entryPaintedFaces.Count > 0 && exitPaintedFaces.Count > 0)
             {
-                WindowZoneFaceDialog dialog = new WindowZoneFaceDialog();
-                dialog.ShowDialog();
-                replaceFace = dialog.ReplaceFace;
+                // The window is made in a function of its own: the rest of this method then runs
+                // where WPF cannot be loaded.
+                static bool AskReplaceFace() { WindowZoneFaceDialog dialog = new WindowZoneFaceDialog(); dialog.ShowDialog(); return dialog.ReplaceFace; }
+                replaceFace = AskReplaceFace();
             }
 
             if (replaceFace)

@@ -3,11 +3,14 @@
 //  "elements": [{"id": 20, "class": "FamilyInstance", "category": "OST_GenericModel", "name": "...",
 //     "family": 10 (FamilySymbol: its Family), "symbol": 11 (FamilyInstance: its FamilySymbol),
 //     "host": 5, "level": 2, "elevation": 0.0 (Level), "point": [x,y,z], "rotation": 0.0,
-//     "line": [[x,y,z],[x,y,z]], "box": [[min],[max]], "faces": [[[x,y,z],...], ...] (planar polygons;
+//     "line": [[x,y,z],[x,y,z]], "box": [[min],[max]] (View3D: its section box), "curves": [[[x,y,z],[x,y,z]], ...] (lines in its geometry),
+//     "connectors": [[x,y,z], ...] (FamilyInstance: ids 1, 2, ...; MEPCurve: 0, 1; own frame; a curve without them has its two ends),
+//     "inPlace": true, "placement": "OneLevelBasedHosted" (Family), "faces": [[[x,y,z],...], ...] (planar polygons;
 //     a box without faces gives its 6 faces -X,+X,-Y,+Y,-Z,+Z), "params": {"Name": "text" | 1 | 1.5 | {"id": 3}},
 //     "sizeTables": {"T": [["a", "b"], ...]}, "sizeTableColumns": {"T": ["A", "B"]} (Family: rows and column headers),
 //     "instanceParams": {...} (FamilySymbol: parameters each new instance gets), "readOnly": ["Name"],
 //     "points": [[x,y,z], ...] (PointCloudInstance), "members": [ids] (AssemblyInstance), "path": "x.json" (RevitLinkType), "entities": {"<schema guid>": {"name": "...", "fields": {"F": {"type": "System.Double", "array": true, "value": [...]}}}}}],
+//  "connections": [[element, connector, element, connector], ...],
 //  "paints": [{"element": 20, "face": 1, "material": 3}],
 //  "types": [{"name": "T1", "params": {...}}] (family documents: FamilyManager types)}
 using System;
@@ -50,9 +53,15 @@ namespace Autodesk.Revit.DB
                 if (e is Family fam) foreach (var t in (j["sizeTables"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>()) fam.SizeTables[t.Name] = t.Value.ToObject<List<List<string>>>();
                 if (e is Family famc) foreach (var t in (j["sizeTableColumns"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>()) famc.SizeTableColumns[t.Name] = t.Value.ToObject<List<string>>();
                 if (e is FamilySymbol s) s.FamilyId = new ElementId((int)j["family"]);
+                if (e is Family fp) { fp.IsInPlace = (bool?)j["inPlace"] ?? false; if (j["placement"] != null) fp.FamilyPlacementType = (FamilyPlacementType)Enum.Parse(typeof(FamilyPlacementType), (string)j["placement"]); }
+                foreach (var c in j["curves"] ?? new JArray()) e.CurveList.Add(Line.CreateBound(P(c[0]), P(c[1])));
                 if (j["line"] != null) e.Location = new LocationCurve { Curve = Line.CreateBound(P(j["line"][0]), P(j["line"][1])) };
                 if (j["point"] != null) e.Location = new LocationPoint { Point = P(j["point"]), Rotation = (double?)j["rotation"] ?? 0 };
+                if (j["connectors"] != null && e is FamilyInstance mf) mf.MEPModel = new MEPModel { ConnectorManager = new ConnectorManager { Owner = e } };
+                if (Connectors(e) is ConnectorManager cm)
+                    foreach (var c in j["connectors"] ?? (e.Location is LocationCurve lcc ? new JArray(J(lcc.Curve.GetEndPoint(0)), J(lcc.Curve.GetEndPoint(1))) : new JArray())) cm.List.Add(new Connector(e, cm.List.Count + (e is FamilyInstance ? 1 : 0), P(c))); // a family instance's connector ids start at 1, a curve's at 0
                 if (j["box"] != null) e.Box = new BoundingBoxXYZ { Min = P(j["box"][0]), Max = P(j["box"][1]) };
+                if (e is View3D v3 && e.Box != null) { v3.section = e.Box; e.Box = null; } // a 3D view's box is its section box
                 var faces = j["faces"]?.Select(f => f.Select(P).ToList()).ToList() ?? (e.Box != null ? BoxFaces(e.Box) : new List<List<XYZ>>());
                 foreach (var f in faces) e.FaceList.Add(Face.Make(e, e.FaceList.Count, f));
                 if (e is FamilyInstance fi)
@@ -92,6 +101,11 @@ namespace Autodesk.Revit.DB
             }
             foreach (var fi in doc.Elements.Values.OfType<FamilyInstance>().Where(x => x.FaceList.Count == 0 && x.Symbol != null))
                 fi.FaceList.AddRange(fi.Symbol.FaceList.Select(f => f.CopyFor(fi)));
+            foreach (var c in root["connections"] ?? new JArray())
+            {
+                Connector a = Connectors(doc.GetElement(new ElementId((int)c[0]))).Lookup((int)c[1]), b = Connectors(doc.GetElement(new ElementId((int)c[2]))).Lookup((int)c[3]);
+                a.Links.Add(b); b.Links.Add(a);
+            }
             foreach (var p in root["paints"] ?? new JArray())
                 doc.Paints[((int)p["element"], (int)p["face"])] = new ElementId((int)p["material"]);
             foreach (var t in root["types"] ?? new JArray())
@@ -105,6 +119,8 @@ namespace Autodesk.Revit.DB
             doc.ActiveView.SketchPlane = doc.ActiveView.SketchPlane ?? doc.Elements.Values.OfType<SketchPlane>().FirstOrDefault() ?? doc.Add(new SketchPlane());
             return doc;
         }
+
+        static ConnectorManager Connectors(Element e) => (e as MEPCurve)?.ConnectorManager ?? (e as FamilyInstance)?.MEPModel?.ConnectorManager;
 
         static void ReadParams(JObject o, Action<string, StorageType, object> add)
         {
@@ -147,6 +163,9 @@ namespace Autodesk.Revit.DB
                 if (e is Level l) j["elevation"] = l.Elevation;
                 if (e is Family fam && fam.SizeTables.Count > 0) j["sizeTables"] = JObject.FromObject(fam.SizeTables);
                 if (e is Family famc && famc.SizeTableColumns.Count > 0) j["sizeTableColumns"] = JObject.FromObject(famc.SizeTableColumns);
+                if (e is Family fp) { j["inPlace"] = fp.IsInPlace; j["placement"] = fp.FamilyPlacementType.ToString(); }
+                if (Connectors(e) is ConnectorManager cm) j["connectors"] = new JArray(cm.List.Select(c => J(c.LocalOrigin)));
+                if (e.CurveList.Count > 0) j["curves"] = new JArray(e.CurveList.Select(c => new JArray(J(c.GetEndPoint(0)), J(c.GetEndPoint(1)))));
                 if (e is FamilySymbol s) { j["family"] = s.FamilyId.IntegerValue; j["instanceParams"] = WriteParams(s.InstanceParams); }
                 if (e is FamilyInstance fi) j["symbol"] = fi.SymbolId.IntegerValue;
                 if (e is AssemblyInstance ai) j["members"] = new JArray(ai.Members.Select(x => x.IntegerValue));
@@ -177,6 +196,7 @@ namespace Autodesk.Revit.DB
                 ["title"] = doc.Title,
                 ["family"] = doc.IsFamilyDocument,
                 ["elements"] = els,
+                ["connections"] = new JArray(doc.Elements.Values.Select(Connectors).Where(m => m != null).SelectMany(m => m.List).SelectMany(a => a.Links.Where(b => a.Owner.Id.IntegerValue < b.Owner.Id.IntegerValue).Select(b => new JArray(a.Owner.Id.IntegerValue, a.Id, b.Owner.Id.IntegerValue, b.Id)))),
                 ["paints"] = new JArray(doc.Paints.Select(p => new JObject { ["element"] = p.Key.Item1, ["face"] = p.Key.Item2, ["material"] = p.Value.IntegerValue })),
                 ["types"] = new JArray(doc.FamilyManager.Types.Select(t => new JObject { ["name"] = t.Name, ["params"] = JObject.FromObject(t.Values) })),
             };

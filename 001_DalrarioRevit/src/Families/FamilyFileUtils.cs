@@ -11,9 +11,10 @@ namespace Dalrario.Revit.Families
     public static class FamilyFileUtils
     {
         /// <summary>
-        /// Revit keeps backups of a family beside it as "Name.0001.rfa".
+        /// Revit keeps backups of a family beside it as "Name.0001.rfa" (one to five digits, as the
+        /// support exporter's file list skips them).
         /// </summary>
-        private static readonly Regex BackupName = new Regex(@"\.\d{4}\.rfa$", RegexOptions.IgnoreCase);
+        private static readonly Regex BackupName = new Regex(@"\.\d{1,5}\.rfa$", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// The .rfa files directly inside each directory (the list already holds the subfolders),

@@ -33,9 +33,21 @@ namespace Dalrario.Revit.Families
             Add(FamilyType.Reducer, new List<LookupParameter> { new LookupParameter("Nom Radius1"), new LookupParameter("Nom Radius2") });
             foreach (FamilyType type in new[] { FamilyType.TrayStraight, FamilyType.Hb30, FamilyType.Hb45, FamilyType.Hb60,
                 FamilyType.Hb90, FamilyType.HbAny, FamilyType.Vi30, FamilyType.Vi45, FamilyType.Vi60, FamilyType.Vi90,
-                FamilyType.Vo30, FamilyType.Vo45, FamilyType.Vo60, FamilyType.Vo90, FamilyType.VbAny, FamilyType.TrayBoxConn })
+                FamilyType.Vo30, FamilyType.Vo45, FamilyType.Vo60, FamilyType.Vo90, FamilyType.VbAny, FamilyType.TrayBoxConn,
+                FamilyType.HorzMiteredOffsetPlates, FamilyType.HorzOffsetPlates, FamilyType.Csf, FamilyType.Cap, FamilyType.SplicePlateBox })
             {
                 Add(type, new List<LookupParameter> { new LookupParameter("Tray Width"), new LookupParameter("Tray Height") });
+            }
+            foreach (FamilyType type in new[] { FamilyType.Ht, FamilyType.HtExp, FamilyType.HtRed, FamilyType.Hx,
+                FamilyType.ReducerS, FamilyType.ReducerLh, FamilyType.ReducerRh })
+            {
+                Add(type, new List<LookupParameter> { new LookupParameter("Tray Width1"), new LookupParameter("Tray Width2"), new LookupParameter("Tray Height1") });
+            }
+            foreach (FamilyType type in new[] { FamilyType.SplicePlate, FamilyType.SplicePlateSD, FamilyType.SplicePlateExp,
+                FamilyType.SplicePlateRed, FamilyType.ReducerLhSplicePlate, FamilyType.ReducerRhSplicePlate })
+            {
+                Add(type, new List<LookupParameter> { new LookupParameter("Tray Width1"), new LookupParameter("Tray Width2"),
+                    new LookupParameter("Tray Height1"), new LookupParameter("Tray Height2") });
             }
         }
     }

@@ -102,7 +102,7 @@ namespace Dalrario.Revit.src.Fixtures.Presets
             string executingLocation = Assembly.GetExecutingAssembly().Location;
             string folder = System.IO.Path.GetDirectoryName(executingLocation);
             // Devices.csv is read from the Resources folder next to the add-in assembly.
-            string filePath = Path.Combine(folder, "Resources") + @"\Devices.csv";
+            string filePath = Path.Combine(folder, "Resources", "Devices.csv");
 
             DevicePresets = new List<DevicePreset>();
 

@@ -113,7 +113,7 @@ namespace Dalrario.Revit.src.Fixtures.Presets
             string folder = System.IO.Path.GetDirectoryName(executingLocation);
             // Motors.csv is read from the Resources folder beside the assembly. Its header line
             // and empty lines are skipped when loading.
-            string filePath = Path.Combine(folder, "Resources") + @"\Motors.csv";
+            string filePath = Path.Combine(folder, "Resources", "Motors.csv");
 
             MotorPresets = new List<MotorPreset>();
 
