@@ -137,15 +137,15 @@ namespace DalrarioRevit.Tests
         [Fact]
         public void SiteDataHoldsOneMeshPerExportedElement()
         {
-            // The page's UploadSiteData runs these two inside a WPF progress window (not under Mono).
+            SetContext(_servers.Address);
             var lattice = _servers.Lattice;
             var states = new System.Collections.Generic.List<bool>();
             SiteDataExporter.ExportStateChanged += states.Add;
-            Dalrario.Revit.Bim.SiteData extracted = null;
-            _host.Run(() => extracted = SiteDataExporter.ExtractSiteData(_host.UiApp));
+            var reply = Request(new IPCMessage { UploadSiteData = new UploadSiteData() });
             SiteDataExporter.ExportStateChanged -= states.Add;
 
-            var siteData = lattice.ReadObject<Torvalia.Dalrario.V1.Bim.SiteData>(SiteDataUploader.UploadSiteData(lattice, extracted));
+            Assert.Null(reply.Error);
+            var siteData = lattice.ReadObject<Torvalia.Dalrario.V1.Bim.SiteData>(reply.SiteData.SiteDataId);
 
             // Zones 20, 21, 22, the mass, the spaces and the pump (boxes): 12 triangles each.
             var infos = lattice.ReadObjects<ElementInfoChunk>(siteData.ElementInfoChunkIds.ToList()).SelectMany(c => c.ElementInfos);
@@ -155,6 +155,8 @@ namespace DalrarioRevit.Tests
             Assert.Equal(7 * 12 * 3, lattice.ReadBuffer<uint>(siteData.Mesh.Faces).Length);
             Assert.Equal(new[] { true, false }, states);
 
+            Dalrario.Revit.Bim.SiteData extracted = null;
+            _host.Run(() => extracted = SiteDataExporter.ExtractSiteData(_host.UiApp));
             var obj = Path.Combine(Path.GetTempPath(), "site-" + System.Guid.NewGuid());
             SiteDataSerializer.WriteOBJ(extracted, obj);
             Assert.Equal(7, File.ReadAllLines(obj + ".obj").Count(l => l.StartsWith("o ")));

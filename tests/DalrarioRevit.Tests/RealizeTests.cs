@@ -86,7 +86,7 @@ namespace DalrarioRevit.Tests
             });
         }
 
-        private static FeatureFlags Flags(bool detailed) => new FeatureFlags(false, false, false, false, false, false, false, detailed, false, false);
+        private static FeatureFlags Flags(bool detailed, bool supports = false) => new FeatureFlags(false, false, false, false, false, supports, false, detailed, false, false);
 
         private void Realize(string solutionId, bool detailed)
         {
@@ -141,22 +141,32 @@ namespace DalrarioRevit.Tests
         [Fact]
         public void ASolutionLatticeDoesNotHoldFailsWithItsErrorAndLeavesTheModelUnchanged()
         {
-            var error = Assert.Throws<Exception>(() => Realize("no-such-solution", true));
+            // The page's request, as IPCMessageHandler hands it on: its error goes back to the page.
+            Global.GetGalnerenContext().FeatureFlags = Flags(true);
+            var error = Assert.Throws<Galneren.Lattice.NotFoundException>(() => new RevitCEFCallbacks().RealizeDetailedSolution(_doc, "no-such-solution"));
 
             Assert.Equal("Objects not found: no-such-solution", error.Message);
             Assert.Empty(All<FamilyInstance>());
             Assert.Null(RealizationExtensibleStorage.GetSolutionId(_doc));
         }
 
-        [Fact]
-        public void SupportsOfTheSolutionArePlacedAndSized()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void SupportsOfTheSolutionArePlacedAndSizedOnlyWithTheFlagOn(bool supports)
         {
-            var solution = _lattice.ReadObject<Solution>(_solutionId);
+            Global.GetGalnerenContext().FeatureFlags = Flags(true, supports);
 
-            SupportSolutionBuilder.RealizeSupportSolution(solution.SupportIds.ToList(), _doc);
+            new RevitCEFCallbacks().RealizeDetailedSolution(_doc, _solutionId);
 
-            var rod = Assert.Single(All<FamilyInstance>());
-            Assert.Equal("Rod", rod.Symbol.Family.Name);
+            var rods = All<FamilyInstance>().Where(i => i.Symbol.Family.Name == "Rod").ToList();
+            Assert.Equal(4, All<FamilyInstance>().Count(i => i.Symbol.Family.Name == "Stick"));
+            if (!supports)
+            {
+                Assert.Empty(rods);
+                return;
+            }
+            var rod = Assert.Single(rods);
             Assert.True(((LocationPoint)rod.Location).Point.IsAlmostEqualTo(new XYZ(5, 0, 2)));
             Assert.Equal(2, rod.LookupParameter("Length").AsDouble(), 6);
             Assert.True(RealizationExtensibleStorage.GetDalrarioGeneratedForEntity(rod));
