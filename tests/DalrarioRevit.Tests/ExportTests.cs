@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using Autodesk.Revit.UI;
 using Dalrario.Revit;
 using Dalrario.Revit.Families;
 using Dalrario.Revit.src.Families;
@@ -82,20 +83,16 @@ namespace DalrarioRevit.Tests
         {
             // The exporter window hands over the root folder and its subfolders; the family sits in one.
             Directory.CreateDirectory(Path.Combine(_folder, "EMT"));
-            var file = Write(Path.Combine("EMT", "EMT Stick.rfa"), Stick);
-            var capFile = Write("Tray Cap.rfa", Cap);
+            Write(Path.Combine("EMT", "EMT Stick.rfa"), Stick);
+            Write("Tray Cap.rfa", Cap);
             ServiceFacade.RootFolder = _folder;
             ServiceFacade.Reset();
-            var families = FamilyFileUtils.GetFamilies(ServiceFacade.GetAllDirectoriesWithRoot, false);
-            Assert.Equal(new[] { capFile.FullName, file.FullName }, families.Select(f => f.FullName).ToArray());
-            var ids = families.Select(f => FamilyExporter.ProcessFamily(_lattice, _app, f, null)).ToList();
-            ProtoUtil.UpdateGlobal(_lattice, _appService, ids, ProtoUtil.GlobalType.Parts);
+            FamilyExporter.ProcessFamilies(_lattice, _appService, _app, ServiceFacade.GetAllDirectoriesWithRoot);
 
-            Assert.Equal(ids, ProtoUtil.LargeArrayToListIds(ReadGlobal().PartFamilyIds, _lattice));
+            var ids = ProtoUtil.LargeArrayToListIds(ReadGlobal().PartFamilyIds, _lattice);
             var caps = _lattice.ReadObjects<Part>(_lattice.ReadObject<PartFamily>(ids[0]).PartIds.ToList());
             Assert.Equal(new[] { TraySize.Us45, TraySize.Us6 }, caps.Select(p => p.Cap.Width).ToArray());
-            string familyId = ids[1];
-            var family = _lattice.ReadObject<PartFamily>(familyId);
+            var family = _lattice.ReadObject<PartFamily>(ids[1]);
             Assert.Equal("EMT Stick", family.RevitFamilyName);
             var parts = _lattice.ReadObjects<Part>(family.PartIds.ToList());
             Assert.Equal(new[] { TradeSize.Us075, TradeSize.Us1 }, parts.Select(p => p.ConduitStick.Size).ToArray());
@@ -105,17 +102,18 @@ namespace DalrarioRevit.Tests
         }
 
         [Fact]
-        public void PartLibraryRejectsMissingFilesEmptyFoldersAndUnknownPartTypes()
+        public void PartLibraryExportsNothingFromEmptyOrMissingFoldersNorFamiliesOfAnUnknownPartType()
         {
-            // ProcessFamilies stops before its progress window when the folders hold no family (here
-            // only a backup) or do not exist; the window's type does not load under Mono, so the check
-            // it makes is run here.
+            // Only a backup (skipped unless asked for) and a folder that does not exist: no window, no global.
             Write("EMT Stick.0001.rfa", Stick);
-            Assert.Empty(FamilyFileUtils.GetFamilies(new List<DirectoryInfo> { new DirectoryInfo(_folder), new DirectoryInfo(_folder + "-none") }, false));
+            FamilyExporter.ProcessFamilies(_lattice, _appService, _app, new List<DirectoryInfo> { new DirectoryInfo(_folder), new DirectoryInfo(_folder + "-none") });
+            Write("Odd.rfa", Stick.Replace("Conduit_Stick", "Banana"));
+            File.Delete(Path.Combine(_folder, "EMT Stick.0001.rfa"));
+            FamilyExporter.ProcessFamilies(_lattice, _appService, _app, new List<DirectoryInfo> { new DirectoryInfo(_folder) });
 
-            Assert.Equal("", FamilyExporter.ProcessFamily(_lattice, _app, new FileInfo(Path.Combine(_folder, "none.rfa")), null));
-            Assert.Equal("", FamilyExporter.ProcessFamily(_lattice, _app, Write("Odd.rfa", Stick.Replace("Conduit_Stick", "Banana")), null));
+            Assert.Empty(_lattice.ListDomainsByName("Dalrario.Global").Domains);
             Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Message == "Part type not correct");
+            Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Message == "Family not exported");
         }
 
         // A trapeze support: a rod and a cross member nested in it, and the hanging limits.
@@ -131,16 +129,15 @@ namespace DalrarioRevit.Tests
    'Max Attachment Dist': 8.0, 'Max Conduits': 6, 'Segment Direction': 'Horizontal', 'Normal Direction': 'Z'}}]}";
 
         [Fact]
-        public async System.Threading.Tasks.Task SupportLibraryExportWritesTheSupportAndItsComponentsKeepingTheGlobalsOtherFields()
+        public void SupportLibraryExportWritesTheSupportAndItsComponentsKeepingTheGlobalsOtherFieldsAndSkipsBadFiles()
         {
             ProtoUtil.UpdateGlobal(_lattice, _appService, new List<string> { "cost-db" }, ProtoUtil.GlobalType.CostLabourDb);
-            string supportId = await SupportExporter.ProcessFamily(_lattice, _app, Write("Trapeze 12.rfa", Trapeze), null);
-            ProtoUtil.UpdateGlobal(_lattice, _appService, new List<string> { supportId }, ProtoUtil.GlobalType.Supports);
+            var files = new List<string> { Write("Trapeze 12.rfa", Trapeze).FullName, Path.Combine(_folder, "none.rfa"), Write("Odd.rfa", Trapeze.Replace("'Trapeze'", "'Hammock'")).FullName };
+            SupportExporter.ProcessFamilies(_lattice, _appService, _app, files);
 
             var global = ReadGlobal();
             Assert.Equal("cost-db", global.CostLabourDb);
-            Assert.Equal(new[] { supportId }, ProtoUtil.LargeArrayToListIds(global.SupportIds, _lattice));
-            var support = _lattice.ReadObject<Support>(supportId);
+            var support = _lattice.ReadObject<Support>(ProtoUtil.LargeArrayToListIds(global.SupportIds, _lattice).Single());
             Assert.Equal("Trapeze 12", support.RevitFamilyName);
             Assert.Equal(AttachmentType.Ceiling, support.Capabilities.AttachmentType);
             Assert.Equal(6, support.Capabilities.MaxConduits);
@@ -149,27 +146,45 @@ namespace DalrarioRevit.Tests
             Assert.True(rod.Rod.Mesh.Verts.Count > 0);
             Assert.Equal(0.14f, _lattice.ReadObject<Component>(support.Trapeze.CrossMemberId).CrossMember.CrossHeight);
 
-            Assert.Equal("", await SupportExporter.ProcessFamily(_lattice, _app, Write("Odd.rfa", Trapeze.Replace("'Trapeze'", "'Hammock'")), null));
-            Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Message == "Support type not correct");
+            Assert.Equal(new[] { "File not found", "Support type not correct", "Family not exported" },
+                FamilyLogManager.Logs.Where(l => l.Type == LogType.ERROR).Select(l => l.Message).ToArray());
+        }
+
+        private Result Run(IExternalCommand command, string pick)
+        {
+            Autodesk.Revit.UI.Selection.Selection.Picks.Clear();
+            Autodesk.Revit.UI.Selection.Selection.Picks.Enqueue(pick);
+            string message = "";
+            return command.Execute(new ExternalCommandData(new UIApplication(_app)), ref message, new ElementSet());
         }
 
         [Fact]
         public void CableAndCostLabourImportsUploadTheFileAndSubmitAJobThatTheStandInNeverRuns()
         {
             var csv = Write("cables.csv", "Name,Type\nC1,THHN\n").FullName;
-            var progress = new List<string>();
             // The job server here runs nothing: the job has no output, and reading it fails.
-            Assert.Throws<Lattice.NotFoundException>(() => CableLibraryExporter.ExportCableLibrary(_lattice, csv, (m, p) => progress.Add(m)));
-            Assert.Throws<Lattice.NotFoundException>(() => CostLabourDBExporter.ExportCostLabourDB(_lattice, csv));
-            Assert.Null(CableLibraryExporter.ExportCableLibrary(_lattice, csv + ".missing"));
-            Assert.Null(CostLabourDBExporter.ExportCostLabourDB(_lattice, csv + ".missing"));
+            Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCableLibrary(), csv));
+            Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCostLabourDB(), csv));
+            // A missing file imports nothing; the dialog after it still reports success.
+            var shown = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(shown);
+            try
+            {
+                Assert.Equal(Result.Succeeded, Run(new CmdExportCableLibrary(), csv + ".missing"));
+                Assert.Equal(Result.Succeeded, Run(new CmdExportCostLabourDB(), csv + ".missing"));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Contains("Cable Library export completed successfully without error.", shown.ToString());
+            Assert.Contains("Cost and Labour Database export completed successfully without error.", shown.ToString());
+            Assert.Empty(_lattice.ListDomainsByName("Dalrario.Global").Domains);
 
-            // What the commands do with an import result: the ids go to the global domain.
+            // What the cable command does with an import result (the cost one is as the support test's start).
             ProtoUtil.UpdateGlobal(_lattice, _appService, new List<string> { "cable-1", "cable-2" }, ProtoUtil.GlobalType.Cables);
-            ProtoUtil.UpdateGlobal(_lattice, _appService, new List<string> { "cost-db" }, ProtoUtil.GlobalType.CostLabourDb);
-            var global = ReadGlobal();
-            Assert.Equal(new[] { "cable-1", "cable-2" }, ProtoUtil.LargeArrayToListIds(global.CableIds, _lattice));
-            Assert.Equal("cost-db", global.CostLabourDb);
+            Assert.Equal(new[] { "cable-1", "cable-2" }, ProtoUtil.LargeArrayToListIds(ReadGlobal().CableIds, _lattice));
         }
 
         [Fact]

@@ -46,6 +46,7 @@ namespace DalrarioRevit.Tests
         public class Host : IDisposable
         {
             private Control _pump;
+            private System.Windows.Forms.Timer _timer;
             public UIApplication UiApp;
 
             public Host()
@@ -54,15 +55,17 @@ namespace DalrarioRevit.Tests
                 File.WriteAllText(model, "{\"title\": \"Tower B\", \"elements\": []}");
                 var app = new Autodesk.Revit.ApplicationServices.Application();
                 UiApp = new UIApplication(app) { ActiveUIDocument = new UIDocument(app.OpenDocumentFile(model)) };
+                // External events left by earlier test classes run now, not later among this class's.
+                UiApp.Pump();
 
                 var ready = new ManualResetEventSlim();
                 var thread = new Thread(() =>
                 {
                     _pump = new Control();
                     _pump.CreateControl();
-                    var timer = new System.Windows.Forms.Timer { Interval = 20 };
-                    timer.Tick += (s, e) => UiApp.Pump();
-                    timer.Start();
+                    _timer = new System.Windows.Forms.Timer { Interval = 20 };
+                    _timer.Tick += (s, e) => UiApp.Pump();
+                    _timer.Start();
                     ready.Set();
                     Application.Run();
                 }) { IsBackground = true };
@@ -80,7 +83,8 @@ namespace DalrarioRevit.Tests
 
             public void Run(Action action) => _pump.Invoke(action);
 
-            public void Dispose() => Run(Application.ExitThread);
+            // The events queue is the process's: a host that is done stops pumping it.
+            public void Dispose() => Run(() => { _timer.Stop(); Application.ExitThread(); });
         }
 
         private readonly Host _host;
