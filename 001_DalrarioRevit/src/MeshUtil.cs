@@ -40,20 +40,21 @@ namespace Dalrario.Revit
                 foreach (Face face in solid.Faces)
                 {
                     Autodesk.Revit.DB.Mesh faceMesh = face.Triangulate();
-                    uint offset = (uint)(mesh.Verts.Count / 3);
+                    var part = new global::Mesh();
                     foreach (XYZ vertex in faceMesh.Vertices)
                     {
-                        mesh.Verts.Add(vertex.X);
-                        mesh.Verts.Add(vertex.Y);
-                        mesh.Verts.Add(vertex.Z);
+                        part.Verts.Add(vertex.X);
+                        part.Verts.Add(vertex.Y);
+                        part.Verts.Add(vertex.Z);
                     }
                     for (int i = 0; i < faceMesh.NumTriangles; i++)
                     {
                         MeshTriangle triangle = faceMesh.get_Triangle(i);
-                        mesh.Faces.Add(offset + triangle.get_Index(0));
-                        mesh.Faces.Add(offset + triangle.get_Index(1));
-                        mesh.Faces.Add(offset + triangle.get_Index(2));
+                        part.Faces.Add(triangle.get_Index(0));
+                        part.Faces.Add(triangle.get_Index(1));
+                        part.Faces.Add(triangle.get_Index(2));
                     }
+                    mesh.ConcatenateMesh(part);
                 }
             }
             return mesh;

@@ -40,8 +40,6 @@ namespace CefSharp
             _objects.Add(name, objectToBind);
         }
 
-        public bool IsBound(string name) => _objects.ContainsKey(name);
-
         /// <summary>
         /// Calls <paramref name="methodName"/> (the name the page sees) on the object bound as
         /// <paramref name="name"/>, on a worker thread; a returned task is awaited and its result

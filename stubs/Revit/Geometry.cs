@@ -163,7 +163,7 @@ namespace Autodesk.Revit.DB
         public Mesh Triangulate()
         {
             var m = new Mesh { Points = Points.ToList() };
-            for (int i = 1; i + 1 < Points.Count; i++) m.Triangles.Add(new MeshTriangle { Owner = m, Indices = new[] { 0u, (uint)i, (uint)(i + 1) } });
+            for (int i = 1; i + 1 < Points.Count; i++) m.Triangles.Add(new MeshTriangle { Indices = new[] { 0u, (uint)i, (uint)(i + 1) } });
             return m;
         }
         public EdgeArrayArray EdgeLoops
@@ -226,8 +226,6 @@ namespace Autodesk.Revit.DB
     {
         internal uint[] Indices;
         public uint get_Index(int i) => Indices[i];
-        public XYZ get_Vertex(int i) => Owner.Points[(int)Indices[i]];
-        internal Mesh Owner;
     }
 
     public class GeometryInstance : GeometryObject

@@ -81,7 +81,6 @@ namespace Autodesk.Revit.DB
     public static class ModelPathUtils
     {
         public static string ConvertModelPathToUserVisiblePath(ModelPath p) => p.Path;
-        public static ModelPath ConvertUserVisiblePathToModelPath(string p) => new ModelPath { Path = p };
     }
 
     public enum ExternalFileReferenceType { CADLink, DWFMarkup, Decal, RevitLink, KeynoteTable, AssemblyCodeTable, PointCloud }

@@ -23,19 +23,13 @@ namespace DalrarioRevit.Tests
     /// A solution written to the stand-in servers (two straight runs of two sticks joined by an elbow, its
     /// schedule and one floor-stand support) realized into a JSON model with families from RootFolder.
     /// </summary>
-    public class RealizeTests : IClassFixture<RealizeTests.Servers>
+    public class RealizeTests : IClassFixture<PageJobsTests.Servers>
     {
-        public class Servers : IDisposable
-        {
-            public readonly Grpc.Core.Server Server = global::Servers.Program.Start(0);
-            public void Dispose() => Server.KillAsync().Wait();
-        }
-
         private readonly Galneren.Lattice _lattice;
         private readonly Document _doc;
         private readonly string _solutionId;
 
-        public RealizeTests(Servers servers)
+        public RealizeTests(PageJobsTests.Servers servers)
         {
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "realize-" + System.Guid.NewGuid())).FullName;
             // Family files are JSON models of family documents: connectors and the parameters of their type.
@@ -50,7 +44,7 @@ namespace DalrarioRevit.Tests
 
             // The add-in reaches the servers at the page's context; Global keeps its first lattice.
             typeof(Global).GetProperty("LatticeInstance").SetValue(null, null);
-            Global.SetGalnerenContext(new GalnerenContext("127.0.0.1:" + servers.Server.Ports.First().BoundPort, "dev", false, "", "1.0", false, Flags(false)));
+            Global.SetGalnerenContext(new GalnerenContext(servers.Address, "dev", false, "", "1.0", false, Flags(false)));
             _lattice = Global.GetLattice();
             // The builders keep the lattice they found first (another test's servers may be gone).
             foreach (var builder in new[] { typeof(DetailedSolutionBuilder), typeof(SupportSolutionBuilder) })
