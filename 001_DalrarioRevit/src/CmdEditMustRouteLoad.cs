@@ -120,9 +120,23 @@ namespace Dalrario.Revit
                     // previous value.
                     var rvtLoadsStr = string.Join(",", loadsNames);
 
-                    // The write itself (one transaction, rolled back when the parameter cannot be set)
-                    // is the saving command's.
-                    new AsyncSaveLoads(CmdEditMustRouteLoad.WindowEditLoads.RvtMrz, rvtLoadsStr).Execute(doc);
+                    using (var t = new Transaction(doc, "Adding Widgets to Must Route Zone"))
+                    {
+                        t.Start();
+                        if (RevitUtil.SetParameterValue(CmdEditMustRouteLoad.WindowEditLoads.RvtMrz, "Widgets",
+                            rvtLoadsStr))
+                        {
+                            var status = t.Commit();
+                            if (status != TransactionStatus.Committed)
+                            {
+                                Log.Error("Could not set parameter value. Transaction could not be committed. ");
+                            }
+                        }
+                        else
+                        {
+                            t.RollBack();
+                        }
+                    }
 
                     if (CmdEditMustRouteLoad.WindowEditLoads.Loads != null &&
                         CmdEditMustRouteLoad.WindowEditLoads.Loads.Count > 0)

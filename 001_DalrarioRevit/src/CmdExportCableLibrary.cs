@@ -147,7 +147,7 @@ namespace Dalrario.Revit
             // The job gets the key of the stored request, not the request itself.
             var inputKey = lattice.WriteObject(importReq);
 
-            var hive = new Hive(Global.GetServerContext(), false, "dalrario");
+            var hive = new Hive("", false, "dalrario");
             var submitReq = new Torvalia.Hive.SubmitReq
             {
                 InputKey = inputKey,

@@ -25,7 +25,7 @@ namespace Dalrario.Revit
             }
             var uploadRes = lattice.UploadFile(filePath);
 
-            var hive = new Hive(Global.GetServerContext(), false, "dalrario");
+            var hive = new Hive("", false, "dalrario");
             var submitReq = new Torvalia.Hive.SubmitReq
             {
                 InputKey = uploadRes.FileId,

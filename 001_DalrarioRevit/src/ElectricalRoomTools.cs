@@ -208,8 +208,8 @@ namespace Dalrario.Revit
                         tagName = String.Empty;
 
                     var sourceKind = Torvalia.Dalrario.V1.Imprt.CurrentSource.Types.SourceKind.Plc;
-                    // A member whose name contains "motor" in any letter case is a Motor; every
-                    // other member is a Device.
+                    // A member whose name contains "motor" in any letter case is an Mcu; every
+                    // other member is a Plc.
                     if (rackMemb.Name.ToLower().Contains("motor"))
                         sourceKind = Torvalia.Dalrario.V1.Imprt.CurrentSource.Types.SourceKind.Mcu;
 

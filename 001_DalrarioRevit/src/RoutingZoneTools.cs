@@ -337,7 +337,12 @@ namespace Dalrario.Revit
             {
                 // The window is made in a function of its own: the rest of this method then runs
                 // where WPF cannot be loaded.
-                static bool AskReplaceFace() { WindowZoneFaceDialog dialog = new WindowZoneFaceDialog(); dialog.ShowDialog(); return dialog.ReplaceFace; }
+                static bool AskReplaceFace()
+                {
+                    WindowZoneFaceDialog dialog = new WindowZoneFaceDialog();
+                    dialog.ShowDialog();
+                    return dialog.ReplaceFace;
+                }
                 replaceFace = AskReplaceFace();
             }
 

@@ -11,9 +11,6 @@ namespace Galneren {
     Channel _channel;
     Torvalia.Hive.Hive.HiveClient _client;
     string _profile;
-    public Torvalia.Hive.Hive.HiveClient Client {
-      get{return _client;}
-    }
 
     /// Constructors
 

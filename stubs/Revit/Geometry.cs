@@ -201,7 +201,22 @@ namespace Autodesk.Revit.DB
     public class Solid : GeometryObject
     {
         public FaceArray Faces { get; } = new FaceArray();
-        public EdgeArray Edges => new EdgeArray();
+        /// <summary>The edges of its faces' boundaries, each shared edge once.</summary>
+        public EdgeArray Edges
+        {
+            get
+            {
+                var edges = new EdgeArray();
+                foreach (var edge in Faces.SelectMany(f => f.EdgeLoops.Single()))
+                {
+                    XYZ a = edge.AsCurve().GetEndPoint(0), b = edge.AsCurve().GetEndPoint(1);
+                    if (!edges.Any(e => e.AsCurve().GetEndPoint(0).IsAlmostEqualTo(b) && e.AsCurve().GetEndPoint(1).IsAlmostEqualTo(a)
+                        || e.AsCurve().GetEndPoint(0).IsAlmostEqualTo(a) && e.AsCurve().GetEndPoint(1).IsAlmostEqualTo(b)))
+                        edges.Add(edge);
+                }
+                return edges;
+            }
+        }
         /// <summary>Volume of the closed polyhedron its faces bound (divergence theorem).</summary>
         public double Volume => Faces.Sum(f => Enumerable.Range(1, Math.Max(0, f.Points.Count - 2)).Sum(i => f.Points[0].DotProduct(f.Points[i].CrossProduct(f.Points[i + 1])))) / 6;
         /// <summary>The centroid of the solid's points (its faces are the stand-in's only geometry).</summary>

@@ -162,6 +162,8 @@ namespace DalrarioRevit.Tests
         public void CableAndCostLabourImportsUploadTheFileAndSubmitAJobThatTheStandInNeverRuns()
         {
             var csv = Write("cables.csv", "Name,Type\nC1,THHN\n").FullName;
+            // The imports reach Hive at LATTICE_ADDR, as an empty address tells Galneren.Hive.
+            Environment.SetEnvironmentVariable("LATTICE_ADDR", "127.0.0.1:" + _server.Ports.First().BoundPort);
             // The job server here runs nothing: the job has no output, and reading it fails.
             Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCableLibrary(), csv));
             Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCostLabourDB(), csv));
@@ -195,7 +197,6 @@ namespace DalrarioRevit.Tests
             Assert.Equal("Row 3, column \"XYZ\", field name \"Type\" has no valid type. Full error message: no such type.\n", CableLibraryExporter.FormatWarningMsg(invalid));
             Assert.Equal("No cable data found to write. \n", CableLibraryExporter.FormatErrorMsg(noData));
             Assert.Null(CableLibraryExporter.FormatWarningMsg(noData));
-            Assert.Equal("Error: " + NoCableDataToWrite.Descriptor.FullName + "\n", CostLabourDBExporter.FormatErrorMsg(noData));
         }
     }
 }

@@ -49,6 +49,9 @@ namespace DalrarioRevit.Tests
    ""Tag_Prefix"": {""type"": ""System.String"", ""array"": true, ""value"": [""P""]},
    ""Tag_Equipment_Number"": {""type"": ""System.String"", ""array"": true, ""value"": [""101""]},
    ""RevitId"": {""type"": ""System.Int32"", ""array"": true, ""value"": [42]}}}}},
+ {""id"": 80, ""class"": ""Family"", ""name"": ""W-Beam""},
+ {""id"": 81, ""class"": ""FamilySymbol"", ""name"": ""W8"", ""family"": 80, ""box"": [[0,0,0],[4,0.5,1]]},
+ {""id"": 82, ""class"": ""FamilyInstance"", ""category"": ""OST_StructuralFraming"", ""symbol"": 81, ""point"": [12,2,0]},
  {""id"": 60, ""class"": ""ProjectInfo"", ""category"": ""OST_ProjectInformation"", ""name"": ""Plant Upgrade"", ""params"": {""Client Name"": ""Acme"", ""Project Number"": ""P-7"", ""Lead Planner"": ""Ana""}}]}";
 
         private readonly StartTests.Host _host;
@@ -147,19 +150,22 @@ namespace DalrarioRevit.Tests
             Assert.Null(reply.Error);
             var siteData = lattice.ReadObject<Torvalia.Dalrario.V1.Bim.SiteData>(reply.SiteData.SiteDataId);
 
-            // Zones 20, 21, 22, the mass, the spaces and the pump (boxes): 12 triangles each.
-            var infos = lattice.ReadObjects<ElementInfoChunk>(siteData.ElementInfoChunkIds.ToList()).SelectMany(c => c.ElementInfos);
-            Assert.Equal(7, infos.Count());
+            // Zones 20, 21, 22, the mass, the spaces, the pump and the beam (boxes): 12 triangles each.
+            var infos = lattice.ReadObjects<ElementInfoChunk>(siteData.ElementInfoChunkIds.ToList()).SelectMany(c => c.ElementInfos).ToList();
+            Assert.Equal(8, infos.Count);
             var faceElements = lattice.ReadBuffer<uint>(siteData.FaceElementInfoIndices);
-            Assert.Equal(Enumerable.Range(0, 7).SelectMany(i => Enumerable.Repeat((uint)i, 12)), faceElements);
-            Assert.Equal(7 * 12 * 3, lattice.ReadBuffer<uint>(siteData.Mesh.Faces).Length);
+            Assert.Equal(Enumerable.Range(0, 8).SelectMany(i => Enumerable.Repeat((uint)i, 12)), faceElements);
+            Assert.Equal(8 * 12 * 3, lattice.ReadBuffer<uint>(siteData.Mesh.Faces).Length);
+            // The beam's box runs 12..16 in x, 2..2.5 in y, 0..1 in z.
+            var beam = infos.Single(i => i.BeamDetails != null).BeamDetails;
+            Assert.Equal((12.0, 2.25, 0.5, 16.0, 0.5f, 1f), (beam.Start.X, beam.Start.Y, beam.Start.Z, beam.End.X, beam.Width, beam.Height));
             Assert.Equal(new[] { true, false }, states);
 
             Dalrario.Revit.Bim.SiteData extracted = null;
             _host.Run(() => extracted = SiteDataExporter.ExtractSiteData(_host.UiApp));
             var obj = Path.Combine(Path.GetTempPath(), "site-" + System.Guid.NewGuid());
             SiteDataSerializer.WriteOBJ(extracted, obj);
-            Assert.Equal(7, File.ReadAllLines(obj + ".obj").Count(l => l.StartsWith("o ")));
+            Assert.Equal(8, File.ReadAllLines(obj + ".obj").Count(l => l.StartsWith("o ")));
         }
 
         [Fact]

@@ -54,7 +54,8 @@ namespace DalrarioRevit.Tests
             (Vector3 Y, Vector3 Z) alongX = (new Vector3 { Y = 1 }, new Vector3 { Z = 1 }), alongY = (new Vector3 { X = -1 }, new Vector3 { Z = 1 });
             string stickId = _lattice.WriteObject(new Part { RevitFamilyName = "Stick", ConduitStick = new Stick { Size = TradeSize.Us1 } });
             PartInstance Stick(Point3 p, (Vector3 Y, Vector3 Z) frame) => new PartInstance { PartId = stickId, Position = p, FrameY = frame.Y, FrameZ = frame.Z, ConduitStickParams = new Stick.Types.InstanceParams { Length = 10 } };
-            string elbowId = _lattice.WriteObject(new Part { RevitFamilyName = "Elbow", ElbowAny = new ElbowAny { Size = TradeSize.Us2 } });
+            // The elbow is named as "Family:Type", which loads that one type from the family file.
+            string elbowId = _lattice.WriteObject(new Part { RevitFamilyName = "Elbow:Std", ElbowAny = new ElbowAny { Size = TradeSize.Us2 } });
             var ids = _lattice.WriteObjects(new List<PartInstance>
             {
                 Stick(P(0, 0), alongX), Stick(P(10, 0), alongX),

@@ -238,19 +238,12 @@ namespace DalrarioRevit.Tests
         [Fact]
         public void FixturesAreStoredInTheModelAndPresetsReadFromTheShippedCsv()
         {
-            var csv = Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "Resources", "Motors.csv");
-            var shipped = File.ReadAllText(csv);
-            try
-            {
-                File.WriteAllText(csv, shipped + "\nWT-1,MOTOR,RED,480 AC,3,VFD\n");
-                MotorPresetDatabase.InitPresetsFromCSV();
-                Assert.Equal("VFD", MotorPresetDatabase.GetMotorPresetByWireTypical("wt-1").StarterType);
-            }
-            finally { File.WriteAllText(csv, shipped); }
             MotorPresetDatabase.InitPresetsFromCSV();
             DevicePresetDatabase.InitPresetsFromCSV();
-            Assert.Empty(MotorPresetDatabase.MotorPresets);
-            Assert.Empty(DevicePresetDatabase.DevicePresets);
+            Assert.Equal(new[] { "WT-M480", "WT-M120" }, MotorPresetDatabase.GetPresetWireTypicals);
+            Assert.Equal("VFD", MotorPresetDatabase.GetMotorPresetByWireTypical("wt-m120").StarterType);
+            var valve = DevicePresetDatabase.GetDevicePresetByDeviceTypeLookup("SOLENOID VALVE");
+            Assert.Equal(new[] { "SV", "WT-DO24", "24 DC" }, new[] { valve.Prefix, valve.WireTypical, valve.Voltage });
 
             // What the placing handlers store: the fixture of a placed motor, and one whose motor is gone.
             var ui = Open(Zones);

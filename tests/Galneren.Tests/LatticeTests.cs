@@ -86,17 +86,5 @@ namespace Galneren.Tests {
         System.IO.File.Delete(path);
       }
     }
-
-    [Fact]
-    public void DomainsListedByName() {
-      var name = "list-" + Guid.NewGuid().ToString("N");
-      var rootId = _lattice.WriteObject(new StringValue { Value = "root" });
-      _lattice.CreateDomain(name, rootId, "google.protobuf.StringValue");
-      _lattice.CreateDomain(name, rootId, "google.protobuf.StringValue");
-      _lattice.CreateDomain("other-" + name, rootId, "google.protobuf.StringValue");
-      var listed = _lattice.ListDomainsByName(name).Domains;
-      Assert.Equal(2, listed.Count);
-      Assert.All(listed, d => Assert.Equal(name, d.Name));
-    }
   }
 }

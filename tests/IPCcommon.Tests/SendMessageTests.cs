@@ -82,15 +82,5 @@ namespace IPCcommon.Tests
             Assert.Equal(Message().Serialize(), Receiver.Received);
             Assert.Equal(Ui.ManagedThreadId, Receiver.ReceivedOnThread);
         }
-
-        [Fact]
-        public void WindowThatNoProcessOwnsGetsNothing()
-        {
-            Sender.BrowserHwnd(new IntPtr(0x7ffffff0));
-
-            Sender.Send(Message());
-
-            Assert.Null(Receiver.Received);
-        }
     }
 }

@@ -436,7 +436,8 @@ namespace Dalrario.Revit.Families
             using (TransactionGroup transactionGroup = new TransactionGroup(tempProjectDoc))
             {
                 transactionGroup.Start("Handle Part with Type Catalog");
-                // A copy of the family is loaded so the open family document is not altered.
+                // The family is found in the temporary project or loaded there from the root folder, in a
+                // transaction of its own.
                 Family family = SearchUtils.GetOrLoadFamily(tempProjectDoc, familyDoc.Title, startTransaction: true);
                 ISet<ElementId> familySymbolIds = family.GetFamilySymbolIds();
                 foreach (ElementId elem in familySymbolIds)
@@ -1083,9 +1084,9 @@ namespace Dalrario.Revit.Families
                 RevitUtil.GetFamilyParameterValue(familyDoc, "Tray Height", out height);
                 TraySize trayHeight = ProtoUtil.GetTraySizeFromDouble(height);
 
-                // Planar is the default and stays for the types not listed below: VbAny, HbAny,
+                // UnknownBendType is the default and stays for the types not listed below: VbAny, HbAny,
                 // the offset plates and Csf.
-                Torvalia.Dalrario.V1.Parts.CableTray.BendType type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.Horizontal;
+                Torvalia.Dalrario.V1.Parts.CableTray.BendType type = Torvalia.Dalrario.V1.Parts.CableTray.BendType.UnknownBendType;
                 if (familyType == Revit.Parts.FamilyType.Hb30 ||
                     familyType == Revit.Parts.FamilyType.Hb45 ||
                     familyType == Revit.Parts.FamilyType.Hb60 ||
