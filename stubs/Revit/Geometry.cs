@@ -206,12 +206,12 @@ namespace Autodesk.Revit.DB
         {
             get
             {
+                bool Joins(Edge e, XYZ from, XYZ to) => e.AsCurve().GetEndPoint(0).IsAlmostEqualTo(from) && e.AsCurve().GetEndPoint(1).IsAlmostEqualTo(to);
                 var edges = new EdgeArray();
                 foreach (var edge in Faces.SelectMany(f => f.EdgeLoops.Single()))
                 {
                     XYZ a = edge.AsCurve().GetEndPoint(0), b = edge.AsCurve().GetEndPoint(1);
-                    if (!edges.Any(e => e.AsCurve().GetEndPoint(0).IsAlmostEqualTo(b) && e.AsCurve().GetEndPoint(1).IsAlmostEqualTo(a)
-                        || e.AsCurve().GetEndPoint(0).IsAlmostEqualTo(a) && e.AsCurve().GetEndPoint(1).IsAlmostEqualTo(b)))
+                    if (!edges.Any(e => Joins(e, a, b) || Joins(e, b, a)))
                         edges.Add(edge);
                 }
                 return edges;
