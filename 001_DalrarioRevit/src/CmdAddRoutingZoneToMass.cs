@@ -66,7 +66,7 @@ namespace Dalrario.Revit
             }
             // Only work-plane-hosted zone families can be re-hosted on a face; other placement
             // types stop the command before the mass is picked.
-            if (zone.Symbol.Family.FamilyPlacementType != FamilyPlacementType.OneLevelBasedHosted)
+            if (zone.Symbol.Family.FamilyPlacementType != FamilyPlacementType.WorkPlaneBased)
                 return Result.Failed;
 
             Reference rMass = null;

@@ -34,7 +34,7 @@ namespace DalrarioRevit.Tests
         // The zone family (two types), an in-place mass with its path line, two must-route zones,
         // the entry/exit materials and two marked fixtures.
         const string Zones = @"
- {'id': 10, 'class': 'Family', 'name': 'Routing Zone', 'placement': 'OneLevelBasedHosted'},
+ {'id': 10, 'class': 'Family', 'name': 'Routing Zone', 'placement': 'WorkPlaneBased'},
  {'id': 11, 'class': 'FamilySymbol', 'category': 'OST_Mass', 'name': 'Must Route', 'family': 10, 'box': [[0,0,0],[2,1,1]], 'instanceParams': {'Zone ID': '', 'Next Zones': '', 'Widgets': ''}},
  {'id': 12, 'class': 'FamilySymbol', 'category': 'OST_Mass', 'name': 'Keep Out', 'family': 10, 'box': [[0,0,0],[2,1,1]], 'instanceParams': {'Zone ID': '', 'Next Zones': '', 'Widgets': ''}},
  {'id': 20, 'class': 'Family', 'name': 'Mass A', 'inPlace': true},
