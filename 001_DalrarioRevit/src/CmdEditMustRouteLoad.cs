@@ -119,6 +119,7 @@ namespace Dalrario.Revit
                     // Loads are stored by name, comma-separated, replacing the parameter's whole
                     // previous value.
                     var rvtLoadsStr = string.Join(",", loadsNames);
+                    var saved = false;
 
                     using (var t = new Transaction(doc, "Adding Widgets to Must Route Zone"))
                     {
@@ -127,6 +128,7 @@ namespace Dalrario.Revit
                             rvtLoadsStr))
                         {
                             var status = t.Commit();
+                            saved = status == TransactionStatus.Committed;
                             if (status != TransactionStatus.Committed)
                             {
                                 Log.Error("Could not set parameter value. Transaction could not be committed. ");
@@ -138,7 +140,7 @@ namespace Dalrario.Revit
                         }
                     }
 
-                    if (CmdEditMustRouteLoad.WindowEditLoads.Loads != null &&
+                    if (saved && CmdEditMustRouteLoad.WindowEditLoads.Loads != null &&
                         CmdEditMustRouteLoad.WindowEditLoads.Loads.Count > 0)
                     {
                         foreach (var load in CmdEditMustRouteLoad.WindowEditLoads.Loads)
