@@ -50,6 +50,7 @@ namespace Dalrario.Revit
             // Save error and warning diagnostics in this set
             List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic> warnings = new List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic>();
             List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic> errors = new List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic>();
+            bool importFailed = false;
 
             var progressBarUI = new ProgressStatusUI("Uploading cable library", "Uploading...");
 
@@ -69,10 +70,10 @@ namespace Dalrario.Revit
                    });
 
                 // A null result means the file was missing or the job returned no status. The
-                // window is closed and the lists stay empty, so the summary dialog still appears
-                // afterwards.
+                // window is closed and the failure is reported once ShowDialog returns.
                 if (importRes == null)
                 {
+                    importFailed = true;
                     ui.Close();
                     return;
                 }
@@ -93,6 +94,12 @@ namespace Dalrario.Revit
             };
 
             progressBarUI.ShowDialog();
+
+            if (importFailed)
+            {
+                TaskDialog.Show("Cable Library Export", "Cable Library export unsuccessful.\nThe file could not be found or the import returned no result.");
+                return Result.Failed;
+            }
 
             // Diagnostics are shown against the directory that holds the chosen file.
             var parentDir = Path.GetDirectoryName(filePath);

@@ -167,20 +167,20 @@ namespace DalrarioRevit.Tests
             // The job server here runs nothing: the job has no output, and reading it fails.
             Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCableLibrary(), csv));
             Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCostLabourDB(), csv));
-            // A missing file imports nothing; the dialog after it still reports success.
+            // A missing file imports nothing; the cable command reports the failure.
             var shown = new StringWriter();
             var console = Console.Out;
             Console.SetOut(shown);
             try
             {
-                Assert.Equal(Result.Succeeded, Run(new CmdExportCableLibrary(), csv + ".missing"));
+                Assert.Equal(Result.Failed, Run(new CmdExportCableLibrary(), csv + ".missing"));
                 Assert.Equal(Result.Succeeded, Run(new CmdExportCostLabourDB(), csv + ".missing"));
             }
             finally
             {
                 Console.SetOut(console);
             }
-            Assert.Contains("Cable Library export completed successfully without error.", shown.ToString());
+            Assert.Contains("Cable Library export unsuccessful.", shown.ToString());
             Assert.Contains("Cost and Labour Database export completed successfully without error.", shown.ToString());
             Assert.Empty(_lattice.ListDomainsByName("Dalrario.Global").Domains);
 
