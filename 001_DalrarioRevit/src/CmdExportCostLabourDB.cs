@@ -47,6 +47,7 @@ namespace Dalrario.Revit
             List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic> errors = new List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic>();
 
             string tgtDirctry = "";
+            bool exportFailed = false;
 
             ProgressStatusUI progressBarUI = new ProgressStatusUI("Importing cost labour data", "Importing...");
 
@@ -64,10 +65,11 @@ namespace Dalrario.Revit
                    });
 
 
-                // This path returns without closing the window, so ShowDialog keeps blocking until
-                // the user closes it.
+                // This path closes the window and marks the export as failed.
                 if (importRes == null)
                 {
+                    exportFailed = true;
+                    ui.Close();
                     return;
                 }
 
@@ -86,6 +88,12 @@ namespace Dalrario.Revit
             };
 
             progressBarUI.ShowDialog();
+
+            if (exportFailed)
+            {
+                message = "Cost and Labour Database export unsuccessful.";
+                return Result.Failed;
+            }
 
             // The directory is taken after the dialog closes, for use by the diagnostic output.
             tgtDirctry = Path.GetDirectoryName(filePath);

@@ -167,21 +167,21 @@ namespace DalrarioRevit.Tests
             // The job server here runs nothing: the job has no output, and reading it fails.
             Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCableLibrary(), csv));
             Assert.Throws<Lattice.NotFoundException>(() => Run(new CmdExportCostLabourDB(), csv));
-            // A missing file imports nothing; the cable command reports the failure.
+            // A missing file imports nothing, and the commands report the failure.
             var shown = new StringWriter();
             var console = Console.Out;
             Console.SetOut(shown);
             try
             {
                 Assert.Equal(Result.Failed, Run(new CmdExportCableLibrary(), csv + ".missing"));
-                Assert.Equal(Result.Succeeded, Run(new CmdExportCostLabourDB(), csv + ".missing"));
+                Assert.Equal(Result.Failed, Run(new CmdExportCostLabourDB(), csv + ".missing"));
             }
             finally
             {
                 Console.SetOut(console);
             }
             Assert.Contains("Cable Library export unsuccessful.", shown.ToString());
-            Assert.Contains("Cost and Labour Database export completed successfully without error.", shown.ToString());
+            Assert.DoesNotContain("completed successfully", shown.ToString());
             Assert.Empty(_lattice.ListDomainsByName("Dalrario.Global").Domains);
 
             // What the cable command does with an import result (the cost one is as the support test's start).
