@@ -99,7 +99,7 @@ public static class DetailedSolutionBuilder
             }
 
             doc.Regenerate();
-            ResizeAndRotateParts(placedPartPairs, doc, withSystemConduit, progressCallback);
+            ResizeAndRotateParts(placedPartPairs, doc, withSystemConduit || !detailedRealization, progressCallback);
             doc.Regenerate();
             ConnectAllParts(partsChunks, latticeToFamilyInst);
             if (!detailedRealization)
@@ -349,7 +349,10 @@ public static class DetailedSolutionBuilder
         {
             foreach (string connectedId in partsConnectionsDictionary[elbow.Key])
             {
-                PartPair connectedPair = partPairs[connectedId];
+                if (!partPairs.TryGetValue(connectedId, out PartPair connectedPair))
+                {
+                    continue;
+                }
                 if (connectedPair.IsCoupling() && !fittingsPartPairs.ContainsKey(connectedId))
                 {
                     fittingsPartPairs.Add(connectedId, connectedPair);
@@ -509,7 +512,7 @@ public static class DetailedSolutionBuilder
             {
                 // A coupling next to an elbow ends the run, and the conduit connects to it. A
                 // coupling between two sticks is passed through.
-                if (partsConnectionsDictionary[nextPartId].Any(id => partPairs[id].IsElbow()))
+                if (partsConnectionsDictionary[nextPartId].Any(id => partPairs.ContainsKey(id) && partPairs[id].IsElbow()))
                 {
                     lastConnectedPartId = nextPartId;
                     return;
