@@ -56,10 +56,10 @@ namespace Dalrario.Revit
             XYZ botRight = new XYZ(eRbBox.Max.X, eRbBox.Min.Y, eRbBox.Min.Z);
             XYZ topRight = eRbBox.Max;
 
-            double distLeft = GeoUtil.DistPointToLine2D(botRight, botLeft, blockoutCent);
-            double distBot = GeoUtil.DistPointToLine2D(topRight, botRight, blockoutCent);
-            double distRight = GeoUtil.DistPointToLine2D(topLeft, topRight, blockoutCent);
-            double distTop = GeoUtil.DistPointToLine2D(botLeft, topLeft, blockoutCent);
+            double distLeft = GeoUtil.DistPointToLine2D(botLeft, topLeft, blockoutCent);
+            double distBot = GeoUtil.DistPointToLine2D(botRight, botLeft, blockoutCent);
+            double distRight = GeoUtil.DistPointToLine2D(topRight, botRight, blockoutCent);
+            double distTop = GeoUtil.DistPointToLine2D(topLeft, topRight, blockoutCent);
 
             ERoomBlockOut.Types.Wall wall;
             if (distLeft < distBot && distLeft < distRight && distLeft < distTop)
