@@ -433,6 +433,8 @@ namespace Dalrario.Revit.Families
             // placed as instances and measured.
             Autodesk.Revit.ApplicationServices.Application app = familyDoc.Application;
             Document tempProjectDoc = app.NewProjectDocument(UnitSystem.Imperial);
+            try
+            {
             using (TransactionGroup transactionGroup = new TransactionGroup(tempProjectDoc))
             {
                 transactionGroup.Start("Handle Part with Type Catalog");
@@ -473,9 +475,13 @@ namespace Dalrario.Revit.Families
                     Serilog.Log.Error("Transaction " + transactionGroup.GetName() + " did not commit. Status = " + status.ToString());
                 }
             }
+            }
+            finally
+            {
             // The temporary project is closed without saving, so none of the placed or loaded
             // elements survive.
             tempProjectDoc.Close(false);
+            }
 
             return partAndMeshTupleList;
         }
