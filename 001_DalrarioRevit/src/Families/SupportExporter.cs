@@ -155,7 +155,16 @@ namespace Dalrario.Revit.src.Families
 
 			if (fileInfo != null && fileInfo.Exists)
 			{
-				var familyDoc = rvtApp.OpenDocumentFile(fileInfo.FullName);
+				Document familyDoc;
+				try
+				{
+					familyDoc = rvtApp.OpenDocumentFile(fileInfo.FullName);
+				}
+				catch (Exception e)
+				{
+					FamilyLogManager.PushLog(LogType.ERROR, fileInfo.FullName, e.Message);
+					return familyLatticeId;
+				}
 
 				try
 				{
@@ -1076,31 +1085,45 @@ namespace Dalrario.Revit.src.Families
 						break;
 					}
 				// Bracket, Clamp, SheetMetal, Blockout and WallPlateSheet assume one specific
-				// support type each, as the casts show. Any other support type yields a null from
-				// the cast here.
+				// support type each, as the casts show. Any other support type is ignored here.
 				case SupportComponent.Bracket:
 					{
-						(support as Standoff).BracketId = componentId;
+						if (support is Standoff)
+						{
+							(support as Standoff).BracketId = componentId;
+						}
 						break;
 					}
 				case SupportComponent.Clamp:
 					{
-						(support as CrossMemberAndClamp).ClampId = componentId;
+						if (support is CrossMemberAndClamp)
+						{
+							(support as CrossMemberAndClamp).ClampId = componentId;
+						}
 						break;
 					}
 				case SupportComponent.SheetMetal:
 					{
-						(support as Silverman).SheetMetalId = componentId;
+						if (support is Silverman)
+						{
+							(support as Silverman).SheetMetalId = componentId;
+						}
 						break;
 					}
 				case SupportComponent.Blockout:
 					{
-						(support as WallPlate).BlockoutId = componentId;
+						if (support is WallPlate)
+						{
+							(support as WallPlate).BlockoutId = componentId;
+						}
 						break;
 					}
 				case SupportComponent.WallPlateSheet:
 					{
-						(support as WallPlate).WallPlateSheetId = componentId;
+						if (support is WallPlate)
+						{
+							(support as WallPlate).WallPlateSheetId = componentId;
+						}
 						break;
 					}
 			}
