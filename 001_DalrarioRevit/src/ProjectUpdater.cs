@@ -78,9 +78,9 @@ namespace Dalrario.Revit
             if (offAxisAreasWithinBox != null && offAxisAreaIds != null)
             {
                 // Index i pairs each area with the id returned for it, so this relies on
-                // WriteObjects returning ids in input order and one per object. Two areas with the
-                // same Name make ToDictionary throw.
-                offAxisAreaNameIdMap = Enumerable.Range(0, offAxisAreasWithinBox.Count).ToDictionary(i => offAxisAreasWithinBox[i].Name, i => offAxisAreaIds[i]);
+                // WriteObjects returning ids in input order and one per object. When areas share
+                // the same Name, the id of the first one is kept.
+                offAxisAreaNameIdMap = Enumerable.Range(0, offAxisAreasWithinBox.Count).GroupBy(i => offAxisAreasWithinBox[i].Name).ToDictionary(g => g.Key, g => offAxisAreaIds[g.First()]);
             }
 
             //zones
