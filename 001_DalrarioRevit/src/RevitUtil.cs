@@ -1183,7 +1183,7 @@ namespace Dalrario.Revit
             // geometry suffix. Fewer than six fields throws IndexOutOfRangeException.
             var parts = targetStableRepr.Split(':');
             // Each instance face's full stable representation is compared against this three-field
-            // suffix, so a match needs the face string to equal exactly those three fields joined
+            // suffix, so a match needs the face string to end with those three fields joined
             // with ':'.
             var targetGeomSuff = parts[3] + ":" + parts[4] + ":" + parts[5];
 
@@ -1204,7 +1204,7 @@ namespace Dalrario.Revit
                             foreach (Face face in solid.Faces)
                             {
                                 var faceStableRepr = face.Reference.ConvertToStableRepresentation(doc);
-                                if (faceStableRepr == targetGeomSuff)
+                                if (faceStableRepr.EndsWith(":" + targetGeomSuff))
                                 {
                                     instanceFace = face;
                                     break;
