@@ -36,7 +36,10 @@ public static class RoutingTagsTools
         {
             var lattice = Global.GetLattice("", false);
             if (lattice == null)
+            {
                 Global.ShowWebappMissingErrorDialog();
+                return (new List<Torvalia.Dalrario.V1.Bim.Tag>(), new List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic>());
+            }
 
 
             var equipTagElementCollector = new FilteredElementCollector(doc)
@@ -332,13 +335,16 @@ public static class RoutingTagsTools
             {
                 // The start is the first zone with no "Next Zones" value: either an empty list or
                 // a single empty string from splitting an empty parameter. If none qualifies,
-                // orderedZones stays empty and Last() below throws.
+                // the zones are returned unordered.
                 if (mrZ.NextZones.Count() == 0 || mrZ.NextZones.Count() == 1 && mrZ.NextZones[0] == string.Empty)
                 {
                     orderedZones.Add(mrZ);
                     break;
                 }
             }
+
+            if (orderedZones.Count == 0)
+                return unorderedZones; // no starting zone found
 
             // Each pass appends the first zone that lists the current tail as a neighbour. Passes
             // equal the zone count, so a cycle can add zones repeatedly, and that count check
@@ -591,9 +597,8 @@ public static class RoutingTagsTools
             double connectorWidth = 0;
             double connectorHeight = 0;
 
-            // Compares by category display name, so this branch depends on the display name
-            // matching this text.
-            if (element.Category.Name.Equals("Electrical Equipment"))
+            // Compares by built-in category id, so this branch does not depend on the display name.
+            if (element.Category.Id.IntegerValue == (int)BuiltInCategory.OST_ElectricalEquipment)
             {
                 // Find bounding box of family instance geometry
                 var found = false;
