@@ -315,6 +315,12 @@ namespace Dalrario.Revit
                 exitPaintedFaces = PaintHelpers.GetPaintedFacesByMaterial(zone, exitMaterial.GetElementId, null);
             }
 
+            if (entryMaterial == null || exitMaterial == null)
+            {
+                message = "The entry or exit material is missing from the project";
+                return Result.Failed;
+            }
+
             var pickedEntryFace = PickAFace(uiDdoc, zone, FaceType.Entry);
 
             if (pickedEntryFace == null)
@@ -370,8 +376,7 @@ namespace Dalrario.Revit
 
                     if (pickedEntryFace != null)
                     {
-                        // Assumes both materials exist; if one is missing from the document this
-                        // line throws inside the transaction.
+                        // Both materials are known to exist here, as checked before picking.
                         zone.Document.Paint(zone.Id, pickedEntryFace, entryMaterial.GetElementId);
                     }
 
