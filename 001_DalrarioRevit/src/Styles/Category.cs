@@ -38,11 +38,25 @@ namespace Dalrario.Revit.src.Styles
             {
                 var graphicsStyleId = rvtSolid.GraphicsStyleId;
                 GraphicsStyle style = document.GetElement(graphicsStyleId) as GraphicsStyle;
-                subcategoryName = style.Name;
-                // Assumes the style's category has a parent, i.e. the style belongs to a
-                // subcategory.
-                categoryName = style.GraphicsStyleCategory.Parent.Name;
-                categoryId = style.GraphicsStyleCategory.Parent.Id.IntegerValue;
+                var styleCategory = style?.GraphicsStyleCategory;
+                // A style of a subcategory reports its parent; a style of a top-level category
+                // reports that category with no subcategory.
+                if (styleCategory?.Parent != null)
+                {
+                    subcategoryName = style.Name;
+                    categoryName = styleCategory.Parent.Name;
+                    categoryId = styleCategory.Parent.Id.IntegerValue;
+                }
+                else if (styleCategory != null)
+                {
+                    categoryName = styleCategory.Name;
+                    categoryId = styleCategory.Id.IntegerValue;
+                }
+                else
+                {
+                    categoryName = rvtElement.Category.Name;
+                    categoryId = rvtElement.Category.Id.IntegerValue;
+                }
             }
             else
             {
