@@ -85,7 +85,7 @@ namespace Dalrario.Revit
                             progressCallback($"Placing supports {count} / {suppInstsNativePacked.Count}", progress);
                     }
                     // A failure in one support does not abort the batch. Only
-                    // MissingFamilyException is recorded; any other exception is swallowed and
+                    // MissingFamilyException is recorded; any other exception is logged and
                     // that support stays partly placed.
                     try
                     {
@@ -100,6 +100,10 @@ namespace Dalrario.Revit
                             // first of its missing family names, so the dialog can list fewer
                             // names than the families actually missing.
                             missingComponents += (ex as MissingFamilyException).MissingInstancesCount;
+                        }
+                        else
+                        {
+                            Log.Error(ex, $"Failed to place support {suppInstNat.Support.RevitFamilyName}.");
                         }
 
                     }
