@@ -127,10 +127,10 @@ namespace Dalrario.Revit.src.UI
             ISelectionFilter classFilterWdgt = new WidgetSelectionFilter(doc);
 
             // The INTERTRAK flag decides which parameter holds the tag for every picked element.
-            var ff = Global.GetGalnerenContext().FeatureFlags;
-            bool isIntertrak = ff.INTERTRAK;
             try
             {
+                var ff = Global.GetGalnerenContext().FeatureFlags;
+                bool isIntertrak = ff.INTERTRAK;
 
                 IList<Autodesk.Revit.DB.Reference> lstPckObjs2 = sel.PickObjects(ObjectType.Element, classFilterWdgt, "Please select widgets to add to must route zone");
                 int i = 0;
@@ -304,6 +304,7 @@ namespace Dalrario.Revit.src.UI
             gridSaveCommands.Visibility = System.Windows.Visibility.Collapsed;
             columnCheckBox.Width = 0;
             _addLoadActive = false;
+            RefreshLoads(RvtMrz);
         }
 
         private void Window_Closed(object sender, EventArgs e)
