@@ -95,9 +95,8 @@ namespace Dalrario.Revit.src.Utils
         /// <returns>True if the second is inside of the first, false otherwise</returns>
         public static bool BoundingBoxInside(BoundingBoxXYZ bb1, BoundingBoxXYZ bb2)
         {
-            // Only the two corners of bb2 are tested, and they are tested as raw points in bb2's
-            // coordinates. bb1's transform is applied to them, but bb2's transform never is.
-            return BoundingBoxXyzContains(bb1, bb2.Min) && BoundingBoxXyzContains(bb1, bb2.Max);
+            // All eight corners of bb2 are mapped to model coordinates and tested against bb1.
+            return System.Array.TrueForAll(Corners(bb2), p => BoundingBoxXyzContains(bb1, p));
         }
         /// <summary>
         /// Checks if bounding box intersect with the other
@@ -107,13 +106,50 @@ namespace Dalrario.Revit.src.Utils
         /// <returns>True if they intersect, false otherwise</returns>
         public static bool BoundingBoxIntersection(BoundingBoxXYZ bb1, BoundingBoxXYZ bb2)
         {
-            // The test passes only if a Min or Max corner of one box lies inside the other. Boxes
-            // that cross without either holding a corner of the other, such as two crossing slabs,
-            // return false.
-            return BoundingBoxXyzContains(bb2, bb1.Min) ||
-                BoundingBoxXyzContains(bb2, bb1.Max) ||
-                BoundingBoxXyzContains(bb1, bb2.Min) ||
-                BoundingBoxXyzContains(bb1, bb2.Max);
+            // Separating axis test on the model-space corners: the box axes of both boxes and
+            // their cross products. Touching within Eps counts as intersecting.
+            XYZ[] c1 = Corners(bb1), c2 = Corners(bb2);
+            Transform t1 = bb1.Transform, t2 = bb2.Transform;
+            var b = new[] { t1.BasisX, t1.BasisY, t1.BasisZ, t2.BasisX, t2.BasisY, t2.BasisZ };
+            for (var k = 0; k < 15; k++)
+            {
+                var axis = k < 6 ? b[k] : b[(k - 6) / 3].CrossProduct(b[3 + (k - 6) % 3]);
+                if (Separated(axis, c1, c2))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        private static XYZ[] Corners(BoundingBoxXYZ bb)
+        {
+            var r = new XYZ[8];
+            for (var i = 0; i < 8; i++)
+            {
+                r[i] = bb.Transform.OfPoint(new XYZ((i & 1) == 0 ? bb.Min.X : bb.Max.X,
+                    (i & 2) == 0 ? bb.Min.Y : bb.Max.Y, (i & 4) == 0 ? bb.Min.Z : bb.Max.Z));
+            }
+            return r;
+        }
+
+        private static bool Separated(XYZ axis, XYZ[] c1, XYZ[] c2)
+        {
+            double min1 = double.MaxValue, max1 = double.MinValue;
+            double min2 = double.MaxValue, max2 = double.MinValue;
+            foreach (var p in c1)
+            {
+                var d = axis.DotProduct(p);
+                min1 = System.Math.Min(min1, d);
+                max1 = System.Math.Max(max1, d);
+            }
+            foreach (var p in c2)
+            {
+                var d = axis.DotProduct(p);
+                min2 = System.Math.Min(min2, d);
+                max2 = System.Math.Max(max2, d);
+            }
+            return max1 < min2 - Eps || max2 < min1 - Eps;
         }
 
         /// <summary>
