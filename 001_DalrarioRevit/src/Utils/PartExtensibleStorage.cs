@@ -155,7 +155,7 @@ namespace Dalrario.Revit.src.Utils
             var entity = e.GetEntity(schema);
             // The segment id is read before the rewrite because SetEntity replaces all fields at
             // once; without this copy, changing the lock would erase the segment id.
-            var segmentId = entity.Get<string>(SEGMENTID_PROPERTY_NAME);
+            var segmentId = entity.IsValid() ? entity.Get<string>(SEGMENTID_PROPERTY_NAME) : string.Empty;
 
             entity = new Entity(schema);
             entity.Set<string>(SEGMENTID_PROPERTY_NAME, segmentId);
