@@ -37,7 +37,8 @@ namespace Dalrario.Revit.src.Utils
         /// </summary>
         public static Family GetOrLoadFamily(Document doc, string familyName, bool startTransaction)
         {
-            Family fam = RevitUtil.FindElementByName(doc, typeof(Family), familyName) as Family; //the famliy instance must use user external family
+            string lookupName = familyName.EndsWith(FAMILY_EXTENSION) ? familyName.Substring(0, familyName.Length - FAMILY_EXTENSION.Length) : familyName;
+            Family fam = RevitUtil.FindElementByName(doc, typeof(Family), lookupName) as Family; //the famliy instance must use user external family
             if (fam == null)
             {
                 bool addFileExtension = true;
