@@ -102,8 +102,8 @@ namespace Dalrario.Revit.src.Utils
 
       // Set up a ConnectorSet to iterate through.
       ConnectorSet elementConnectorSet;
-      // Only family instances and MEP curves are handled; for any other element type the cast
-      // below yields null and reading its connectors throws.
+      // Only family instances and MEP curves are handled; any other element type gets no
+      // children.
       Element element = _document.GetElement(elementNode.Id);
 
       // Connection to i.e. family instances is performed through multiple family connectors on the main element.
@@ -118,6 +118,8 @@ namespace Dalrario.Revit.src.Utils
       {
         // The element is of type MEPCurve.
         MEPCurve mepCurve = element as MEPCurve;
+        if (mepCurve == null)
+          return;
         elementConnectorSet = mepCurve.ConnectorManager.Connectors;
       }
 
@@ -236,8 +238,8 @@ namespace Dalrario.Revit.src.Utils
     {
       Document doc = familyInstance1.Document;
       List<MEPNode> allNodes = new List<MEPNode>();
-      MEPNode node1 = GetMepNode(familyInstance1);
-      MEPNode node2 = GetMepNode(familyInstance2);
+      MEPNode node1 = IsRoot(familyInstance1) ? _startingElementNode : GetMepNode(familyInstance1);
+      MEPNode node2 = IsRoot(familyInstance2) ? _startingElementNode : GetMepNode(familyInstance2);
 
       if (node1 == null || node2 == null)
         return null;
@@ -257,6 +259,18 @@ namespace Dalrario.Revit.src.Utils
       if (allNodes != null && allNodes.Count > 0 && allNodes[allNodes.Count - 1].Id.IntegerValue == node2.Id.IntegerValue)
       {
         return allNodes.Select(n => doc.GetElement(n.Id) as FamilyInstance).ToList();
+      }
+      // Nodes on different branches: the path runs from node2 up to the common ancestor and down to node1.
+      List<MEPNode> nodes1 = new List<MEPNode>();
+      allNodes.Clear();
+      GetNodesToRoot(node1, _startingElementNode.Id, ref nodes1);
+      GetNodesToRoot(node2, _startingElementNode.Id, ref allNodes);
+      int common = allNodes.FindIndex(n => nodes1.Any(m => m.Id.IntegerValue == n.Id.IntegerValue));
+      if (common >= 0)
+      {
+        int index1 = nodes1.FindIndex(m => m.Id.IntegerValue == allNodes[common].Id.IntegerValue);
+        return allNodes.Take(common + 1).Concat(nodes1.Take(index1).Reverse())
+          .Select(n => doc.GetElement(n.Id) as FamilyInstance).ToList();
       }
       return null;
     }
