@@ -115,10 +115,10 @@ namespace Dalrario.Revit.src.Utils
 
       // The box is moved from project coordinates into link coordinates by applying the inverse of
       // the link transform.
-      newBb.Transform = bb.Transform * linkTransform.Inverse;
-      // The origin is set separately: the inverse transform's origin is subtracted from the box
-      // origin. Min and Max stay in the box's own frame.
-      newBb.Transform.Origin = bb.Transform.Origin - linkTransform.Inverse.Origin;
+      newBb.Transform = linkTransform.Inverse * bb.Transform;
+      // The origin is set separately: the box origin is mapped through the inverse transform.
+      // Min and Max stay in the box's own frame.
+      newBb.Transform.Origin = linkTransform.Inverse.OfPoint(bb.Transform.Origin);
       newBb.Max = bb.Max;
       newBb.Min = bb.Min;
 
