@@ -174,7 +174,9 @@ public sealed partial class PartNetwork : pb::IMessage<PartNetwork>
     partsChunkIds_.Add(other.partsChunkIds_);
     // Map merge overwrites an existing key with the value from other, so on a duplicate segment
     // the incoming part id string wins.
-    segmentParts_.Add(other.segmentParts_);
+    foreach (var pair in other.segmentParts_) {
+      segmentParts_[pair.Key] = pair.Value;
+    }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 
