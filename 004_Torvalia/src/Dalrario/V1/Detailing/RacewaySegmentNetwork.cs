@@ -141,7 +141,9 @@ namespace Torvalia.Dalrario.V1.Detailing {
         return;
       }
       // On merge, keys from the other map overwrite existing keys; keys only in this map stay.
-      adjacencyList_.Add(other.adjacencyList_);
+      foreach (var pair in other.adjacencyList_) {
+        adjacencyList_[pair.Key] = pair.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
