@@ -47,9 +47,9 @@ public sealed partial class BuildProducts : pb::IMessage<BuildProducts>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public BuildProducts(BuildProducts other) : this() {
-      // Profile is a message and is copied by reference here, not cloned, so the copy and the
-      // source share the same Profile object.
-      profile_ = other.profile_;
+      // Profile is a message and is cloned here, so the copy and the source do not share the
+      // same Profile object.
+      profile_ = other.profile_ != null ? other.profile_.Clone() : null;
       images_ = other.images_.Clone();
       files_ = other.files_.Clone();
       sha1_ = other.sha1_;
