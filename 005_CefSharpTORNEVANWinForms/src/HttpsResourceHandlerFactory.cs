@@ -60,9 +60,11 @@ namespace CefSharp.TORNEVAN.WinForms
                 //Dispose of callback in CefSharp.BrowserSubprocess.exe if hosted in a separate process.
                 using (callback)
                 {
+                    try
+                    {
                     var webRequest = (HttpWebRequest)WebRequest.Create(uri);
-                    // GetResponse throws on non-2xx status or network failure; the exception stays
-                    // inside the task and Continue() is never reached.
+                    // GetResponse throws on non-2xx status or network failure; the exception is
+                    // caught below and the request is cancelled.
                     var response = (HttpWebResponse)webRequest.GetResponse();
 
                     var responseStream = response.GetResponseStream();
@@ -97,6 +99,12 @@ namespace CefSharp.TORNEVAN.WinForms
                     //Call Continue() on the provided callback once headers have been set,
                     // This will result in the underlying resource request being resumed
                     callback.Continue();
+                    }
+                    catch (Exception ex)
+                    {
+                        Serilog.Log.Error(ex, "Root page fetch failed");
+                        callback.Cancel();
+                    }
                 }
             });
             //Indicate that we're going to handle this request asynchronously

@@ -36,6 +36,7 @@ namespace CefSharp
     public interface ICallback : IDisposable
     {
         void Continue();
+        void Cancel();
     }
 
     public interface IResourceHandler
