@@ -115,9 +115,17 @@ namespace CefSharp.TORNEVAN.WinForms
             IPCMessage received = null;
             try
             {
-                if (ReceivedMessageQueue.Count > 0)
+                string next = null;
+                lock (ReceivedMessageQueue)
                 {
-                    received = IPCMessage.Deserialize(ReceivedMessageQueue.Dequeue());
+                    if (ReceivedMessageQueue.Count > 0)
+                    {
+                        next = ReceivedMessageQueue.Dequeue();
+                    }
+                }
+                if (next != null)
+                {
+                    received = IPCMessage.Deserialize(next);
                     if (received.GetUserCredentials != null)
                     {
                         GetCredentialFromJavascript(received);
@@ -157,7 +165,10 @@ namespace CefSharp.TORNEVAN.WinForms
         protected override void OnMessageReceived(string message)
         {
             // save for later routing
-            ReceivedMessageQueue.Enqueue(message);
+            lock (ReceivedMessageQueue)
+            {
+                ReceivedMessageQueue.Enqueue(message);
+            }
         }
 
         private void RevitBrowserLoad(object sender, EventArgs e)
