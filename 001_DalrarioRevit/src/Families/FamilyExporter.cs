@@ -149,7 +149,16 @@ namespace Dalrario.Revit.Families
             // exported".
             if (fileInfo != null && fileInfo.Exists)
             {
-                Document familyDoc = rvtApp.OpenDocumentFile(fileInfo.FullName);
+                Document familyDoc;
+                try
+                {
+                    familyDoc = rvtApp.OpenDocumentFile(fileInfo.FullName);
+                }
+                catch (Exception exp)
+                {
+                    FamilyLogManager.PushLog(LogType.ERROR, fileInfo.FullName, exp.Message);
+                    return partFamilyId;
+                }
                 // Any exception during export is logged with the file path and turns into an empty
                 // id, so one bad family does not stop the batch.
                 try
