@@ -28,7 +28,7 @@ namespace DalrarioRevit.Tests
         }
 
         // The "tornevan-export" view's box holds a keep-out and a must-route zone (a may-route zone lies
-        // outside it), on an off-axis mass, an MEP space and an electrical room, and a pump (a tag routed through the must-route zone) whose fixture
+        // outside it), on an off-axis mass, an MEP space and an electrical room with two blockouts, and a pump (a tag routed through the must-route zone) whose fixture
         // record (extensible storage) has the mark P-101.
         const string Model = @"{""title"": ""Plant"", ""elements"": [
  {""id"": 5, ""class"": ""View3D"", ""category"": ""OST_Views"", ""name"": ""tornevan-export"", ""box"": [[-5,-5,-1],[20,20,10]]},
@@ -42,6 +42,10 @@ namespace DalrarioRevit.Tests
  {""id"": 70, ""category"": ""OST_Mass"", ""name"": ""Area A"", ""box"": [[-2,8,-0.5],[2,12,2.5]]},
  {""id"": 30, ""class"": ""Space"", ""category"": ""OST_MEPSpaces"", ""name"": ""Pump Room"", ""box"": [[0,0,0],[5,5,3]], ""params"": {""Area Classification"": ""Class I Div 2""}},
  {""id"": 31, ""class"": ""Space"", ""category"": ""OST_MEPSpaces"", ""name"": ""Dalrario Electrical 1"", ""box"": [[6,6,0],[9,9,3]], ""params"": {""Name"": ""Dalrario Electrical 1""}},
+ {""id"": 90, ""class"": ""Family"", ""name"": ""Wall Blockout""},
+ {""id"": 91, ""class"": ""FamilySymbol"", ""name"": ""B1"", ""family"": 90},
+ {""id"": 92, ""class"": ""FamilyInstance"", ""category"": ""OST_PipeAccessory"", ""symbol"": 91, ""box"": [[6.1,7,0],[6.3,8,1]]},
+ {""id"": 93, ""class"": ""FamilyInstance"", ""category"": ""OST_PipeAccessory"", ""symbol"": 91, ""box"": [[5,6.5,1],[10,7,2]]},
  {""id"": 40, ""class"": ""Family"", ""name"": ""Pump""},
  {""id"": 41, ""class"": ""FamilySymbol"", ""name"": ""P1"", ""family"": 40, ""box"": [[0,0,0],[1,1,1]]},
  {""id"": 42, ""class"": ""FamilyInstance"", ""category"": ""OST_ElectricalFixtures"", ""symbol"": 41, ""point"": [2,2,0], ""connectors"": [[0.5,0.5,1]], ""params"": {""Mark"": ""P-101"", ""Equipment Number"": ""101""}},
@@ -114,7 +118,11 @@ namespace DalrarioRevit.Tests
             Assert.Equal(new[] { Zone.Types.ZoneType.KeepOut, Zone.Types.ZoneType.MustRoute }, zones.Select(z => z.Type).ToArray());
             Assert.Equal("Area A", lattice.ReadObject<OffAxisArea>(zones[1].OffAxisAreaId).Name);
             Assert.Equal(new[] { "Pump Room", "Dalrario Electrical 1" }, lattice.ReadObjects<Space>(res.SpaceIds.ToList()).Select(x => x.Name).ToArray());
-            Assert.Equal("Dalrario Electrical 1", lattice.ReadObject<Torvalia.Dalrario.V1.Imprt.ElectricalRoom>(res.ElectricalRoomIds.Single()).Name);
+            var room = lattice.ReadObject<Torvalia.Dalrario.V1.Imprt.ElectricalRoom>(res.ElectricalRoomIds.Single());
+            Assert.Equal("Dalrario Electrical 1", room.Name);
+            // One blockout by the room's west wall; one crossing the room from side to side, nearest the south wall.
+            Assert.Equal(new[] { Torvalia.Dalrario.V1.Imprt.ERoomBlockOut.Types.Wall.West, Torvalia.Dalrario.V1.Imprt.ERoomBlockOut.Types.Wall.South },
+                room.BlockOuts.Select(b => b.Wall).ToArray());
             var tag = lattice.ReadObject<Tag>(res.TagIds.Single());
             Assert.Equal(("101", 2.5, 2.5, 1.0), (tag.TagName, tag.Position.X, tag.Position.Y, tag.Position.Z));
             Assert.Equal(res.ZoneIds[1], tag.OrderedMrzIds.Single());
@@ -150,12 +158,12 @@ namespace DalrarioRevit.Tests
             Assert.Null(reply.Error);
             var siteData = lattice.ReadObject<Torvalia.Dalrario.V1.Bim.SiteData>(reply.SiteData.SiteDataId);
 
-            // Zones 20, 21, 22, the mass, the spaces, the pump and the beam (boxes): 12 triangles each.
+            // Zones 20, 21, 22, the mass, the spaces, the pump, the beam and the blockouts (boxes): 12 triangles each.
             var infos = lattice.ReadObjects<ElementInfoChunk>(siteData.ElementInfoChunkIds.ToList()).SelectMany(c => c.ElementInfos).ToList();
-            Assert.Equal(8, infos.Count);
+            Assert.Equal(10, infos.Count);
             var faceElements = lattice.ReadBuffer<uint>(siteData.FaceElementInfoIndices);
-            Assert.Equal(Enumerable.Range(0, 8).SelectMany(i => Enumerable.Repeat((uint)i, 12)), faceElements);
-            Assert.Equal(8 * 12 * 3, lattice.ReadBuffer<uint>(siteData.Mesh.Faces).Length);
+            Assert.Equal(Enumerable.Range(0, 10).SelectMany(i => Enumerable.Repeat((uint)i, 12)), faceElements);
+            Assert.Equal(10 * 12 * 3, lattice.ReadBuffer<uint>(siteData.Mesh.Faces).Length);
             // The beam's box runs 12..16 in x, 2..2.5 in y, 0..1 in z.
             var beam = infos.Single(i => i.BeamDetails != null).BeamDetails;
             Assert.Equal((12.0, 2.25, 0.5, 16.0, 0.5f, 1f), (beam.Start.X, beam.Start.Y, beam.Start.Z, beam.End.X, beam.Width, beam.Height));
@@ -165,7 +173,7 @@ namespace DalrarioRevit.Tests
             _host.Run(() => extracted = SiteDataExporter.ExtractSiteData(_host.UiApp));
             var obj = Path.Combine(Path.GetTempPath(), "site-" + System.Guid.NewGuid());
             SiteDataSerializer.WriteOBJ(extracted, obj);
-            Assert.Equal(8, File.ReadAllLines(obj + ".obj").Count(l => l.StartsWith("o ")));
+            Assert.Equal(10, File.ReadAllLines(obj + ".obj").Count(l => l.StartsWith("o ")));
         }
 
         [Fact]
