@@ -108,12 +108,15 @@ namespace DalrarioRevit.Tests
             Write("EMT Stick.0001.rfa", Stick);
             FamilyExporter.ProcessFamilies(_lattice, _appService, _app, new List<DirectoryInfo> { new DirectoryInfo(_folder), new DirectoryInfo(_folder + "-none") });
             Write("Odd.rfa", Stick.Replace("Conduit_Stick", "Banana"));
+            // A file that does not open is logged, and the batch goes on.
+            var broken = Write("Broken.rfa", "not a family").FullName;
             File.Delete(Path.Combine(_folder, "EMT Stick.0001.rfa"));
             FamilyExporter.ProcessFamilies(_lattice, _appService, _app, new List<DirectoryInfo> { new DirectoryInfo(_folder) });
 
             Assert.Empty(_lattice.ListDomainsByName("Dalrario.Global").Domains);
             Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Message == "Part type not correct");
             Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Message == "Family not exported");
+            Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Family == broken);
         }
 
         // A trapeze support: a rod and a cross member nested in it, and the hanging limits.
@@ -132,7 +135,7 @@ namespace DalrarioRevit.Tests
         public void SupportLibraryExportWritesTheSupportAndItsComponentsKeepingTheGlobalsOtherFieldsAndSkipsBadFiles()
         {
             ProtoUtil.UpdateGlobal(_lattice, _appService, new List<string> { "cost-db" }, ProtoUtil.GlobalType.CostLabourDb);
-            var files = new List<string> { Write("Trapeze 12.rfa", Trapeze).FullName, Path.Combine(_folder, "none.rfa"), Write("Odd.rfa", Trapeze.Replace("'Trapeze'", "'Hammock'")).FullName };
+            var files = new List<string> { Write("Trapeze 12.rfa", Trapeze).FullName, Path.Combine(_folder, "none.rfa"), Write("Broken.rfa", "not a family").FullName, Write("Odd.rfa", Trapeze.Replace("'Trapeze'", "'Hammock'")).FullName };
             SupportExporter.ProcessFamilies(_lattice, _appService, _app, files);
 
             var global = ReadGlobal();
@@ -146,8 +149,10 @@ namespace DalrarioRevit.Tests
             Assert.True(rod.Rod.Mesh.Verts.Count > 0);
             Assert.Equal(0.14f, _lattice.ReadObject<Component>(support.Trapeze.CrossMemberId).CrossMember.CrossHeight);
 
-            Assert.Equal(new[] { "File not found", "Support type not correct", "Family not exported" },
-                FamilyLogManager.Logs.Where(l => l.Type == LogType.ERROR).Select(l => l.Message).ToArray());
+            // The file that does not open is logged, and the batch goes on.
+            Assert.Contains(FamilyLogManager.Logs, l => l.Type == LogType.ERROR && l.Family == files[2]);
+            Assert.Equal(new[] { "File not found", "Family not exported", "Support type not correct", "Family not exported" },
+                FamilyLogManager.Logs.Where(l => l.Type == LogType.ERROR && l.Family != files[2]).Select(l => l.Message).ToArray());
         }
 
         private Result Run(IExternalCommand command, string pick)
