@@ -62,43 +62,43 @@ namespace CefSharp.TORNEVAN.WinForms
                 {
                     try
                     {
-                    var webRequest = (HttpWebRequest)WebRequest.Create(uri);
-                    // GetResponse throws on non-2xx status or network failure; the exception is
-                    // caught below and the request is cancelled.
-                    var response = (HttpWebResponse)webRequest.GetResponse();
+                        var webRequest = (HttpWebRequest)WebRequest.Create(uri);
+                        // GetResponse throws on non-2xx status or network failure; the exception is
+                        // caught below and the request is cancelled.
+                        var response = (HttpWebResponse)webRequest.GetResponse();
 
-                    var responseStream = response.GetResponseStream();
-                    // Logged only; the header actually served below is always text/html regardless
-                    // of this value.
-                    var mimeType = response.ContentType;
-                    Serilog.Log.Debug("MIME:");
-                    Serilog.Log.Debug(mimeType);
+                        var responseStream = response.GetResponseStream();
+                        // Logged only; the header actually served below is always text/html regardless
+                        // of this value.
+                        var mimeType = response.ContentType;
+                        Serilog.Log.Debug("MIME:");
+                        Serilog.Log.Debug(mimeType);
 
-                    _stream = new MemoryStream();
-                    // The whole body is buffered so its length is known before headers are
-                    // released to CEF.
-                    responseStream.CopyTo(_stream);
-                    response.Close();
+                        _stream = new MemoryStream();
+                        // The whole body is buffered so its length is known before headers are
+                        // released to CEF.
+                        responseStream.CopyTo(_stream);
+                        response.Close();
 
-                    //Reset the stream position to 0 so the stream can be copied into the underlying unmanaged buffer,
-                    // Note that we do not copy the bytes here to do so would mean we would have to create an entire copy
-                    // of the response in memory. Stream will be copied directly into the unmanaged V8URLRequest buffer
-                    // in chunks (currently 16kb)
-                    _stream.Position = 0;
+                        //Reset the stream position to 0 so the stream can be copied into the underlying unmanaged buffer,
+                        // Note that we do not copy the bytes here to do so would mean we would have to create an entire copy
+                        // of the response in memory. Stream will be copied directly into the unmanaged V8URLRequest buffer
+                        // in chunks (currently 16kb)
+                        _stream.Position = 0;
 
-                    // ResponseLength must be set from the buffered stream before Continue(), since
-                    // CEF reads headers at that point.
-                    ResponseLength = _stream.Length;
+                        // ResponseLength must be set from the buffered stream before Continue(), since
+                        // CEF reads headers at that point.
+                        ResponseLength = _stream.Length;
 
-                    //Reset the headers
-                    MimeType = "text/html";
-                    // Always reports 200 to the browser, whatever status the remote server
-                    // returned.
-                    StatusCode = (int)HttpStatusCode.OK;
-                    Stream = _stream;
-                    //Call Continue() on the provided callback once headers have been set,
-                    // This will result in the underlying resource request being resumed
-                    callback.Continue();
+                        //Reset the headers
+                        MimeType = "text/html";
+                        // Always reports 200 to the browser, whatever status the remote server
+                        // returned.
+                        StatusCode = (int)HttpStatusCode.OK;
+                        Stream = _stream;
+                        //Call Continue() on the provided callback once headers have been set,
+                        // This will result in the underlying resource request being resumed
+                        callback.Continue();
                     }
                     catch (Exception ex)
                     {

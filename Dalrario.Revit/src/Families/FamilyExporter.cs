@@ -444,52 +444,52 @@ namespace Dalrario.Revit.Families
             Document tempProjectDoc = app.NewProjectDocument(UnitSystem.Imperial);
             try
             {
-            using (TransactionGroup transactionGroup = new TransactionGroup(tempProjectDoc))
-            {
-                transactionGroup.Start("Handle Part with Type Catalog");
-                // The family is found in the temporary project or loaded there from the root folder, in a
-                // transaction of its own.
-                Family family = SearchUtils.GetOrLoadFamily(tempProjectDoc, familyDoc.Title, startTransaction: true);
-                ISet<ElementId> familySymbolIds = family.GetFamilySymbolIds();
-                foreach (ElementId elem in familySymbolIds)
+                using (TransactionGroup transactionGroup = new TransactionGroup(tempProjectDoc))
                 {
-                    FamilySymbol familySymbol = tempProjectDoc.GetElement(elem) as FamilySymbol;
-                    FamilyInstance placedFamily = RevitUtil.CreateFamilyInstanceAtPoint(familySymbol, XYZ.Zero, tempProjectDoc);
-
-                    // Handling of Special Cases
-                    List<Parameter> parameterList = familySymbol.GetParameters("Item UPC").ToList();
-                    if (parameterList.Count == 0)
-                        parameterList = placedFamily.GetParameters("Item UPC").ToList();
-                    List<string> upcs = parameterList.Select(param => param.AsString()).ToList();
-
-                    (Part part, Mesh mesh) = CreatePartAndMesh(placedFamily, familyType, upcs);
-
-                    if (part != null)
+                    transactionGroup.Start("Handle Part with Type Catalog");
+                    // The family is found in the temporary project or loaded there from the root folder, in a
+                    // transaction of its own.
+                    Family family = SearchUtils.GetOrLoadFamily(tempProjectDoc, familyDoc.Title, startTransaction: true);
+                    ISet<ElementId> familySymbolIds = family.GetFamilySymbolIds();
+                    foreach (ElementId elem in familySymbolIds)
                     {
-                        partAndMeshTupleList.Add((part, mesh));
+                        FamilySymbol familySymbol = tempProjectDoc.GetElement(elem) as FamilySymbol;
+                        FamilyInstance placedFamily = RevitUtil.CreateFamilyInstanceAtPoint(familySymbol, XYZ.Zero, tempProjectDoc);
+
+                        // Handling of Special Cases
+                        List<Parameter> parameterList = familySymbol.GetParameters("Item UPC").ToList();
+                        if (parameterList.Count == 0)
+                            parameterList = placedFamily.GetParameters("Item UPC").ToList();
+                        List<string> upcs = parameterList.Select(param => param.AsString()).ToList();
+
+                        (Part part, Mesh mesh) = CreatePartAndMesh(placedFamily, familyType, upcs);
+
+                        if (part != null)
+                        {
+                            partAndMeshTupleList.Add((part, mesh));
+                        }
+                        else
+                        {
+                            FamilyLogManager.PushLog(LogType.WARNING, familyDoc.PathName, placedFamily.Symbol.Name + " not created");
+                        }
+                        // Each instance is deleted before the next is placed, so only one instance
+                        // exists in the project at a time.
+                        RevitUtil.DeleteElement(placedFamily, tempProjectDoc);
                     }
-                    else
+                    // Assimilate merges the inner transactions into one; a status other than Committed
+                    // is only logged, as the project is discarded below anyway.
+                    TransactionStatus status = transactionGroup.Assimilate();
+                    if (status != TransactionStatus.Committed)
                     {
-                        FamilyLogManager.PushLog(LogType.WARNING, familyDoc.PathName, placedFamily.Symbol.Name + " not created");
+                        Serilog.Log.Error("Transaction " + transactionGroup.GetName() + " did not commit. Status = " + status.ToString());
                     }
-                    // Each instance is deleted before the next is placed, so only one instance
-                    // exists in the project at a time.
-                    RevitUtil.DeleteElement(placedFamily, tempProjectDoc);
                 }
-                // Assimilate merges the inner transactions into one; a status other than Committed
-                // is only logged, as the project is discarded below anyway.
-                TransactionStatus status = transactionGroup.Assimilate();
-                if (status != TransactionStatus.Committed)
-                {
-                    Serilog.Log.Error("Transaction " + transactionGroup.GetName() + " did not commit. Status = " + status.ToString());
-                }
-            }
             }
             finally
             {
-            // The temporary project is closed without saving, so none of the placed or loaded
-            // elements survive.
-            tempProjectDoc.Close(false);
+                // The temporary project is closed without saving, so none of the placed or loaded
+                // elements survive.
+                tempProjectDoc.Close(false);
             }
 
             return partAndMeshTupleList;
