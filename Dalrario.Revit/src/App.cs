@@ -723,7 +723,7 @@ namespace Dalrario.Revit
         /// </summary>
         private void CloseRunningWebBrowser()
         {
-            uint WM_CLOSE = 0x0112;
+            uint WM_SYSCOMMAND = 0x0112;
             int SC_CLOSE = 0xF060;
 
             //loop through processes to close the browser
@@ -743,7 +743,7 @@ namespace Dalrario.Revit
                         var mainWindowHandle = process.MainWindowHandle;
                         // The window is first sent a close message and the process is then killed
                         // outright, so it ends even if it ignores the message.
-                        SendMessage(mainWindowHandle, WM_CLOSE, SC_CLOSE, 0);
+                        SendMessage(mainWindowHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
                         try
                         {
                             // Kill can throw if the process has already exited, for instance after

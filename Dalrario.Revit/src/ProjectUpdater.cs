@@ -51,11 +51,11 @@ namespace Dalrario.Revit
                 // through its transform gives model coordinates for the filters below. With a
                 // rotated box the mapped Min is not guaranteed to be below Max on every axis.
                 Transform t = view3d.GetSectionBox().Transform;
-                XYZ invertedMin = t.OfPoint(view3d.GetSectionBox().Min);
-                XYZ invertedMax = t.OfPoint(view3d.GetSectionBox().Max);
+                XYZ sectionBoxMin = t.OfPoint(view3d.GetSectionBox().Min);
+                XYZ sectionBoxMax = t.OfPoint(view3d.GetSectionBox().Max);
 
-                bounds.Min = invertedMin;
-                bounds.Max = invertedMax;
+                bounds.Min = sectionBoxMin;
+                bounds.Max = sectionBoxMax;
             }
 
             FeatureFlags featureFlags = Global.GetGalnerenContext().FeatureFlags;
@@ -85,22 +85,22 @@ namespace Dalrario.Revit
 
             //zones
             List<Element> zoneKeepOutElements = RevitUtil.GetFamilyInstanceElementsFromDoc(doc, Properties.Resources.RoutingZone_TypeNameKeepOut);
-            List<Element> idsKeepOut2 = RevitUtil.FilterObjectsByBoundingBox(bounds, zoneKeepOutElements);
+            List<Element> keepOutZonesWithinBox = RevitUtil.FilterObjectsByBoundingBox(bounds, zoneKeepOutElements);
 
-            List<string> zoneIds = lattice.WriteObjects<Zone>(RoutingZoneTools.GetZoneList(idsKeepOut2, offAxisAreaNameIdMap));
+            List<string> zoneIds = lattice.WriteObjects<Zone>(RoutingZoneTools.GetZoneList(keepOutZonesWithinBox, offAxisAreaNameIdMap));
 
             List<Element> zoneMayRouteElements = RevitUtil.GetFamilyInstanceElementsFromDoc(doc, Properties.Resources.RoutingZone_TypeNameMayRoute);
-            List<Element> idsMayRoute2 = RevitUtil.FilterObjectsByBoundingBox(bounds, zoneMayRouteElements);
-            zoneIds.AddRange(lattice.WriteObjects<Zone>(RoutingZoneTools.GetZoneList(idsMayRoute2, offAxisAreaNameIdMap)));
+            List<Element> mayRouteZonesWithinBox = RevitUtil.FilterObjectsByBoundingBox(bounds, zoneMayRouteElements);
+            zoneIds.AddRange(lattice.WriteObjects<Zone>(RoutingZoneTools.GetZoneList(mayRouteZonesWithinBox, offAxisAreaNameIdMap)));
 
             List<Element> zoneMustRouteElements = RevitUtil.GetFamilyInstanceElementsFromDoc(doc, Properties.Resources.RoutingZone_TypeNameMustRoute);
-            List<Element> idsMustRoute2 = RevitUtil.FilterObjectsByBoundingBox(bounds, zoneMustRouteElements);
+            List<Element> mustRouteZonesWithinBox = RevitUtil.FilterObjectsByBoundingBox(bounds, zoneMustRouteElements);
 
-            List<string> zoneMustRouteIds = lattice.WriteObjects<Zone>(RoutingZoneTools.GetZoneList(idsMustRoute2, offAxisAreaNameIdMap));
+            List<string> zoneMustRouteIds = lattice.WriteObjects<Zone>(RoutingZoneTools.GetZoneList(mustRouteZonesWithinBox, offAxisAreaNameIdMap));
             zoneIds.AddRange(zoneMustRouteIds);
 
             // tags
-            var (tagsAll, resultsRoutingTags) = RoutingTagsTools.GetRoutingTags(doc, idsMustRoute2, zoneMustRouteIds, sendIntertrakData);            
+            var (tagsAll, resultsRoutingTags) = RoutingTagsTools.GetRoutingTags(doc, mustRouteZonesWithinBox, zoneMustRouteIds, sendIntertrakData);            
             List<Torvalia.Dalrario.V1.Bim.Tag> tagsWithinBounds = RevitUtil.FilterObjectsByBoundingBox(bounds, tagsAll);
             List<string> tagIds = lattice.WriteObjects<Torvalia.Dalrario.V1.Bim.Tag>(tagsWithinBounds);
             diagnostics.AddRange(resultsRoutingTags);

@@ -55,10 +55,10 @@ namespace Dalrario.Revit
                     // the detailed solution has been realized.
                     if(Global.GetGalnerenContext().FeatureFlags.SUPPORTS)
                     {
-                        List<string> equipmentInfoIds = new List<string>();
-                        equipmentInfoIds.AddRange(solution.SupportIds);
+                        List<string> supportInstanceIds = new List<string>();
+                        supportInstanceIds.AddRange(solution.SupportIds);
 
-                        SupportSolutionBuilder.RealizeSupportSolution(equipmentInfoIds, uiDoc, delegate (string message, float percent)
+                        SupportSolutionBuilder.RealizeSupportSolution(supportInstanceIds, uiDoc, delegate (string message, float percent)
                         {
                             ui.UpdateStatus(message, (int)Math.Round(percent));
                             ui.Activate();

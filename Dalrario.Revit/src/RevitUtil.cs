@@ -436,15 +436,15 @@ namespace Dalrario.Revit
 
             List<Solid> solids = new List<Solid>();
 
-            IEnumerable<GeomCombination> genericFormElemIds = new FilteredElementCollector(familyDoc)
+            IEnumerable<GeomCombination> combinations = new FilteredElementCollector(familyDoc)
                 .OfClass(typeof(GeomCombination)).Cast<GeomCombination>();
 
-            if (genericFormElemIds != null)
+            if (combinations != null)
             {
-                foreach (GeomCombination genForm in genericFormElemIds)
+                foreach (GeomCombination combination in combinations)
                 {
                     // Take into account only the geometry of the units
-                    GeometryElement geoElement = genForm.get_Geometry(geoOptions);
+                    GeometryElement geoElement = combination.get_Geometry(geoOptions);
                     if (geoElement == null)
                     {
                         continue;
@@ -457,12 +457,12 @@ namespace Dalrario.Revit
                 }
             }
 
-            IEnumerable<GenericForm> combines = new FilteredElementCollector(familyDoc)
+            IEnumerable<GenericForm> genericForms = new FilteredElementCollector(familyDoc)
                 .OfClass(typeof(GenericForm)).Cast<GenericForm>();
 
-            if (combines != null)
+            if (genericForms != null)
             {
-                foreach (GenericForm genForm in combines)
+                foreach (GenericForm genForm in genericForms)
                 {
                     // Members of a combination already came in through the GeomCombination loop
                     // above.

@@ -45,12 +45,12 @@ public static class RoutingTagsTools
             var equipTagElementCollector = new FilteredElementCollector(doc)
                 .OfCategory(BuiltInCategory.OST_ElectricalEquipment)
                 .WhereElementIsNotElementType();
-            var equipmentElementCollector = new FilteredElementCollector(doc)
+            var fixtureElementCollector = new FilteredElementCollector(doc)
                 .OfCategory(BuiltInCategory.OST_ElectricalFixtures)
                 .WhereElementIsNotElementType();
 
             var revitTags = equipTagElementCollector.ToList();
-            revitTags.AddRange(equipmentElementCollector);
+            revitTags.AddRange(fixtureElementCollector);
 
             var tags = new List<Torvalia.Dalrario.V1.Bim.Tag>();
             var diagnostics = new List<Torvalia.Dalrario.V1.Diagnostic.Diagnostic>();

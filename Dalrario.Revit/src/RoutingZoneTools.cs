@@ -740,10 +740,10 @@ namespace Dalrario.Revit
                     string latticeId = string.Empty;
                     if (mapAreaNameLatticeId != null && element is FamilyInstance)
                     {
-                        var fills = element as FamilyInstance;
-                        if (fills.Host != null)
+                        var zoneInstance = element as FamilyInstance;
+                        if (zoneInstance.Host != null)
                         {
-                            string hostName = fills.Host.Name;
+                            string hostName = zoneInstance.Host.Name;
                             if (mapAreaNameLatticeId.ContainsKey(hostName))
                             {
                                 latticeId = mapAreaNameLatticeId[hostName];

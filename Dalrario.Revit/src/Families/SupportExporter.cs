@@ -640,11 +640,11 @@ namespace Dalrario.Revit.src.Families
 		private static async Task<Component> CreateComponent(Lattice lattice, Document doc,
 			FamilyInstance componentInstance, SupportComponent componentType)
 		{
-			var faceIds = componentInstance.GetDependentElements(null).Select(id => doc.GetElement(id)).ToList();
+			var dependentElements = componentInstance.GetDependentElements(null).Select(id => doc.GetElement(id)).ToList();
 			var elementMesh = new Mesh();
-			foreach (var id in faceIds)
+			foreach (var dependentElement in dependentElements)
 			{
-				var mesh = MeshUtil.TriangulateElement(id);
+				var mesh = MeshUtil.TriangulateElement(dependentElement);
 				elementMesh.ConcatenateMesh(mesh);
 			}
 

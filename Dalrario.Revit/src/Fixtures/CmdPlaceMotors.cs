@@ -181,14 +181,14 @@ namespace Dalrario.Revit.src.Fixtures
             addedIds = new List<ElementId>();
             Family family = null;
 
-            string FamilyName = "Motor v2.rfa";
+            string familyFileName = "Motor v2.rfa";
 
             // The family path is fixed to the Revit 2020 add-ins folder under the user's roaming
             // AppData.
             string pluginPath =
                 Path.Combine(
                     Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
-                    @"Autodesk\Revit\Addins\2020\dalrario-revit\Resources\" + FamilyName);
+                    @"Autodesk\Revit\Addins\2020\dalrario-revit\Resources\" + familyFileName);
 
             // Only if family is not present in the doc
             family = RevitUtil.FindElementByName(doc, typeof(Family), "Motor v2") as Family;
@@ -199,9 +199,9 @@ namespace Dalrario.Revit.src.Fixtures
                 bool isLoaded = RevitUtil.LoadFamilyFromFile(pluginPath, doc, out family);
                 if (!isLoaded)
                 {
-                    Log.Debug("Family not found " + FamilyName);
+                    Log.Debug("Family not found " + familyFileName);
 
-                    WindowMessageDialog dialog = new WindowMessageDialog("Family not found", FamilyName + " not found");
+                    WindowMessageDialog dialog = new WindowMessageDialog("Family not found", familyFileName + " not found");
                     dialog.ShowDialog();
                     return;
                 }
@@ -216,8 +216,8 @@ namespace Dalrario.Revit.src.Fixtures
             {
                 voltageKey = voltageKey + " (Single Phase)";
             }
-            FamilySymbol temp = RevitUtil.GetSymbolFromFamily(voltageKey, family, doc);
-            if (temp == null)
+            FamilySymbol motorSymbol = RevitUtil.GetSymbolFromFamily(voltageKey, family, doc);
+            if (motorSymbol == null)
             {
                 WindowMessageDialog dialog = new WindowMessageDialog("Family symbol not found", FixtureData.Voltage + " not found");
                 dialog.ShowDialog();
@@ -226,7 +226,7 @@ namespace Dalrario.Revit.src.Fixtures
             }
 
             // A symbol must be active before instances of it can be placed.
-            FamilyUtils.ActivateSymbolBeforeUsing(temp);
+            FamilyUtils.ActivateSymbolBeforeUsing(motorSymbol);
             
             // Subscribed only for the duration of the prompt, so only elements added during
             // placement are recorded.
@@ -237,7 +237,7 @@ namespace Dalrario.Revit.src.Fixtures
                 PromptForFamilyInstancePlacementOptions option = new PromptForFamilyInstancePlacementOptions();
                 // The prompt ends by throwing when the user cancels; that exception is logged and
                 // the loop ends normally.
-                uiDoc.PromptForFamilyInstancePlacement(temp, option);
+                uiDoc.PromptForFamilyInstancePlacement(motorSymbol, option);
             }
             catch (Exception x)
             {

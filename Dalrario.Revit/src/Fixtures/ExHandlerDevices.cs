@@ -184,8 +184,8 @@ namespace Dalrario.Revit.src.Fixtures
 
             try
             {
-                PromptForFamilyInstancePlacementOptions opts2 = new PromptForFamilyInstancePlacementOptions();
-                uiDoc.PromptForFamilyInstancePlacement(familySymbol, opts2);
+                PromptForFamilyInstancePlacementOptions placementOptions = new PromptForFamilyInstancePlacementOptions();
+                uiDoc.PromptForFamilyInstancePlacement(familySymbol, placementOptions);
             }
             catch (Exception ex)
             {

@@ -138,8 +138,8 @@ namespace Dalrario.Revit.src.IPC
 
                 if (message.UploadSiteData != null)
                 {
-                    SiteData siteDataId = _callbackHandler.UploadSiteData(app);
-                    reply.SiteData = siteDataId;
+                    SiteData siteData = _callbackHandler.UploadSiteData(app);
+                    reply.SiteData = siteData;
                 }
 
                 // ProjectId can be received a few seconds after the Revit start. The interop is garanteed to be initialized before.
@@ -173,22 +173,22 @@ namespace Dalrario.Revit.src.IPC
             {
                 // gRPC failures are reported as a LatticeError with a log id, so the web-app side
                 // and this log can be matched.
-                string message2;
+                string errorMessage;
                 if (e.Status.StatusCode == StatusCode.Unauthenticated)
                 {
-                    message2 = "Authentication failed. Please check credentials and contact the admins.";
+                    errorMessage = "Authentication failed. Please check credentials and contact the admins.";
                 }
                 else
                 {
-                    message2 = String.Format("A GRPC exception occurred when getting Revit Sync Data: {0} (error code: {1})", e.Status.Detail, e.Status.StatusCode);
+                    errorMessage = String.Format("A GRPC exception occurred when getting Revit Sync Data: {0} (error code: {1})", e.Status.Detail, e.Status.StatusCode);
                 }
 
                 string logId = Guid.NewGuid().ToString();
-                Serilog.Log.Error("Lattice Error " + logId + ": " + message2);
+                Serilog.Log.Error("Lattice Error " + logId + ": " + errorMessage);
 
                 reply.LatticeError = new LatticeError
                 {
-                    Message = message2,
+                    Message = errorMessage,
                     StatusCode = e.Status.StatusCode.ToString(),
                     LogId = logId,
                 };

@@ -87,11 +87,11 @@ namespace Dalrario.Revit.src.PointClouds {
 
             // Ceiling keeps a partial last slab, so a 5.0 wide cloud with boxDim 2.0 gives 3
             // divisions along X.
-            int commandRequestSize = (int)Math.Ceiling(width / boxDim);
-            int commandRequestSize1 = (int)Math.Ceiling(length / boxDim);
-            int commandRequestSize2 = (int)Math.Ceiling(height / boxDim);
+            int divisionsX = (int)Math.Ceiling(width / boxDim);
+            int divisionsY = (int)Math.Ceiling(length / boxDim);
+            int divisionsZ = (int)Math.Ceiling(height / boxDim);
 
-            return new int[] { commandRequestSize, commandRequestSize1, commandRequestSize2 };
+            return new int[] { divisionsX, divisionsY, divisionsZ };
         }
 
         private static List<float> GetPointCloudBuffer(PointCollection cloudPoints, Transform transform)
@@ -233,14 +233,14 @@ namespace Dalrario.Revit.src.PointClouds {
             return await Global.GetLattice().WriteObjectAsync(buffer);
         }
 
-        public static void SavePointCloudBufferToTxt(PointCollection cloudPoints, int bufferId, Transform transform)
+        public static void SavePointCloudBufferToTxt(PointCollection cloudPoints, int boxIndex, Transform transform)
         {
             if (cloudPoints == null || cloudPoints.Count == 0)
                 return;
 
             // Files are named by box counter, so a later export overwrites earlier files with the
             // same numbers.
-            string path = Path.Combine(TXT_FOLDER, bufferId + ".txt");
+            string path = Path.Combine(TXT_FOLDER, boxIndex + ".txt");
             string delimiter = ";";
 
             if (!Directory.Exists(TXT_FOLDER))

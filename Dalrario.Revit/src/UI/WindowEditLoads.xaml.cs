@@ -132,31 +132,31 @@ namespace Dalrario.Revit.src.UI
                 var ff = Global.GetGalnerenContext().FeatureFlags;
                 bool isIntertrak = ff.INTERTRAK;
 
-                IList<Autodesk.Revit.DB.Reference> lstPckObjs2 = sel.PickObjects(ObjectType.Element, classFilterWdgt, "Please select widgets to add to must route zone");
+                IList<Autodesk.Revit.DB.Reference> pickedRefs = sel.PickObjects(ObjectType.Element, classFilterWdgt, "Please select widgets to add to must route zone");
                 int i = 0;
-                foreach (Autodesk.Revit.DB.Reference pickedRef in lstPckObjs2)
+                foreach (Autodesk.Revit.DB.Reference pickedRef in pickedRefs)
                 {
                     ElementId eltId = pickedRef.ElementId;
                     FamilyInstance famWdgt = doc.GetElement(eltId) as FamilyInstance;
-                    string pv = string.Empty;
+                    string tagParameterName = string.Empty;
 
                     // Intertrak reads "Mark". Otherwise electrical equipment reads "Panel Name"
                     // and electrical fixtures read "TORNEVAN_E_Fixture_ID"; any other category leaves
-                    // pv empty.
+                    // tagParameterName empty.
                     var cat = famWdgt.Category.Id.IntegerValue;
                     if (isIntertrak) 
-                        pv = "Mark";
+                        tagParameterName = "Mark";
                     else
                     {
                         bool isEquipment = cat == (int)BuiltInCategory.OST_ElectricalEquipment;
                         bool isEquiFixture = cat == (int)BuiltInCategory.OST_ElectricalFixtures;
                         if (isEquipment)
-                            pv = "Panel Name";
+                            tagParameterName = "Panel Name";
                         else if (isEquiFixture)
-                            pv = "TORNEVAN_E_Fixture_ID";
+                            tagParameterName = "TORNEVAN_E_Fixture_ID";
                     }
                     
-                    if (RevitUtil.GetParameterValue(famWdgt, pv, out string tag) && !ContainLoad(tag))
+                    if (RevitUtil.GetParameterValue(famWdgt, tagParameterName, out string tag) && !ContainLoad(tag))
                     {
                         // New marks the load as added in this session, and NotRemove keeps it
                         // checked.
