@@ -258,7 +258,7 @@ namespace Dalrario.Revit
             if (message.TryUnpack<InvalidCableType>(out invalidCableType))
             {
                 string rowValue = invalidCableType.Row.ToString();
-                string fieldValue = invalidCableType.FieldName.ToString();
+                string fieldValue = invalidCableType.FieldName;
                 string columnValue = invalidCableType.ColumnValue;
                 string errorMsg = invalidCableType.ErrorMsg;
 

@@ -31,7 +31,7 @@ namespace Dalrario.Revit {
             .OfCategory(BuiltInCategory.OST_Mass)
             .WhereElementIsNotElementType();
             foreach (var element in collector) {
-                if (element as FamilyInstance is FamilyInstance instance) {
+                if (element is FamilyInstance instance) {
                     // Routing zones are mass family instances too, so they are filtered out by
                     // family name. Masses that are not family instances always pass through.
                     if (instance.Symbol.FamilyName == Properties.Resources.RoutingZone_FamilyName) { continue; }

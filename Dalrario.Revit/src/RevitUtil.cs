@@ -949,10 +949,8 @@ namespace Dalrario.Revit
             List<CurveLoop> curveLoops = new List<CurveLoop>();
             curveLoops.Add(curveLoop);
 
-            Solid geometryObject = GeometryCreationUtilities.CreateExtrusionGeometry(curveLoops,
+            return GeometryCreationUtilities.CreateExtrusionGeometry(curveLoops,
                   new XYZ(0, 0, 0.1), 0.1);
-            GeometryObject sampleGeometry = geometryObject;
-            return sampleGeometry;
         }
 
         /// <summary>

@@ -597,9 +597,7 @@ namespace Dalrario.Revit
                 {
                     ElementId _selectedMustRouteId = pickedRef.ElementId;
 
-                    Element selectedElement = document.GetElement(_selectedMustRouteId) as Autodesk.Revit.DB.FamilyInstance;
-
-                    return selectedElement as Autodesk.Revit.DB.FamilyInstance;
+                    return document.GetElement(_selectedMustRouteId) as Autodesk.Revit.DB.FamilyInstance;
                 }
             }
             catch (Exception)

@@ -62,7 +62,7 @@ namespace Dalrario.Revit
 
         // The mesh's bool conversion is false when it has no faces or vertices; such elements are
         // reported instead of added.
-        if (!(bool)dalrarioMesh)
+        if (!dalrarioMesh)
         {
           var spaceName = "";
 

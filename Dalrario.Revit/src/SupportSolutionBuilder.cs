@@ -465,7 +465,7 @@ namespace Dalrario.Revit
             // Left is forward × up, which completes the frame from FrameY and FrameZ.
             XYZ left = forward.CrossProduct(up);
 
-            Element instance = (Element)componentPair.Instance;
+            Element instance = componentPair.Instance;
             RevitUtil.RotateElementByCoordinateFrames(ref instance, left, forward, up, doc);
 
             // special rotation for strut axial members

@@ -638,7 +638,7 @@ namespace Dalrario.Revit.Families
             {
                 Torvalia.Dalrario.V1.Parts.Conduit.WireTie wireTie = new Torvalia.Dalrario.V1.Parts.Conduit.WireTie()
                 {
-                    Size = (double)1,
+                    Size = 1,
                     Mesh = ProtoUtil.CreateLatticeMeshView(lattice, mesh)
                 };
                 revitPart.WireTie = wireTie;
@@ -1580,7 +1580,7 @@ namespace Dalrario.Revit.Families
             {
                 Torvalia.Dalrario.V1.Parts.Conduit.WireTie wireTie = new Torvalia.Dalrario.V1.Parts.Conduit.WireTie()
                 {
-                    Size = (double)1
+                    Size = 1
                 };
                 revitPart.WireTie = wireTie;
             }

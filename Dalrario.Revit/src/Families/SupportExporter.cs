@@ -308,7 +308,7 @@ namespace Dalrario.Revit.src.Families
 					String[] names = Enum.GetNames(typeof(SupportType));
 					foreach (var n in names)
 					{
-						var test = n.ToString().ToUpperInvariant();
+						var test = n.ToUpperInvariant();
 						if (supportType == test)
 						{
 							// The match was on the upper-cased name, so the parse ignores case to
@@ -1221,7 +1221,7 @@ namespace Dalrario.Revit.src.Families
 			retVal = FamilyUtils.GetParameterValue(familyDoc, familyType, "Max Rows", out maxRows);
 			if (!retVal)
 			{
-				maxRows = (int)1;
+				maxRows = 1;
 			}
 
 			// Segment Direction

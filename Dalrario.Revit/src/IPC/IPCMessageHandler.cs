@@ -183,7 +183,7 @@ namespace Dalrario.Revit.src.IPC
                     errorMessage = String.Format("A GRPC exception occurred when getting Revit Sync Data: {0} (error code: {1})", e.Status.Detail, e.Status.StatusCode);
                 }
 
-                string logId = Guid.NewGuid().ToString();
+                string logId = Guid.NewGuid();
                 Serilog.Log.Error("Lattice Error " + logId + ": " + errorMessage);
 
                 reply.LatticeError = new LatticeError

@@ -86,7 +86,7 @@ class RoutingZoneUpdater : IUpdater
 					nextZones.RemoveAll(x => !usedIds.Contains(x));
 					// Example: next zones "1","3" with zone 3 deleted become "1". An empty list is
 					// stored as an empty string.
-					string newNextZones = nextZones.Count > 0 ? string.Join(','.ToString(), nextZones) : string.Empty;
+					string newNextZones = nextZones.Count > 0 ? string.Join(",", nextZones) : string.Empty;
 					ParameterUtils.SetParameterValue(zone, Properties.Resources.RoutingZone_ParameterNextZones, false, newNextZones);
 				}
 			}

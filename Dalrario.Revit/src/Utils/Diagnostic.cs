@@ -68,8 +68,7 @@ namespace Dalrario.Revit.src.Utils
             // 26, which goes to the file.
             if (warnings.Count + errors.Count > 25)
             {
-                string tmp = outputString;
-                WriteDiagnosticToFile(pathToSave, tmp);
+                WriteDiagnosticToFile(pathToSave, outputString);
                 outputString = "";
                 
                 if (errors.Count() > 0)

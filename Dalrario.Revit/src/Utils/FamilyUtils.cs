@@ -147,7 +147,7 @@ namespace Dalrario.Revit.src.Utils
                                 value = value.Replace("-", "");
                                 foreach (string typeName in typeNames)
                                 {
-                                    string typeNameStr = typeName.ToString().ToUpperInvariant();
+                                    string typeNameStr = typeName.ToUpperInvariant();
                                     if (value == typeNameStr)
                                     {
                                         // The parse is case-insensitive, so the uppercased name

@@ -109,7 +109,7 @@ namespace Dalrario.Revit.src.Fixtures.Elements
                 }
 
                 // Switching to temp directory that's managed by windows.
-                filePath = Path.GetTempPath() + doc.Title + "_fixtures_" + Guid.NewGuid().ToString() + ".json";
+                filePath = Path.GetTempPath() + doc.Title + "_fixtures_" + Guid.NewGuid() + ".json";
 
                 JsonSerializer serializer = new JsonSerializer();
                 // Null fields are left out of the JSON.
