@@ -1011,7 +1011,7 @@ namespace Dalrario.Revit
             {
                 return Torvalia.Dalrario.V1.Parts.CableTray.TraySize.Us5;
             }
-            else if (Math.Abs(trayWidth - 0.5) < MEASUREMENT_ERROR)
+            else if (Math.Abs(trayWidth - US_6) < MEASUREMENT_ERROR)
             {
                 return Torvalia.Dalrario.V1.Parts.CableTray.TraySize.Us6;
             }

@@ -921,7 +921,7 @@ namespace Dalrario.Revit.src.Families
 					if (!RevitUtil.GetParameterValue(componentInstance, "Conduit Size", out double size))
 					{
 						// The fallbacks are in feet: 0.0833 ft is 1 in, and 0.1667 ft is 2 in.
-						size = 0.08333333333333333;
+						size = ProtoUtil.US_1;
 					}
 					if (!RevitUtil.GetParameterValue(componentInstance, "Conduit OD", out double cout))
 					{
