@@ -22,10 +22,10 @@ namespace CefSharp.TORNEVAN.WinForms
     private readonly TimeSpan _oneSecondDelay = TimeSpan.FromSeconds(1.0);
     private readonly TimeSpan _halfSecondDelay = TimeSpan.FromMilliseconds(500.0);
 
-    public CefCallbacks(Action<IPCMessage> sendMessage, Action<bool> toogleDebugTool)
+    public CefCallbacks(Action<IPCMessage> sendMessage, Action<bool> toggleDebugTool)
     {
       _sendMessage = sendMessage;
-      _toggleDebugToolWindow = toogleDebugTool;
+      _toggleDebugToolWindow = toggleDebugTool;
       _exitProgram = false;
     }
 
@@ -163,7 +163,7 @@ namespace CefSharp.TORNEVAN.WinForms
       _sendMessage(message);
       Log.Information("Message UpdateNewTags sent waiting for reply");
       bool found = false;
-      string _syncData = null;
+      string syncDataId = null;
       while (!_exitProgram && !found)
       {
         await Task.Delay(_oneSecondDelay);
@@ -176,19 +176,19 @@ namespace CefSharp.TORNEVAN.WinForms
           {
             if (!string.IsNullOrEmpty(ipcMessage.Error))
               throw new BrowserException(ipcMessage.Error);
-            _syncData = ipcMessage.UpdateNewTagsRes.SyncDataId;
+            syncDataId = ipcMessage.UpdateNewTagsRes.SyncDataId;
             _receivedMessageMap.Remove(callerId);
           }
         }
       }
       // An empty SyncDataId is treated the same as no reply, unlike GetRevitSyncData, which
       // accepts an empty string.
-      if (string.IsNullOrEmpty(_syncData))
+      if (string.IsNullOrEmpty(syncDataId))
       {
         Log.Error("UpdateNewTags: No response get from Plug-in");
         throw new BrowserException("No response get from Plug-in");
       }
-      return _syncData;
+      return syncDataId;
     }
 
     public async Task<SiteData> UploadSiteData()

@@ -31,7 +31,7 @@ namespace CefSharp.TORNEVAN.WinForms
             // request to CEF's normal loading.
             if (uri.AbsolutePath == "/")
             {
-                //All requests are handled via the registered HttpsSchemeHandler
+                //All requests are handled via the registered HttpsResourceHandler
                 return new HttpsResourceHandler();
             }
       

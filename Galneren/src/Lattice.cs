@@ -96,8 +96,7 @@ namespace Galneren {
           CurrentRootId = currentRootId,
           NewRootId = newRootId
       };
-      var resp = _client.UpdateDomain(req);
-      return resp;
+      return _client.UpdateDomain(req);
     }
 
     public async Task<UpdateDomainRes> UpdateDomainAsync(string domainId,
@@ -109,50 +108,43 @@ namespace Galneren {
           CurrentRootId = currentRootId,
           NewRootId = newRootId
       };
-      var resp = await _client.UpdateDomainAsync(req);
-      return resp;
+      return await _client.UpdateDomainAsync(req);
     }
 
     public DeleteDomainRes DeleteDomain(string domainId) {
 
       var req = new DeleteDomainReq { Id = domainId };
-      var resp = _client.DeleteDomain(req);
-      return resp;
+      return _client.DeleteDomain(req);
     }
 
     public async Task<DeleteDomainRes> DeleteDomainAsync(string domainId) {
 
       var req = new DeleteDomainReq { Id = domainId };
-      var resp = await _client.DeleteDomainAsync(req);
-      return resp;
+      return await _client.DeleteDomainAsync(req);
     }
 
     public ListDomainsRes ListDomainsByName(string name) {
 
       var req = new ListDomainsReq { Name = name };
-      var resp = _client.ListDomains(req);
-      return resp;
+      return _client.ListDomains(req);
     }
 
     public async Task<ListDomainsRes> ListDomainsByNameAsync(string name) {
 
       var req = new ListDomainsReq { Name = name };
-      var resp = await _client.ListDomainsAsync(req);
-      return resp;
+      return await _client.ListDomainsAsync(req);
     }
 
     public ListDomainsRes ListDomainsByRootId(string rootId) {
 
       var req = new ListDomainsReq { RootMsgName = rootId };
-      var resp = _client.ListDomains(req);
-      return resp;
+      return _client.ListDomains(req);
     }
 
     public async Task<ListDomainsRes> ListDomainsByRootIdAsync(string rootId) {
 
       var req = new ListDomainsReq { RootMsgName = rootId };
-      var resp = await _client.ListDomainsAsync(req);
-      return resp;
+      return await _client.ListDomainsAsync(req);
     }
 
     /// Objects
@@ -293,8 +285,7 @@ namespace Galneren {
 
       var req = new ReadObjectsReq();
       req.Ids.AddRange(Ids);
-      var res = await _client.ReadObjectsAsync(req);
-      var readRes = res as ReadObjectsRes;
+      var readRes = await _client.ReadObjectsAsync(req);
 
       if (readRes.AllFound) {
         return readRes
@@ -334,8 +325,7 @@ namespace Galneren {
           // the first chunk.
           if (firstTime) {
             firstTime = false;
-            var file = new Torvalia.Lattice.File { Extension = extension, Filename = filename };
-            req.File = file;
+            req.File = new Torvalia.Lattice.File { Extension = extension, Filename = filename };
             req.Chunk = data;
           } else req.Chunk = data;
           await uploadStream.RequestStream.WriteAsync(req).ConfigureAwait(false);

@@ -1,4 +1,4 @@
-// Stand-in for CefSharp's global setup: Cef, CefSettings, CefSharpSettings and the enums 005 uses.
+// Stand-in for CefSharp's global setup: Cef, CefSettings, CefSharpSettings and the enums the browser program uses.
 using System;
 using System.Collections.Generic;
 

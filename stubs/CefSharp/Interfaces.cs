@@ -1,4 +1,4 @@
-// Stand-in for CefSharp's browser, frame, request and handler types that 005 uses.
+// Stand-in for CefSharp's browser, frame, request and handler types that the browser program uses.
 using System;
 using System.IO;
 using System.Threading.Tasks;

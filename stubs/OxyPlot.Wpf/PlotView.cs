@@ -1,4 +1,4 @@
-// Stand-in for OxyPlot.Wpf (the WPF view of OxyPlot): PlotView, only what 001's XAML windows use.
+// Stand-in for OxyPlot.Wpf (the WPF view of OxyPlot): PlotView, only what the add-in's XAML windows use.
 // It keeps the model it is given; WPF does not render under Mono, so it draws nothing.
 using System.Windows.Controls;
 using System.Windows.Markup;

@@ -1,4 +1,4 @@
-// Stand-in for further Revit API members 001 calls (Autodesk.Revit.DB: solid creation and
+// Stand-in for further Revit API members the add-in calls (Autodesk.Revit.DB: solid creation and
 // booleans, links, assemblies, graphics styles, family-document forms; Autodesk.Revit.UI:
 // FileOpenDialog, ThinLinesOptions). Booleans are done only for axis-aligned boxes (what the model
 // file describes); other solids need a geometry kernel and the call throws as a failed operation.

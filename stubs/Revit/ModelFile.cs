@@ -191,7 +191,7 @@ namespace Autodesk.Revit.DB
                     })));
                 els.Add(j);
             }
-            var root = new JObject
+            return new JObject
             {
                 ["title"] = doc.Title,
                 ["family"] = doc.IsFamilyDocument,
@@ -200,7 +200,6 @@ namespace Autodesk.Revit.DB
                 ["paints"] = new JArray(doc.Paints.Select(p => new JObject { ["element"] = p.Key.Item1, ["face"] = p.Key.Item2, ["material"] = p.Value.IntegerValue })),
                 ["types"] = new JArray(doc.FamilyManager.Types.Select(t => new JObject { ["name"] = t.Name, ["params"] = JObject.FromObject(t.Values) })),
             };
-            return root;
         }
     }
 }

@@ -35,6 +35,6 @@ namespace Autodesk.Revit.DB.PointClouds
 }
 
 namespace Autodesk.Revit.DB.Mechanical { public class Space : Element { } }
-// Room and Pipe are here only so that the namespaces 001 imports exist.
+// Room and Pipe are here only so that the namespaces the add-in imports exist.
 namespace Autodesk.Revit.DB.Architecture { public class Room : Element { } }
 namespace Autodesk.Revit.DB.Plumbing { public class Pipe : MEPCurve { } }
