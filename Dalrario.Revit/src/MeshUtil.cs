@@ -83,7 +83,7 @@ namespace Dalrario.Revit
                 foreach (Solid solid in rest.ToList())
                 {
                     BoundingBoxXYZ box = solid.GetBoundingBox();
-                    if (connected.Any(c => BoxesOverlap(c.GetBoundingBox(), box)))
+                    if (connected.Any(c => src.Utils.BoundingBoxUtils.BoundingBoxIntersection(c.GetBoundingBox(), box)))
                     {
                         connected.Add(solid);
                         rest.Remove(solid);
@@ -92,16 +92,6 @@ namespace Dalrario.Revit
                 }
             }
             return (connected, rest);
-        }
-
-        private static bool BoxesOverlap(BoundingBoxXYZ a, BoundingBoxXYZ b)
-        {
-            XYZ aMin = a.Transform.OfPoint(a.Min), aMax = a.Transform.OfPoint(a.Max);
-            XYZ bMin = b.Transform.OfPoint(b.Min), bMax = b.Transform.OfPoint(b.Max);
-            double tol = 1e-9;
-            return aMin.X <= bMax.X + tol && bMin.X <= aMax.X + tol
-                && aMin.Y <= bMax.Y + tol && bMin.Y <= aMax.Y + tol
-                && aMin.Z <= bMax.Z + tol && bMin.Z <= aMax.Z + tol;
         }
     }
 }
