@@ -769,6 +769,10 @@ namespace Dalrario.Revit
         private void RegisterEvents(UIControlledApplication application)
         {
             application.DialogBoxShowing += HandleDialogBoxShowing;
+            SiteDataExporter.ExportStateChanged += isDataExportInProgress =>
+            {
+                _isDataExportInProgress = isDataExportInProgress;
+            };
         }
 
         public Result OnStartup(UIControlledApplication application)
@@ -795,10 +799,6 @@ namespace Dalrario.Revit
         void HandleDialogBoxShowing(object sender, DialogBoxShowingEventArgs e)
         {
             var id = e.DialogId;
-            SiteDataExporter.ExportStateChanged += isDataExportInProgress =>
-            {
-                _isDataExportInProgress = isDataExportInProgress;
-            };
 
             // The dialog id is compared as an exact string. Any other dialog, or this one outside
             // an export, is left for the user to answer.

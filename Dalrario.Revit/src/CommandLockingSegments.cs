@@ -281,8 +281,8 @@ class CmdLockingBetweenSegments : IExternalCommand
 
 				if (reffFirst != null && reffSecond != null)
 				{
-					var firstElement = doc.GetElement(reffFirst.ElementId) as FamilyInstance;
-					var secondElement = doc.GetElement(reffSecond.ElementId) as FamilyInstance;
+					var firstElement = doc.GetElement(reffFirst.ElementId);
+					var secondElement = doc.GetElement(reffSecond.ElementId);
 
 					var firstTraversal = new TraversalMEPTree(firstElement);
 					var secondTraversal = new TraversalMEPTree(secondElement);

@@ -26,10 +26,13 @@ namespace DalrarioRevit.Tests
         public class Started : IDisposable
         {
             readonly App _app = new App();
-            readonly UIControlledApplication _ui = new UIControlledApplication(new AddInId(new System.Guid("6313D718-598A-4974-9AF5-F691CF9E56AD")));
-            public Started() => Assert.Equal(Result.Succeeded, _app.OnStartup(_ui));
-            public void Dispose() => _app.OnShutdown(_ui);
+            public readonly UIControlledApplication Ui = new UIControlledApplication(new AddInId(new System.Guid("6313D718-598A-4974-9AF5-F691CF9E56AD")));
+            public Started() => Assert.Equal(Result.Succeeded, _app.OnStartup(Ui));
+            public void Dispose() => _app.OnShutdown(Ui);
         }
+
+        readonly Started _started;
+        public RevitJobsTests(Started started) => _started = started;
 
         // The zone family (two types), an in-place mass with its path line, two must-route zones,
         // the entry/exit materials and two marked fixtures.
@@ -196,7 +199,10 @@ namespace DalrarioRevit.Tests
         [Fact]
         public void SegmentsAreLockedBetweenAndUnlockedThroughTheirStorage()
         {
-            var g = PartExtensibleStorage.GetSchema().GUID;
+            // The model was saved in another session, whose parts' entities stand under the part schema's GUID;
+            // this session has made its schema already.
+            PartExtensibleStorage.GetSchema();
+            var g = "4A87C7DE-C379-436C-B096-C62975EB3E0B";
             string Part(int id, string cls, string cat, string geo, string seg) =>
                 $"{{'id': {id}, 'class': '{cls}', 'category': '{cat}', 'symbol': 61, {geo}, 'entities': {{'{g}': {{'name': 'DalrarioPartRealization', 'fields': {{'SegmentId': {{'type': 'System.String', 'value': '{seg}'}}, 'ElementLocked': {{'type': 'System.Int32', 'value': 0}}}}}}}}}},";
             string Conduit(int id, string line, string seg) => Part(id, "Conduit", "OST_Conduit", "'line': " + line, seg);
@@ -221,12 +227,30 @@ namespace DalrarioRevit.Tests
             // A fitting's family symbol is no raceway: the pick is refused, nothing more is locked.
             Assert.Equal(Result.Succeeded, Run(new CmdLockingSegments(), ui, "61"));
             Assert.Equal(new[] { 50, 52 }, Locked());
+
+            // Between a straight conduit and a fitting: the same parts are locked.
+            Assert.Equal(Result.Succeeded, Run(new CmdUnLockingSegments(), ui, "51", "53"));
+            Assert.Empty(Locked());
+            Assert.Equal(Result.Succeeded, Run(new CmdLockingBetweenSegments(), ui, "50", "53"));
+            Assert.Equal(new[] { 50, 52 }, Locked());
+        }
+
+        [Fact]
+        public void PartitionsDialogIsAnsweredLaterOnlyDuringASiteDataExport()
+        {
+            int answer = 0;
+            SiteDataExporter.ExtractSiteData(Open(""), (text, progress) => answer = _started.Ui.ShowDialog("Dialog_Revit_Partitions"));
+
+            Assert.Equal(1, answer);
+            Assert.Equal(0, _started.Ui.ShowDialog("Dialog_Revit_Partitions"));
         }
 
         [Fact]
         public void RacewaySelectionIsTheElementsTheSolutionGenerated()
         {
-            var g = RealizationExtensibleStorage.GetSchema().GUID;
+            // Flags saved in another session, under the realization schema's GUID; this session has its schema already.
+            RealizationExtensibleStorage.GetSchema();
+            var g = "45D1CFDD-79C7-49D9-B7CA-44E81553DAB6";
             string Conduit(int id, bool generated) => $"{{'id': {id}, 'class': 'Conduit', 'category': 'OST_Conduit', 'line': [[0,0,0],[1,0,0]], 'entities': {{'{g}': {{'name': 'DalrarioRealization', 'fields': {{'DalrarioGenerated': {{'type': 'System.Boolean', 'value': {(generated ? "true" : "false")}}}}}}}}}}}";
             var ui = Open(Conduit(50, true) + "," + Conduit(51, false) + ", {'id': 52, 'class': 'Conduit', 'category': 'OST_Conduit', 'line': [[0,0,0],[1,0,0]]}");
 

@@ -120,7 +120,7 @@ namespace Dalrario.Revit.src.UI
                 labelMsg.Content = "Select a device type";
                 return false;
             }
-            fd.Voltage = comboBoxDeviceTypeLookup.SelectedItem.ToString();
+            fd.Device_Type = comboBoxDeviceTypeLookup.SelectedItem.ToString();
 
             fd.Tag_Prefix = txtBoxPrefix.Text;
             if (string.IsNullOrEmpty(fd.Tag_Prefix))

@@ -23,6 +23,10 @@ namespace Dalrario.Revit.src.Utils
         /// The property name of the locked status
         /// </summary>
         public const string LOCKED_PROPERTY_NAME = "ElementLocked";
+        /// <summary>
+        /// The GUID of the schema, the same in every session and document.
+        /// </summary>
+        public static readonly System.Guid PROJECT_SCHEMA_GUID = new System.Guid("4A87C7DE-C379-436C-B096-C62975EB3E0B");
 
         /// <summary>
         /// get or if not exist then create the schema that contains the segment id and locked status.
@@ -36,9 +40,7 @@ namespace Dalrario.Revit.src.Utils
             {
                 foreach (var item in schemas)
                 {
-                    // Matching is by name only, so the first loaded schema with this name is used
-                    // whatever its GUID.
-                    if (item.SchemaName == PartExtensibleStorage.PROJECT_SCHEMA_NAME)
+                    if (item.GUID == PartExtensibleStorage.PROJECT_SCHEMA_GUID)
                     {
                         schema = item;
                         break;
@@ -47,7 +49,7 @@ namespace Dalrario.Revit.src.Utils
             }
             if (schema == null)
             {
-                // Creates the schema when no loaded schema matches the name.
+                // Creates the schema when no loaded schema has its GUID.
                 schema = CreateSchema();
             }
             return schema;
@@ -73,9 +75,7 @@ namespace Dalrario.Revit.src.Utils
         /// <returns>The schema.</returns>
         public static Schema CreateSchema()
         {
-            // A fresh GUID on every call, so two calls give two schemas with the same name;
-            // GetSchema finds the first one by name.
-            SchemaBuilder builder = new SchemaBuilder(System.Guid.NewGuid());
+            SchemaBuilder builder = new SchemaBuilder(PartExtensibleStorage.PROJECT_SCHEMA_GUID);
             builder.SetSchemaName(PartExtensibleStorage.PROJECT_SCHEMA_NAME);
             // Vendor access limits reading and writing of these fields to add-ins with the same
             // vendor id as this one.

@@ -36,7 +36,7 @@ namespace Dalrario.Revit.src.Utils
 			{
 				foreach (var item in schemas)
 				{
-					if (item.SchemaName == RealizationExtensibleStorage.PROJECT_SCHEMA_NAME)
+					if (item.GUID == ES_RealizationData.SchemaGuid)
 					{
 						schema = item;
 						break;
@@ -68,8 +68,7 @@ namespace Dalrario.Revit.src.Utils
 		/// <returns>The schema.</returns>
 		public static Schema CreateSchema()
 		{
-			// A new GUID on every call; lookup in GetSchema is by name only.
-			SchemaBuilder builder = new SchemaBuilder(System.Guid.NewGuid());
+			SchemaBuilder builder = new SchemaBuilder(ES_RealizationData.SchemaGuid);
 			builder.SetSchemaName(RealizationExtensibleStorage.PROJECT_SCHEMA_NAME);
 			builder.SetReadAccessLevel(AccessLevel.Vendor);
 			builder.SetWriteAccessLevel(AccessLevel.Vendor);

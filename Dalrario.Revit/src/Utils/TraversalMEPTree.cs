@@ -40,7 +40,7 @@ namespace Dalrario.Revit.src.Utils
     /// <summary>
     /// Constructor.
     /// </summary>
-    public TraversalMEPTree(FamilyInstance familyInstance)
+    public TraversalMEPTree(Element familyInstance)
     {
       _document = familyInstance.Document;
       _visitedElementCount = new Dictionary<int, int>();
@@ -50,7 +50,7 @@ namespace Dalrario.Revit.src.Utils
     /// <summary>
     /// Sets up the root node from the given element and traverses the system from it.
     /// </summary>
-    public bool Traverse(FamilyInstance familyInstance)
+    public bool Traverse(Element familyInstance)
     {
       if (familyInstance == null)
         return false;
@@ -178,7 +178,7 @@ namespace Dalrario.Revit.src.Utils
       return connectedConnector;
     }
 
-    public bool ContainElement(FamilyInstance familyInstance)
+    public bool ContainElement(Element familyInstance)
     {
       if (familyInstance == null)
         return false;
@@ -193,7 +193,7 @@ namespace Dalrario.Revit.src.Utils
       return _visitedElementCount.ContainsKey(familyInstance.Id.IntegerValue);
     }
 
-    public bool IsRoot(FamilyInstance familyInstance)
+    public bool IsRoot(Element familyInstance)
     {
       if (familyInstance == null)
         return false;
@@ -207,7 +207,7 @@ namespace Dalrario.Revit.src.Utils
     /// collected. An element reached through more than one connection yields its first match in
     /// depth-first order.
     /// </summary>
-    public MEPNode GetMepNode(FamilyInstance familyInstance)
+    public MEPNode GetMepNode(Element familyInstance)
     {
 
       //Find the node inside the tree
@@ -234,7 +234,7 @@ namespace Dalrario.Revit.src.Utils
     /// This methods returns a list of family instances between equipment connections in the mep tree.
     /// </summary>
     /// <returns>list of equipment connections between source and target. Null if not in the same tree.</returns>
-    public List<FamilyInstance> GetMepNodesBetweenFamilies(FamilyInstance familyInstance1, FamilyInstance familyInstance2)
+    public List<FamilyInstance> GetMepNodesBetweenFamilies(Element familyInstance1, Element familyInstance2)
     {
       Document doc = familyInstance1.Document;
       List<MEPNode> allNodes = new List<MEPNode>();
